@@ -1,0 +1,351 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+
+namespace CommonForm
+{
+	/// <summary>
+	/// Callers set Title, Label and Count before showing, then read Count after OK.
+	/// </summary>
+	public class Quantity : System.Windows.Forms.Form
+	{
+		private System.Windows.Forms.ToolTip ToolTip_Std;
+		private System.Windows.Forms.NumericUpDown Ed_Count;
+		private System.Windows.Forms.GroupBox GroupBox;
+		private MiscCtrl.ModPanel Pan_BottomDlg;
+		private GlassCtrl.GlassBtn Btn_Ok;
+		private MiscCtrl.EmptyCtrl emptyCtrl1;
+		private GlassCtrl.GlassBtn Btn_Cancel;
+		public string Title = String.Empty;
+		public string Label = String.Empty;
+		public int Count = 1;
+
+		private System.ComponentModel.IContainer components = null;
+		public Quantity()
+		{
+			InitializeComponent();
+		}
+
+		private void Enter_Load(object sender, System.EventArgs e)
+		{
+			// An empty Title or Label keeps the designer text.
+			if (Title != String.Empty) this.Text = Title;
+			if (Label != String.Empty) GroupBox.Text = Label + ' ';
+            // Throws if Count is outside the box's range of 1 to 1000, so callers must keep Count
+            // within it before showing.
+            Ed_Count.Value = Count;
+
+            ControlsState();
+		}
+		private void Enter_Activated(object sender, System.EventArgs e)
+		{
+			Ed_Count.Focus();
+		}
+		private void Enter_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
+		{
+		}
+		private void Btn_Cancel_Click(object sender, System.EventArgs e)
+		{
+			this.DialogResult = DialogResult.Cancel;
+		}
+
+		private void Btn_Ok_Click(object sender, System.EventArgs e)
+		{
+			((Control)sender).Focus();
+			// Count is written back only on OK; after Cancel it keeps the caller's value.
+			Count = Convert.ToInt32(Ed_Count.Value);
+			this.DialogResult = DialogResult.OK;
+		}
+
+		private void ControlsState()
+		{
+		}
+
+		private void Ed_Changed(object sender, System.EventArgs e)
+		{
+            ControlsState();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				if (components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Quantity));
+            this.ToolTip_Std = new System.Windows.Forms.ToolTip(this.components);
+            this.Ed_Count = new System.Windows.Forms.NumericUpDown();
+            this.GroupBox = new System.Windows.Forms.GroupBox();
+            this.Pan_BottomDlg = new MiscCtrl.ModPanel();
+            this.Btn_Ok = new GlassCtrl.GlassBtn();
+            this.emptyCtrl1 = new MiscCtrl.EmptyCtrl();
+            this.Btn_Cancel = new GlassCtrl.GlassBtn();
+            ((System.ComponentModel.ISupportInitialize)(this.Ed_Count)).BeginInit();
+            this.GroupBox.SuspendLayout();
+            this.Pan_BottomDlg.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // ToolTip_Std
+            // 
+            this.ToolTip_Std.ToolTipIcon = System.Windows.Forms.ToolTipIcon.Info;
+            this.ToolTip_Std.ToolTipTitle = "Conseil";
+            // 
+            // Ed_Count
+            // 
+            this.Ed_Count.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Ed_Count.Location = new System.Drawing.Point(61, 39);
+            this.Ed_Count.Maximum = new decimal(new int[] {
+            1000,
+            0,
+            0,
+            0});
+            this.Ed_Count.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.Ed_Count.Name = "Ed_Count";
+            this.Ed_Count.Size = new System.Drawing.Size(78, 26);
+            this.Ed_Count.TabIndex = 213;
+            this.Ed_Count.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            // 
+            // GroupBox
+            // 
+            this.GroupBox.Controls.Add(this.Ed_Count);
+            this.GroupBox.Location = new System.Drawing.Point(12, 12);
+            this.GroupBox.Name = "GroupBox";
+            this.GroupBox.Size = new System.Drawing.Size(200, 88);
+            this.GroupBox.TabIndex = 214;
+            this.GroupBox.TabStop = false;
+            this.GroupBox.Text = "Nombre de copie(s) ";
+            // 
+            // Pan_BottomDlg
+            // 
+            this.Pan_BottomDlg.Appearance = MiscCtrl.ModPanel.Appearances.BottomDialogBar;
+            this.Pan_BottomDlg.AutoHide = false;
+            this.Pan_BottomDlg.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(235)))), ((int)(((byte)(235)))));
+            this.Pan_BottomDlg.Borders.BottomColor = System.Drawing.Color.Gray;
+            this.Pan_BottomDlg.Borders.BottomVisible = false;
+            this.Pan_BottomDlg.Borders.BottomWidth = 1;
+            this.Pan_BottomDlg.Borders.LeftColor = System.Drawing.Color.Gray;
+            this.Pan_BottomDlg.Borders.LeftVisible = false;
+            this.Pan_BottomDlg.Borders.LeftWidth = 1;
+            this.Pan_BottomDlg.Borders.RightColor = System.Drawing.Color.Gray;
+            this.Pan_BottomDlg.Borders.RightVisible = false;
+            this.Pan_BottomDlg.Borders.RightWidth = 1;
+            this.Pan_BottomDlg.Borders.TopColor = System.Drawing.Color.Gray;
+            this.Pan_BottomDlg.Borders.TopVisible = false;
+            this.Pan_BottomDlg.Borders.TopWidth = 1;
+            this.Pan_BottomDlg.BottomColor = System.Drawing.Color.Silver;
+            this.Pan_BottomDlg.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+            this.Pan_BottomDlg.Controls.Add(this.Btn_Ok);
+            this.Pan_BottomDlg.Controls.Add(this.emptyCtrl1);
+            this.Pan_BottomDlg.Controls.Add(this.Btn_Cancel);
+            this.Pan_BottomDlg.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.Pan_BottomDlg.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Pan_BottomDlg.GradientBackground.Color1 = System.Drawing.Color.Blue;
+            this.Pan_BottomDlg.GradientBackground.Color2 = System.Drawing.Color.White;
+            this.Pan_BottomDlg.GradientBackground.Enabled = false;
+            this.Pan_BottomDlg.GradientBackground.GradientMode = Ctrls.Properties.GradientBackground.Mode.Horizontal;
+            this.Pan_BottomDlg.GradientBackground.Margin = new System.Drawing.Rectangle(-1, -1, 2, 2);
+            this.Pan_BottomDlg.Location = new System.Drawing.Point(0, 117);
+            this.Pan_BottomDlg.Name = "Pan_BottomDlg";
+            this.Pan_BottomDlg.Padding = new System.Windows.Forms.Padding(10, 5, 10, 5);
+            this.Pan_BottomDlg.ShadowBottomImage = null;
+            this.Pan_BottomDlg.ShadowBottomIntensity = 0;
+            this.Pan_BottomDlg.ShadowBottomLeftImage = null;
+            this.Pan_BottomDlg.ShadowBottomRightImage = null;
+            this.Pan_BottomDlg.ShadowLeftBottomImage = null;
+            this.Pan_BottomDlg.ShadowLeftImage = null;
+            this.Pan_BottomDlg.ShadowLeftIntensity = 0;
+            this.Pan_BottomDlg.ShadowLeftTopImage = null;
+            this.Pan_BottomDlg.ShadowRightBottomImage = null;
+            this.Pan_BottomDlg.ShadowRightImage = null;
+            this.Pan_BottomDlg.ShadowRightIntensity = 0;
+            this.Pan_BottomDlg.ShadowRightTopImage = null;
+            this.Pan_BottomDlg.ShadowTopImage = null;
+            this.Pan_BottomDlg.ShadowTopIntensity = 0;
+            this.Pan_BottomDlg.ShadowTopLeftImage = null;
+            this.Pan_BottomDlg.ShadowTopRightImage = null;
+            this.Pan_BottomDlg.ShapeBackgroundColor = System.Drawing.Color.White;
+            this.Pan_BottomDlg.ShapeBorder = false;
+            this.Pan_BottomDlg.ShapeBorderColor = System.Drawing.Color.White;
+            this.Pan_BottomDlg.ShapeBorderWidth = 1;
+            this.Pan_BottomDlg.ShapeStyle = MiscCtrl.ModPanel.ShapeStyles.None;
+            this.Pan_BottomDlg.Size = new System.Drawing.Size(224, 30);
+            this.Pan_BottomDlg.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+            this.Pan_BottomDlg.TabIndex = 215;
+            this.Pan_BottomDlg.TopColor = System.Drawing.Color.White;
+            // 
+            // Btn_Ok
+            // 
+            this.Btn_Ok.Alignment = GlassCtrl.TAlignment.MiddleCenter;
+            this.Btn_Ok.Appearance = GlassCtrl.GlassBtn.Appearances.WebFlat;
+            this.Btn_Ok.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Ok.BorderInnerColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.Btn_Ok.BorderInnerColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.Btn_Ok.BorderInnerWidth = 0;
+            this.Btn_Ok.BorderMargin = 5;
+            this.Btn_Ok.BorderOuterColor1 = System.Drawing.Color.White;
+            this.Btn_Ok.BorderOuterColor2 = System.Drawing.Color.Silver;
+            this.Btn_Ok.BorderOuterWidth = 1;
+            this.Btn_Ok.BottomColor1 = System.Drawing.Color.Silver;
+            this.Btn_Ok.BottomColor2 = System.Drawing.Color.Gainsboro;
+            this.Btn_Ok.BottomRound = true;
+            this.Btn_Ok.Checked = true;
+            this.Btn_Ok.CheckedToolTip = "";
+            this.Btn_Ok.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+            this.Btn_Ok.CornerAngle = 8;
+            this.Btn_Ok.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.Btn_Ok.DefaultRendering = GlassCtrl.TDefaultRendering.BorderImageText;
+            this.Btn_Ok.DisableImage = null;
+            this.Btn_Ok.Dock = System.Windows.Forms.DockStyle.Right;
+            this.Btn_Ok.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Btn_Ok.GlowColor = System.Drawing.Color.AliceBlue;
+            this.Btn_Ok.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Ok.Image")));
+            this.Btn_Ok.Image2TextSpacing = 2;
+            this.Btn_Ok.ImageBlink = false;
+            this.Btn_Ok.ImageBlinkInterval = 700;
+            this.Btn_Ok.Location = new System.Drawing.Point(32, 5);
+            this.Btn_Ok.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
+            this.Btn_Ok.Name = "Btn_Ok";
+            this.Btn_Ok.Orientation = GlassCtrl.TOrientation.Horizontal;
+            this.Btn_Ok.OverRendering = GlassCtrl.TOverRendering.DrawAll;
+            this.Btn_Ok.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
+            this.Btn_Ok.Size = new System.Drawing.Size(86, 20);
+            this.Btn_Ok.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+            this.Btn_Ok.Style = GlassCtrl.TStyle.Vista;
+            this.Btn_Ok.SubText = "";
+            this.Btn_Ok.SubTextColor = System.Drawing.Color.Black;
+            this.Btn_Ok.SubTextFont = new System.Drawing.Font("Arial", 10F);
+            this.Btn_Ok.SubTextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.Btn_Ok.SubTextShadowDepth = 0;
+            this.Btn_Ok.TabIndex = 35;
+            this.Btn_Ok.TabStop = false;
+            this.Btn_Ok.Tag = "BottomForm";
+            this.Btn_Ok.Text = "Ok";
+            this.Btn_Ok.Text2SubTextSpacing = 0;
+            this.Btn_Ok.TextBlink = false;
+            this.Btn_Ok.TextBlinkInterval = 700;
+            this.Btn_Ok.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.Btn_Ok.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+            this.Btn_Ok.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.Btn_Ok.TextShadowDepth = 0;
+            this.Btn_Ok.TopColor1 = System.Drawing.Color.WhiteSmoke;
+            this.Btn_Ok.TopColor2 = System.Drawing.Color.LightGray;
+            this.Btn_Ok.TopRound = true;
+            this.Btn_Ok.UnCheckedToolTip = "";
+            this.Btn_Ok.UnChekedImage = null;
+            this.Btn_Ok.Click += new System.EventHandler(this.Btn_Ok_Click);
+            // 
+            // emptyCtrl1
+            // 
+            this.emptyCtrl1.BackColor = System.Drawing.Color.Transparent;
+            this.emptyCtrl1.Dock = System.Windows.Forms.DockStyle.Right;
+            this.emptyCtrl1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.emptyCtrl1.Location = new System.Drawing.Point(118, 5);
+            this.emptyCtrl1.Name = "emptyCtrl1";
+            this.emptyCtrl1.Size = new System.Drawing.Size(10, 20);
+            this.emptyCtrl1.TabIndex = 36;
+            // 
+            // Btn_Cancel
+            // 
+            this.Btn_Cancel.Alignment = GlassCtrl.TAlignment.MiddleCenter;
+            this.Btn_Cancel.Appearance = GlassCtrl.GlassBtn.Appearances.WebFlat;
+            this.Btn_Cancel.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Cancel.BorderInnerColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.Btn_Cancel.BorderInnerColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.Btn_Cancel.BorderInnerWidth = 0;
+            this.Btn_Cancel.BorderMargin = 5;
+            this.Btn_Cancel.BorderOuterColor1 = System.Drawing.Color.White;
+            this.Btn_Cancel.BorderOuterColor2 = System.Drawing.Color.Silver;
+            this.Btn_Cancel.BorderOuterWidth = 1;
+            this.Btn_Cancel.BottomColor1 = System.Drawing.Color.Silver;
+            this.Btn_Cancel.BottomColor2 = System.Drawing.Color.Gainsboro;
+            this.Btn_Cancel.BottomRound = true;
+            this.Btn_Cancel.Checked = true;
+            this.Btn_Cancel.CheckedToolTip = "";
+            this.Btn_Cancel.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+            this.Btn_Cancel.CornerAngle = 8;
+            this.Btn_Cancel.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.Btn_Cancel.DefaultRendering = GlassCtrl.TDefaultRendering.BorderImageText;
+            this.Btn_Cancel.DisableImage = null;
+            this.Btn_Cancel.Dock = System.Windows.Forms.DockStyle.Right;
+            this.Btn_Cancel.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Btn_Cancel.GlowColor = System.Drawing.Color.AliceBlue;
+            this.Btn_Cancel.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Cancel.Image")));
+            this.Btn_Cancel.Image2TextSpacing = 2;
+            this.Btn_Cancel.ImageBlink = false;
+            this.Btn_Cancel.ImageBlinkInterval = 700;
+            this.Btn_Cancel.Location = new System.Drawing.Point(128, 5);
+            this.Btn_Cancel.Margin = new System.Windows.Forms.Padding(0);
+            this.Btn_Cancel.Name = "Btn_Cancel";
+            this.Btn_Cancel.Orientation = GlassCtrl.TOrientation.Horizontal;
+            this.Btn_Cancel.OverRendering = GlassCtrl.TOverRendering.DrawAll;
+            this.Btn_Cancel.Size = new System.Drawing.Size(86, 20);
+            this.Btn_Cancel.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+            this.Btn_Cancel.Style = GlassCtrl.TStyle.Vista;
+            this.Btn_Cancel.SubText = "";
+            this.Btn_Cancel.SubTextColor = System.Drawing.Color.Black;
+            this.Btn_Cancel.SubTextFont = new System.Drawing.Font("Arial", 10F);
+            this.Btn_Cancel.SubTextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.Btn_Cancel.SubTextShadowDepth = 0;
+            this.Btn_Cancel.TabIndex = 34;
+            this.Btn_Cancel.TabStop = false;
+            this.Btn_Cancel.Tag = "BottomForm";
+            this.Btn_Cancel.Text = "Annuler";
+            this.Btn_Cancel.Text2SubTextSpacing = 0;
+            this.Btn_Cancel.TextBlink = false;
+            this.Btn_Cancel.TextBlinkInterval = 700;
+            this.Btn_Cancel.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.Btn_Cancel.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+            this.Btn_Cancel.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.Btn_Cancel.TextShadowDepth = 0;
+            this.Btn_Cancel.TopColor1 = System.Drawing.Color.WhiteSmoke;
+            this.Btn_Cancel.TopColor2 = System.Drawing.Color.LightGray;
+            this.Btn_Cancel.TopRound = true;
+            this.Btn_Cancel.UnCheckedToolTip = "";
+            this.Btn_Cancel.UnChekedImage = null;
+            this.Btn_Cancel.Click += new System.EventHandler(this.Btn_Cancel_Click);
+            // 
+            // Quantity
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.ClientSize = new System.Drawing.Size(224, 147);
+            this.Controls.Add(this.Pan_BottomDlg);
+            this.Controls.Add(this.GroupBox);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "Quantity";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Dupliquer";
+            this.Activated += new System.EventHandler(this.Enter_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Enter_FormClosing);
+            this.Load += new System.EventHandler(this.Enter_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.Ed_Count)).EndInit();
+            this.GroupBox.ResumeLayout(false);
+            this.Pan_BottomDlg.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+		}
+	}
+}

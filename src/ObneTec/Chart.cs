@@ -1,0 +1,36 @@
+#region Espace de noms
+
+using System.Windows.Forms;
+using System.Drawing.Drawing2D;
+
+using DataBaseLib;
+
+using BankOperation;
+
+using SQLiteBase4Net;
+
+using FASTREPORT_MAXI;
+
+using Maxi_Lib;
+
+using Dialog;
+using Filter;
+
+#endregion
+
+namespace ObneTec
+{
+    /// <summary>
+    /// Holds no state or members; it only serves as a named type in this namespace.
+    /// </summary>
+    public class Chart
+    {
+        #region Constructeur
+
+        public Chart()
+        {
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+#region Espace de noms
+
+using System.Data.Common;
+using System.Data.SQLite;
+
+using DataBaseLib;
+
+using BankOperation;
+
+using Maxi_Lib;
+
+
+#endregion
+
+namespace ObneTec
+{
+    /// <summary>
+    /// Holds no state or members; it only serves as a named type in this namespace.
+    /// </summary>
+    public class Html
+    {
+        #region Constructeur
+
+        public Html()
+        {
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+#region Espace de noms
+
+using System.Windows.Forms;
+using System.Drawing.Drawing2D;
+
+using DataBaseLib;
+
+using BankOperation;
+
+using Dialog;
+using Filter;
+
+#endregion
+
+namespace ObneTec
+{
+    /// <summary>
+    /// Holds no state or members; it only serves as a named type in this namespace.
+    /// </summary>
+    public class Table
+    {
+        #region Constructeur
+
+        public Table()
+        {
+        }
+
+        #endregion
+    }
+}
