@@ -1,6 +1,5 @@
 using System;
 using System.Data.SQLite;
-using CommonCtrl;
 using CommonLib;
 using ContactsLib;
 using DataBaseLib;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using GfxLib;
 
 using DataBaseLib;
-using ResourcesLib;
 using GlassCtrl;
 using AppLib;
 

@@ -7,9 +7,7 @@ using System.Data.SQLite;
 using GlassCtrl;
 using CommonLib;
 using DataBaseLib;
-using ResourcesLib;
 using AppLib;
-using VCardLib;
 using GfxLib;
 
 namespace BradaTra

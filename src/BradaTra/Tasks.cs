@@ -5,7 +5,6 @@ using System.Data.SQLite;
 using System.Drawing;
 using System.Collections.Generic;
 
-using CommonCST;
 using CommonLib;
 using CommonForm;
 

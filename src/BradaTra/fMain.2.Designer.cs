@@ -5,14 +5,7 @@ using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using ExtendedControlsLibrary;
 using NetLib;
-using BasicToolsLib;
-using AutoUpdaterDotNET;
-using Printers;
-using Drawing;
-using CtrlFast.Data.SQLiteCommand;
-using CtrlFast.Ctrls.Properties;
 using System.Xml.Serialization;
 
 namespace BradaTra

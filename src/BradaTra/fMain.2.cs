@@ -14,7 +14,6 @@ namespace BradaTra
     using RegistryLib;
     using SplashLib;
     using AppLib;
-    using CommonCtrl;
     using ChartCtrl;
     using DataBaseLib;
     using EncryptionLib;

@@ -3,7 +3,6 @@ using CommonForm;
 using CommonLib;
 using GfxLib;
 using ObneTec;
-using RTF;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

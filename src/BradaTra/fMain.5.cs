@@ -4,11 +4,10 @@ using System.IO;
 using System.Windows.Forms;
 using CommonLib;
 using AppLib;
-using Missive;
 using BradaTra.Components;
 using NetLib;
 using MiscCtrl;
-using ObneTec.BankOperation;
+using static ObneTec.BankOperation;
 
 namespace BradaTra
 {

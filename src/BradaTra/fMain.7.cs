@@ -7,17 +7,8 @@ using System.Drawing.Drawing2D;
 using Ctrls;
 using Ctrls.Piccolo2D.Nodes.Components.PNodeComponent;
 using MiscCtrl;
-using PdfiumViewer;
-using Poupon;
-using PouponLib;
 using DataBaseLib;
 using ContactsLib;
-using Piccolo2D;
-using Piccolo2D.Event;
-using Piccolo2D.Activities;
-using Piccolo2D.Nodes;
-using Piccolo2D.Util;
-using InteractiveDataDisplay.WPF;
 using System.Drawing.Imaging;
 
 

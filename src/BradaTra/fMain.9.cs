@@ -16,11 +16,9 @@ namespace BradaTra
 	using Ctrls.Utilities;
 	using Ctrls.Keyboard;
 	using Ctrls.TreeViews;
-	using ZenviNo.Tasks;
 	using GfxLib;
 	using System.Windows.Forms.DataVisualization.Charting;
 	using Components;
-	using Cofiz;
 
 	#region fMain
 

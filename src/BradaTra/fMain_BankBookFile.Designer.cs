@@ -1,6 +1,5 @@
 namespace BradaTra
 {
-    using ctrl_FormsExtenders;
 
     partial class fMain
     {

@@ -5,9 +5,6 @@ using DATA = System.Data.SqlClient;
 using CommonLib;
 using DataBaseLib;
 using AppLib;
-using ProfileLib;
-using OfficeLib;
-using ChartLib;
 using ReportLib;
 using ReportLib.FastReportEvents;
 using SharewareLib;
@@ -17,15 +14,10 @@ using Common.XmlWriter;
 using System.Xml;
 using System.Data;
 using System.Data.SQLite;
-using ProfileLib.DBVersion;
-using ProfileLib.Resource;
-using BaseForm;
 using FastReport.Export.Pdf;
 using System.IO;
 using Common.Properties;
-using ServerConnection;
 using System.Net.Mime;
-using ServerConnection.SendMail;
 
 namespace CommonForm
 {

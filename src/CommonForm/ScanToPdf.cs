@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using GfxLib.Images;
 using GfxLib.System;
 using CommonLib;
-using PdfLib;
-using PdfLib.Types;
 
 namespace CommonForm
 {

@@ -11,7 +11,7 @@ using GfxLib.Screen;
 using GfxLib;
 using XmlLib;
 using CustomGrid;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 
 namespace MiscCtrl
 {

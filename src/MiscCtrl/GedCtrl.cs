@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DataBaseLib.DB;
 using CommonLib;
 using CommonLib.Systems;
-using FontAwesome.Sharp;
 using Newtonsoft.Json;
 
 namespace MiscCtrl

@@ -1,5 +1,5 @@
 using CommonLib;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Design;

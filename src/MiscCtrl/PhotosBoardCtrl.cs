@@ -6,14 +6,14 @@ using System.IO;
 
 using GfxLib;
 using CommonLib;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using AppLib;
 using DataBaseLib;
 using DataBaseLib.DB;
 using BradaTra;
 using CommonForm;
 using CommonLib.MessageBox;
-using CommonForm.Dialog;
+using static CommonForm.Dialog;
 
 namespace MiscCtrl
 {

@@ -1,4 +1,3 @@
-using SqlScripterNS;
 using System;
 using System.Windows.Forms;
 

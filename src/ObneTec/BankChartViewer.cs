@@ -1,7 +1,6 @@
 using AppLib;
 using CommonLib;
 using DataBaseLib;
-using FontAwesome.Sharp;
 using GfxLib.Screen;
 using ObneTec.Types;
 using RegistryLib;

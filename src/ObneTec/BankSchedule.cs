@@ -2,7 +2,7 @@ using AppLib;
 using CommonLib;
 using DataBaseLib;
 using DataBaseLib.Sql;
-using ObneTec.Sql.Expression;
+using static ObneTec.Sql.Expression;
 using System;
 using System.Data;
 using System.Data.SQLite;

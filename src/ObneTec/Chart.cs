@@ -5,16 +5,11 @@ using System.Drawing.Drawing2D;
 
 using DataBaseLib;
 
-using BankOperation;
 
-using SQLiteBase4Net;
 
-using FASTREPORT_MAXI;
 
-using Maxi_Lib;
 
 using Dialog;
-using Filter;
 
 #endregion
 

@@ -2,7 +2,6 @@ using System;
 using System.Data.SQLite;
 using DataBaseLib;
 using CommonLib;
-using Sql;
 using AppLib;
 
 namespace ObneTec

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using DataBaseLib;
 using CommonLib;
-using Sql;
 using AppLib;
 
 namespace ObneTec

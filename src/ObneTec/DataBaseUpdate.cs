@@ -9,13 +9,9 @@ using System.Windows.Forms;
 using CommonLib;
 using CommonLib.Crypt;
 using DataBaseLib;
-using UpdateVersion;
-using ZipLibEx;
-using BankOperation;
 using MiscCtrl;
 using System.Data.SQLite;
 using CommonLib.String;
-using SpreadSheetWorkbook;
 using Ctrls.GroupBox;
 using Action=CommonLib.Action;
 

@@ -9,7 +9,6 @@ using FastReport;
 using FastReport.Export;
 using FastReport.Export.Pdf;
 using Saraff.Twain;
-using FontAwesome.Sharp;
 using DataBaseLib;
 using DataBaseLib.DB;
 using System.Collections.Generic;

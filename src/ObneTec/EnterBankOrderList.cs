@@ -6,8 +6,6 @@ using System.Drawing;
 using GlassCtrl;
 using MiscCtrl;
 using CommonLib;
-using AccountingCtrl;
-using SpecialCtrl;
 
 namespace ObneTec
 {

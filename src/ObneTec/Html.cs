@@ -5,9 +5,7 @@ using System.Data.SQLite;
 
 using DataBaseLib;
 
-using BankOperation;
 
-using Maxi_Lib;
 
 
 #endregion

@@ -5,10 +5,8 @@ using System.Drawing.Drawing2D;
 
 using DataBaseLib;
 
-using BankOperation;
 
 using Dialog;
-using Filter;
 
 #endregion
 

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using DataBaseLib;
 
-using BankOperation;
 
 using SplashLib;
 

@@ -8,7 +8,6 @@ using DataBaseLib;
 using SharewareLib;
 using AppLib;
 using System.Drawing.Imaging;
-using MessagingLib.Chat;
 
 namespace BradaTra.Components
 {

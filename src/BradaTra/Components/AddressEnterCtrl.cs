@@ -7,7 +7,7 @@ using AppLib;
 
 using CommonLib;
 using CommonLib.Str;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using CommonLib.Dt;
 using CommonLib.FormatingStructure;
 

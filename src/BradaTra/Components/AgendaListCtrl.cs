@@ -14,7 +14,7 @@ using DataBaseLib;
 using DataBaseLib.DB;
 using DataBaseLib.Sql.SQLite;
 using CommonLib;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using CustomGrid;
 using System.Drawing.Drawing2D;
 using DataGrid = DataBaseLib.DataGrid;

@@ -15,7 +15,7 @@ namespace BradaTra.Components
     using Ctrls;
     using Ctrls.Properties;
     using CommonLib;
-    using CommonLib.WinForm;
+    using static CommonLib.WinForm;
     using DataBaseLib;
     using GfxLib;
 

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using AppLib;
 using DataBaseLib.DB;
 using CommonLib;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using MiscCtrl;
 using GlassCtrl;
 using SmartTabsControls;

@@ -2,7 +2,6 @@
 
 using GfxLib;
 using CommonLib;
-using ADOlib.DBase;
 
 using System;
 using System.ComponentModel;
@@ -19,7 +18,6 @@ using DataBaseLib.DB;
 using ObneTec.CustomClasses;
 using ObneTec.Components.BankAccountStatistics;
 using Saraff.Twain.UI;
-using Madd0.SVG;
 using GfxLib.Screen.Scale;
 using GfxLib.Window;
 using ObneTec.Skin;

@@ -40,11 +40,6 @@ namespace ObneTec.Components
                 get { return _Id; }
             }
         }
-        /// <summary>
-        /// Follows the standard (sender, args) pattern, so any method with this signature can be
-        /// attached to an event declared with this delegate type.
-        /// </summary>
-        public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
         #endregion
         #region EditChangedEventHandler
         /// <summary>
@@ -75,7 +70,6 @@ namespace ObneTec.Components
                 get { return _Edit; }
             }
         }
-        public delegate void EditChangedEventHandler(object sender, EditChangedEventArgs e);
         #endregion
         #region BeforeAddEventHandler
         /// <summary>
@@ -104,11 +98,6 @@ namespace ObneTec.Components
                 get { return _Id; }
             }
         }
-        /// <summary>
-        /// Separate Before and After delegate types keep the two notifications distinct, so a
-        /// handler cannot be attached to the wrong phase without a compile error.
-        /// </summary>
-        public delegate void BeforeAddEventHandler(object sender, BeforeAddEventArgs e);
         #endregion
         #region AfterAddEventHandler
         /// <summary>
@@ -133,7 +122,6 @@ namespace ObneTec.Components
                 get { return _Id; }
             }
         }
-        public delegate void AfterAddEventHandler(object sender, AfterAddEventArgs e);
         #endregion
         #region BeforeEditEventHandler
         /// <summary>
@@ -158,7 +146,6 @@ namespace ObneTec.Components
                 get { return _Id; }
             }
         }
-        public delegate void BeforeEditEventHandler(object sender, BeforeEditEventArgs e);
         #endregion
         #region AfterEditEventHandler
         /// <summary>
@@ -183,7 +170,6 @@ namespace ObneTec.Components
                 get { return _Id; }
             }
         }
-        public delegate void AfterEditEventHandler(object sender, AfterEditEventArgs e);
         #endregion
         #region BeforeDeleteEventHandler
         /// <summary>
@@ -281,18 +267,8 @@ namespace ObneTec.Components
         public delegate void CopyToOtherFileEventHandler(object sender, CopyToOtherFileEventArgs e);
         #endregion
         #region BalanceChangedHandler
-        /// <summary>
-        /// Carries no data, so EventArgs.Empty can be passed when raising. Handlers have to read
-        /// the new balance from the sender or elsewhere.
-        /// </summary>
-        public delegate void BalanceChangedHandler(object sender, EventArgs e);
         #endregion
         #region RefreshGridHandler
-        /// <summary>
-        /// Also data-free: the event only signals that the grid should be redrawn, and does not say
-        /// which rows changed.
-        /// </summary>
-        public delegate void RefreshGridHandler(object sender, EventArgs e);
         #endregion
     }
 }

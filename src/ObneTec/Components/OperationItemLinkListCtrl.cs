@@ -17,7 +17,7 @@ using CommonLib.Culture;
 using CustomGrid;
 using DataBaseLib.Graphic;
 
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using CommonLib.Culture.French;
 
 using ObneTec;
