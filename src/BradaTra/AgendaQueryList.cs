@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 using CommonLib;
 using CommonForm;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.Sql.SQLite;
 
 namespace BradaTra {
     public partial class AgendaQueryList : Form {

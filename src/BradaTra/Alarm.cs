@@ -1,8 +1,8 @@
 using System;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.DB;
+using static DataBaseLib.Sql.SQLite;
 using ReportLib;
 
 namespace BradaTra

@@ -3,8 +3,8 @@ using System.Data.SQLite;
 using CommonLib;
 using ContactsLib;
 using DataBaseLib;
-using DataBaseLib.DB;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.DB;
+using static DataBaseLib.Sql.SQLite;
 using FastReport;
 using ReportLib;
 

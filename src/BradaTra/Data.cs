@@ -2,7 +2,7 @@ using System;
 using CommonLib;
 using DataBaseLib;
 using ReportLib;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.Sql.SQLite;
 using AppLib;
 
 namespace BradaTra

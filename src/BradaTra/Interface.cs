@@ -1,7 +1,7 @@
 using System.Drawing;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.Sql.SQLite;
 using MiscCtrl;
 using SmartTabsControls;
 

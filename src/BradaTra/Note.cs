@@ -4,8 +4,8 @@ using System.Windows.Forms;
 using AppLib;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.DB;
+using static DataBaseLib.Sql.SQLite;
 using GfxLib;
 using ReportLib;
 

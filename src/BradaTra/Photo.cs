@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using ReportLib;
 
 namespace BradaTra

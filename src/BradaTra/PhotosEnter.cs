@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using AppLib;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using GfxLib;
 using MiscCtrl;
 using GlassCtrl;

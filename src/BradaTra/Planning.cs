@@ -3,7 +3,7 @@ using System.Drawing;
 using CommonLib;
 using DataBaseLib;
 using ReportLib;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.Sql.SQLite;
 
 namespace BradaTra
 {

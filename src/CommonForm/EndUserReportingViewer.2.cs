@@ -19,7 +19,7 @@ using GlassCtrl;
 using MiscCtrl;
 using SmartTabsControls;
 using ReportingLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using System.Windows.Forms.DataVisualization.Charting;
 
 namespace CommonForm

@@ -6,7 +6,7 @@ using System.Xml;
 using System.IO;
 using XmlLib;
 using DataBaseLib.Sql;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.Sql.SQLite;
 
 namespace CommonLib {
   public class DataList {

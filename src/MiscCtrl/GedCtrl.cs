@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using CommonLib;
 using CommonLib.Systems;
 using Newtonsoft.Json;

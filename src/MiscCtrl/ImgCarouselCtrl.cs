@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using static CommonLib.WinForm;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using FastReport;
 
 namespace MiscCtrl {

@@ -9,7 +9,7 @@ using CommonLib;
 using static CommonLib.WinForm;
 using AppLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using BradaTra;
 using CommonForm;
 using CommonLib.MessageBox;

@@ -9,7 +9,7 @@ using Ctrls.Enum;
 using Ctrls.Listing;
 using Ctrls.Mdi;
 using Ctrls.Picture;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using DataBaseLib.Sql;
 using GfxLib.Screen;
 using AppLib;

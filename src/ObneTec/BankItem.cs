@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 namespace ObneTec
 {

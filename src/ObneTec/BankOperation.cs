@@ -4,7 +4,7 @@ using System.Data.SQLite;
 using System.Data.Common;
 using System.Windows.Forms;
 using CommonLib;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.Sql.SQLite;
 
 namespace ObneTec
 {

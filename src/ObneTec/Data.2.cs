@@ -1,6 +1,6 @@
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using System;
 using System.Data;
 using System.Data.SQLite;

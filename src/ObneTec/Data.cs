@@ -10,8 +10,8 @@ using System.Reflection;
 using XmlLib;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.DB;
+using static DataBaseLib.Sql.SQLite;
 using AppLib;
 
 namespace ObneTec

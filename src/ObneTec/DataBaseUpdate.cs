@@ -482,7 +482,7 @@ namespace ObneTec
             //-------------------------------------------------------------------
             List<string> AllBankOperations = new List<string>();
             // The list of titles is read once and reused for every folder seeded below.
-            AllBankOperations.AddRange(DBComboBox.Get("BankOperationTitle", -1));
+            AllBankOperations.AddRange(DataBaseLib.DBComboBox.Get("BankOperationTitle", -1));
 
             //-------------------------------------------------------------------
             // Liste de tous les dossiers

@@ -10,7 +10,7 @@ using FastReport.Export;
 using FastReport.Export.Pdf;
 using Saraff.Twain;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using System.Collections.Generic;
 
 namespace ObneTec

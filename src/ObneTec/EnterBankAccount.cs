@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using AppLib;
 using Financial;
 using MiscCtrl;

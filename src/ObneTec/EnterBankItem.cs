@@ -1,6 +1,6 @@
 using AppLib;
 using CommonLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using ObneTec.Components;
 using System;
 using System.Collections.Generic;

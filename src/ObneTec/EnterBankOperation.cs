@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using CommonLib;
 using CommonLib.Custom;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using MiscCtrl;
 
 

@@ -12,7 +12,7 @@ using CommonLib.Dt;
 using CommonLib.FormatingStructure;
 
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 using FastReport;
 using FastReport.Export;
@@ -475,7 +475,7 @@ namespace BradaTra.Components
             // each Open.
             if ((this.DesignMode == false) && (DB.Connection.DBIsOpen()) && (Query_Enter.Sql.Lines.Count == 0))
             {
-                DBComboBox.RefreshItemsForAllDataComboBoxCtrl(this);
+                DataBaseLib.DBComboBox.RefreshItemsForAllDataComboBoxCtrl(this);
                 //---
                 CustomFieldsPanel.DataTag = CommonLib.Tags.Address.ToString();
                 GedTabsCtrl.DataTag = CommonLib.Tags.Address.Tag();

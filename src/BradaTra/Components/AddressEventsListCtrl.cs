@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using CustomGrid;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using GlassCtrl;
 using Address.Events;
 using CommonLib;

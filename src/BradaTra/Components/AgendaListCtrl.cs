@@ -11,8 +11,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using DataBaseLib;
-using DataBaseLib.DB;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.DB;
+using static DataBaseLib.Sql.SQLite;
 using CommonLib;
 using static CommonLib.WinForm;
 using CustomGrid;

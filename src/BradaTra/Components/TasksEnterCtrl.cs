@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 
 using AppLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using CommonLib;
 using static CommonLib.WinForm;
 using MiscCtrl;

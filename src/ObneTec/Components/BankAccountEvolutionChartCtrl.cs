@@ -14,7 +14,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 using MiscCtrl;
 using GfxLib.Screen;
 using ObneTec.Resources;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using ObneTec.CustomClasses;
 using ObneTec.Components.BankAccountStatistics;
 using Saraff.Twain.UI;

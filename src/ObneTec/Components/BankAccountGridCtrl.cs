@@ -9,7 +9,8 @@ using Ctrls.Properties;
 using CustomGrid;
 
 using DataBaseLib;
-using DataBaseLib.DB;
+using DataGrid = DataBaseLib.DataGrid;
+using static DataBaseLib.DB;
 
 using CommonLib;
 using AppLib;

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Ctrls.Datagrid;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using CommonLib;

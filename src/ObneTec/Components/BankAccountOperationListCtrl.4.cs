@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using DataBaseLib;
+using DataGrid = DataBaseLib.DataGrid;
 using CommonLib;
 
 namespace ObneTec.Components

@@ -1,4 +1,4 @@
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using CommonLib.Keyboard;
 
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 using GfxLib.Html;
 
@@ -501,7 +501,7 @@ namespace ObneTec.Components
 
             // The split line is written to the database at once with no category and a zero
             // amount. If the editor closes with no category chosen, HideEdit deletes it again.
-            CurrentId = Tools.AddNewEmptyRecord("BANKOPERATIONITEM");
+            CurrentId = DB.Tools.AddNewEmptyRecord("BANKOPERATIONITEM");
             Direct.SetField("BANKOPERATIONITEM", "Id_File", CurrentId, AppLib.AppData.Id_File.ToString());
             Direct.SetField("BANKOPERATIONITEM", "Id_Operation", CurrentId, OperationId);
             Direct.SetField("BANKOPERATIONITEM", "Id_Item", CurrentId, -1);
