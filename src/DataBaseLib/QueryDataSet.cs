@@ -82,8 +82,38 @@ namespace DataBaseLib
                 if (Table == null) DataSet.Tables.Add(new DataTable("Table"));
                 Table.Clear();
                 Adapter.Fill(Table);
+                SetDefaultValues();
                 Index = 0;
                 _Active = true;
+            }
+
+            // Une ligne ajoutée par Insert prend, pour chaque champ lu dans une table, la valeur
+            // par défaut de la colonne, comme une ligne ajoutée directement dans la table.
+            private void SetDefaultValues()
+            {
+                DataTable schema;
+                using (SQLiteCommand cmd = new SQLiteCommand(Sql.Text, Connection.DBConnection))
+                using (SQLiteDataReader dr = cmd.ExecuteReader(CommandBehavior.SchemaOnly | CommandBehavior.KeyInfo))
+                    schema = dr.GetSchemaTable();
+                Dictionary<string, Dictionary<string, string>> defaults = new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
+                foreach (DataRow r in schema.Rows)
+                {
+                    string table = r["BaseTableName"].ToString(), column = r["BaseColumnName"].ToString();
+                    DataColumn c = Table.Columns[r["ColumnName"].ToString()];
+                    if (table == "" || column == "" || c == null) continue;
+                    if (!defaults.ContainsKey(table))
+                    {
+                        defaults[table] = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                        using (SQLiteCommand cmd = new SQLiteCommand("PRAGMA table_info([" + table + "])", Connection.DBConnection))
+                        using (SQLiteDataReader dr = cmd.ExecuteReader())
+                            while (dr.Read())
+                                if (dr["dflt_value"] != DBNull.Value) defaults[table][dr["name"].ToString()] = dr["dflt_value"].ToString();
+                    }
+                    if (!defaults[table].TryGetValue(column, out string d)) continue;
+                    if (d.StartsWith("'")) d = d.Substring(1, d.Length - 2).Replace("''", "'");
+                    c.DefaultValue = c.DataType == typeof(bool) ? (object)(d == "1" || d.Equals("true", StringComparison.OrdinalIgnoreCase))
+                                                               : Convert.ChangeType(d, c.DataType, System.Globalization.CultureInfo.InvariantCulture);
+                }
             }
 
             public void Refresh()
