@@ -63,6 +63,20 @@ namespace Tests.DataBaseLib
         }
 
         [Fact]
+        public void DateExpressionsMatchTheStoredDates()
+        {
+            // Agenda alarms compare date and time, task alarms and bank filters the day only.
+            int id = DB.Tools.AddNewEmptyRecord("AGENDA");
+            DateTime d = new DateTime(2024, 3, 5, 14, 30, 0);
+            DB.Direct.SetField("AGENDA", "Alarm_Date", id, d);
+            string where = "[AGENDA].[Id]=" + id + " AND ";
+            Assert.Equal(1, DB.Command.RecordCount("AGENDA", where + global::DataBaseLib.Sql.SQLite.Date.CompareExpression("[AGENDA].[Alarm_Date]", "=", d.Date)));
+            Assert.Equal(0, DB.Command.RecordCount("AGENDA", where + global::DataBaseLib.Sql.SQLite.Date.Time.CompareExpression("[AGENDA].[Alarm_Date]", "<=", d.AddMinutes(-1))));
+            Assert.Equal(1, DB.Command.RecordCount("AGENDA", where + global::DataBaseLib.Sql.SQLite.Time.CompareExpression("[AGENDA].[Alarm_Date]", ">=", new DateTime(2000, 1, 1, 14, 0, 0))));
+            Assert.Equal(d, Convert.ToDateTime(DB.Direct.GetField("AGENDA", "Alarm_Date", id)));
+        }
+
+        [Fact]
         public void NavigationFollowsTheOrder()
         {
             int[] ids = new int[3];
