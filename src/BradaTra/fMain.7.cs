@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Drawing.Text;
 using System.Drawing.Drawing2D;
 using Ctrls;
-using Ctrls.Piccolo2D.Nodes.Components.PNodeComponent;
 using MiscCtrl;
 using DataBaseLib;
 using ContactsLib;

@@ -7,15 +7,8 @@ namespace BradaTra
 	using System.ComponentModel;
 
 	using AgendaCtrl;
-	using Ctrls.PagesCollectionCtrl;
 	using FastReport;
 	using Ctrls;
-	using Ctrls.CalendarCombo;
-	using Ctrls.Cipher;
-	using Ctrls.SliderZoomer;
-	using Ctrls.Utilities;
-	using Ctrls.Keyboard;
-	using Ctrls.TreeViews;
 	using GfxLib;
 	using System.Windows.Forms.DataVisualization.Charting;
 	using Components;

@@ -2,7 +2,7 @@ using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using CommonLib;
 using DataBaseLib;
-using GfxLib.Images;
+using static GfxLib.Images;
 
 namespace CommonForm
 {

@@ -1,6 +1,6 @@
 using System.Runtime.Remoting.Channels;
 using CommonLib;
-using GfxLib.Images;
+using static GfxLib.Images;
 using XmlLib.FastReport;
 
 namespace CommonForm

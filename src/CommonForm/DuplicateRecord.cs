@@ -1,5 +1,5 @@
 using DataBaseLib;
-using GfxLib.Images;
+using static GfxLib.Images;
 using System.Security.Policy;
 
 namespace CommonForm

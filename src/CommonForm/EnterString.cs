@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using GfxLib.Images;
+using static GfxLib.Images;
 
 namespace CommonForm
 {

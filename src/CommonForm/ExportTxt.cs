@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using CommonLib;
 using DataBaseLib;
-using GfxLib.Images;
+using static GfxLib.Images;
 
 namespace CommonForm
 {

@@ -1,6 +1,6 @@
 using DataBaseLib;
 using System.Windows.Forms;
-using GfxLib.Images;
+using static GfxLib.Images;
 using XmlLib;
 
 namespace CommonForm

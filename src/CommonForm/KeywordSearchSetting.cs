@@ -16,8 +16,7 @@ using System.IO;
 using System.Drawing;
 using System.Data;
 using XmlLib;
-using GfxLib.Images;
-using GfxLib.System;
+using static GfxLib.Images;
 using DataBaseLib;
 using Types;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
-using GfxLib.Images;
-using GfxLib.System;
+using static GfxLib.Images;
 using CommonLib;
 
 namespace CommonForm

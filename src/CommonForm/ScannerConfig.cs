@@ -1,4 +1,3 @@
-using GfxLib.System;
 using System.Windows.Forms;
 
 

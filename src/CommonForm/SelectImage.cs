@@ -1,11 +1,9 @@
 using System;
 using System.Drawing.Imaging;
 using System.IO;
-using GfxLib.System;
-using GfxLib.Images;
+using static GfxLib.Images;
 using XmlLib;
 using System.Drawing;
-using GfxLib.Common;
 
 namespace CommonForm
 {

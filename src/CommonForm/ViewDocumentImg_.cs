@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using DataBaseLib;
-using GfxLib.Images;
+using static GfxLib.Images;
 
 namespace CommonForm
 {

@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using GfxLib.Images;
+using static GfxLib.Images;
 
 namespace CommonForm
 {

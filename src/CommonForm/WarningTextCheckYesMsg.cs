@@ -1,4 +1,4 @@
-using GfxLib.Images;
+using static GfxLib.Images;
 
 namespace CommonForm
 {

@@ -7,7 +7,7 @@ using System.ComponentModel;
 using System.Collections;
 
 using DataBaseLib;
-using GfxLib.Screen;
+using static GfxLib.Screen;
 using GfxLib;
 using XmlLib;
 using CustomGrid;

@@ -243,7 +243,7 @@ namespace MiscCtrl
             this.ToolTip_Std = new System.Windows.Forms.ToolTip(this.components);
             this.ComboBox = new MiscCtrl.ColoredItemComboBox();
             this.Pan_ReadOnly = new System.Windows.Forms.Panel();
-            this.Lab_ColorReadOnly = new Ctrls.LabelPlus();
+            this.Lab_ColorReadOnly = new MiscCtrl.LabelPlus();
             this.Pan_ReadOnly.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -378,7 +378,7 @@ namespace MiscCtrl
         }
         internal ColoredItemComboBox ComboBox;
         internal Panel Pan_ReadOnly;
-        internal Ctrls.LabelPlus Lab_ColorReadOnly;
+        internal MiscCtrl.LabelPlus Lab_ColorReadOnly;
         #endregion
         
         #region Déclarations des propriétés associées

@@ -6,7 +6,7 @@ using System.Drawing.Text;
 using System.Windows.Forms;
 
 using GfxLib;
-using GfxLib.Screen;
+using static GfxLib.Screen;
 
 using CommonLib;
 

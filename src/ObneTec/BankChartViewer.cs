@@ -1,7 +1,7 @@
 using AppLib;
 using CommonLib;
 using DataBaseLib;
-using GfxLib.Screen;
+using static GfxLib.Screen;
 using ObneTec.Types;
 using RegistryLib;
 using System;

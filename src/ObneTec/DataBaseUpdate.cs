@@ -12,7 +12,6 @@ using DataBaseLib;
 using MiscCtrl;
 using System.Data.SQLite;
 using CommonLib.String;
-using Ctrls.GroupBox;
 using Action=CommonLib.Action;
 
 namespace ObneTec

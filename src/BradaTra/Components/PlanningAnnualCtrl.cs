@@ -15,7 +15,7 @@ namespace BradaTra.Components
     using Ctrls;
     using Ctrls.Properties;
     using CommonLib;
-    using static CommonLib.WinForm;
+    using ControlState = CommonLib.WinForm.ControlState;
     using DataBaseLib;
     using GfxLib;
 

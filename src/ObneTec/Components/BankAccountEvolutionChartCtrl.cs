@@ -12,14 +12,13 @@ using System.Data.SQLite;
 using SysObj = CommonLib.SysDialog.SysObject;
 using System.Windows.Forms.DataVisualization.Charting;
 using MiscCtrl;
-using GfxLib.Screen;
+using static GfxLib.Screen;
 using ObneTec.Resources;
 using DataBaseLib.DB;
 using ObneTec.CustomClasses;
 using ObneTec.Components.BankAccountStatistics;
 using Saraff.Twain.UI;
-using GfxLib.Screen.Scale;
-using GfxLib.Window;
+using static GfxLib.Screen.Scale;
 using ObneTec.Skin;
 using CommonLib.SysDialog;
 #endregion

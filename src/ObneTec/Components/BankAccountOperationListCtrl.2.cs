@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Ctrls.Datagrid;
 using DataBaseLib;
 using DataBaseLib.DB;
 using System.Drawing;

@@ -10,7 +10,7 @@ using ObneTec.DataLib;
 using NLib;
 using CommonLib;
 using DataBaseLib;
-using GfxLib.Screen.Scale;
+using static GfxLib.Screen.Scale;
 using _Maths = CommonLib.Maths;
 using _Strings = CommonLib.Strings;
 using _Date = CommonLib.Date;

@@ -1,6 +1,6 @@
 using AppLib;
 using CommonLib;
-using GfxLib.Screen;
+using static GfxLib.Screen;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -9,7 +9,6 @@ using CommonLib.Keyboard;
 using DataBaseLib;
 using DataBaseLib.DB;
 
-using GfxLib.Html;
 
 using CommonLib.Culture;
 
@@ -23,7 +22,7 @@ using CommonLib.Culture.French;
 using ObneTec;
 using CommonLib.Shell;
 using MiscCtrl;
-using GfxLib.Screen;
+using static GfxLib.Screen;
 
 using DataGrid = DataBaseLib.DataGrid;
 using Screen = GfxLib.Screen;

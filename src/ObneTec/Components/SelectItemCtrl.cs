@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 
 using Ctrls;
-using Ctrls.Factory;
-using Ctrls.Ctrl;
 
 using DataBaseLib;
 
