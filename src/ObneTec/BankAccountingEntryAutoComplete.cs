@@ -17,8 +17,6 @@ using static ObneTec.Properties;
 using ObneTec.Components;
 using GlassCtrl;
 using MiscCtrl;
-using MiscCtrl.TextBox;
-using MiscCtrl.Items;
 using Ctrls.Properties;
 
 #endregion

@@ -524,7 +524,7 @@ namespace ObneTec
                             dataCreate.SetField("Deleted", false);
                             dataCreate.SetField("DeletedDate", null);
                             dataCreate.SetField("Title", "");
-                            dataCreate.SetField("Direction", Convert.ToInt32(Direction.Types.None));
+                            dataCreate.SetField("Direction", Convert.ToInt32(BankOperation.Direction.Types.None));
                             dataCreate.SetField("Checked", false);
                             dataCreate.SetField("Reference", "");
                             dataCreate.SetField("Type", "");
@@ -552,7 +552,7 @@ namespace ObneTec
                                     dataCreate.SetField("Deleted", false);
                                     dataCreate.SetField("DeletedDate", null);
                                     dataCreate.SetField("Title", Op);
-                                    dataCreate.SetField("Direction", Convert.ToInt32(Direction.Types.None));
+                                    dataCreate.SetField("Direction", Convert.ToInt32(BankOperation.Direction.Types.None));
                                     dataCreate.SetField("Checked", false);
                                     dataCreate.SetField("Reference", "");
                                     dataCreate.SetField("Type", "");

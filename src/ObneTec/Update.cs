@@ -462,7 +462,7 @@ namespace ObneTec
                                 queryDataSet.SetField("AddDate", DateTime.Now);
                                 queryDataSet.SetField("ModDate", DateTime.Now);
                                 queryDataSet.SetField("Title", "");
-                                queryDataSet.SetField("Direction", Convert.ToInt32(Direction.Types.None));
+                                queryDataSet.SetField("Direction", Convert.ToInt32(BankOperation.Direction.Types.None));
                                 queryDataSet.SetField("Checked", false);
                                 queryDataSet.SetField("Reference", "");
                                 queryDataSet.SetField("Type", "");
@@ -488,7 +488,7 @@ namespace ObneTec
                                             queryDataSet.SetField("AddDate", DateTime.Now);
                                             queryDataSet.SetField("ModDate", DateTime.Now);
                                             queryDataSet.SetField("Title", Title);
-                                            queryDataSet.SetField("Direction", Convert.ToInt32(Direction.Types.None));
+                                            queryDataSet.SetField("Direction", Convert.ToInt32(BankOperation.Direction.Types.None));
                                             queryDataSet.SetField("Checked", false);
                                             queryDataSet.SetField("Reference", "");
                                             queryDataSet.SetField("Type", "");

@@ -22,7 +22,6 @@ using SmartTabsControls;
 using GlassCtrl;
 
 using MiscCtrl;
-using MiscCtrl.Patterns;
 
 using Msg;
 
