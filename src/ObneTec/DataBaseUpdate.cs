@@ -523,7 +523,7 @@ namespace ObneTec
                             dataCreate.SetField("Deleted", false);
                             dataCreate.SetField("DeletedDate", null);
                             dataCreate.SetField("Title", "");
-                            dataCreate.SetField("Direction", Convert.ToInt32(Direction.Types.None));
+                            dataCreate.SetField("Direction", Convert.ToInt32(BankOperation.Direction.Types.None));
                             dataCreate.SetField("Checked", false);
                             dataCreate.SetField("Reference", "");
                             dataCreate.SetField("Type", "");
@@ -551,7 +551,7 @@ namespace ObneTec
                                     dataCreate.SetField("Deleted", false);
                                     dataCreate.SetField("DeletedDate", null);
                                     dataCreate.SetField("Title", Op);
-                                    dataCreate.SetField("Direction", Convert.ToInt32(Direction.Types.None));
+                                    dataCreate.SetField("Direction", Convert.ToInt32(BankOperation.Direction.Types.None));
                                     dataCreate.SetField("Checked", false);
                                     dataCreate.SetField("Reference", "");
                                     dataCreate.SetField("Type", "");
