@@ -5,20 +5,14 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using Ctrls.Enum;
-using Ctrls.Listing;
-using Ctrls.Mdi;
-using Ctrls.Picture;
 using static DataBaseLib.DB;
 using DataBaseLib.Sql;
-using GfxLib.Screen;
+using static GfxLib.Screen;
 using AppLib;
 using static ObneTec.Properties;
 using ObneTec.Components;
 using GlassCtrl;
 using MiscCtrl;
-using MiscCtrl.TextBox;
-using MiscCtrl.Items;
 using Ctrls.Properties;
 
 #endregion
