@@ -5,7 +5,9 @@ using Xunit;
 namespace Tests.CommonForm
 {
     // The common dialogs, opened through their launchers (CommonForm.Dialog.X.Show) as the program
-    // calls them; the user's part is played once the dialog is up.
+    // calls them; the user's part is played once the dialog is up. One collection with the
+    // database tests: the dialogs of two test threads would meet in Application.OpenForms.
+    [Collection("DataBase")]
     public class FormsBTests
     {
         /// <summary>
@@ -13,12 +15,25 @@ namespace Tests.CommonForm
         /// </summary>
         internal static void OnDialog<T>(Action<T> _Act) where T : Form
         {
+            OnDialog(_Act, typeof(T).Name);
+        }
+
+        /// <summary>
+        /// Closes the next message box (the dialog's error message).
+        /// </summary>
+        internal static void CloseMessageBox()
+        {
+            OnDialog<Form>(m => m.Close(), "MessageBoxForm");
+        }
+
+        private static void OnDialog<T>(Action<T> _Act, string _TypeName) where T : Form
+        {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f is T dlg && dlg.Visible)
+                    if (f is T dlg && dlg.Visible && dlg.GetType().Name == _TypeName)
                     {
                         timer.Dispose();
                         _Act(dlg);

@@ -1,0 +1,46 @@
+using System.IO;
+using System.Windows.Forms;
+using DataBaseLib;
+using Xunit;
+using static Tests.CommonForm.FormsBTests;
+
+namespace Tests.CommonForm
+{
+    // The dialogs that read or write the database, on the test database of Tests.DataBaseLib.
+    [Collection("DataBase")]
+    public class FormsBDataTests
+    {
+        [Fact]
+        public void CustomFieldTitleIsRenamedOnOk()
+        {
+            string shown = null;
+            OnDialog<global::CommonForm.StringLab>(d => { shown = Ctl<TextBox>(d, "Ed_String").Text; Ctl<TextBox>(d, "Ed_String").Text = "Anniversaire"; d.AcceptButton.PerformClick(); });
+            global::CommonForm.Dialog.StringLab.Show("Address_Misc01", 1);
+            Assert.Equal("Divers 01", shown);
+            Assert.Equal("Anniversaire", DBCustomLab.Get("Address_Misc01", 1));
+        }
+
+        [Fact]
+        public void ExportWritesTheRowsOfTheQueryAndNeedsAFileName()
+        {
+            int id = DB.Tools.AddNewEmptyRecord("NOTES");
+            DB.Direct.SetField("NOTES", "Text", id, "Rappel");
+            string file = Path.Combine(Path.GetTempPath(), "formsb-export.csv");
+            File.Delete(file);
+
+            OnDialog<global::CommonForm.ExportTxt>(d =>
+            {
+                // No file name: the export is refused and the dialog stays open.
+                CloseMessageBox();
+                Ctl<Button>(d, "Btn_Ok").PerformClick();
+                Assert.True(d.Visible);
+                Ctl<TextBox>(d, "Ed_FileName").Text = file;
+                Ctl<ComboBox>(d, "Combo_Separator").SelectedIndex = 1;
+                Ctl<Button>(d, "Btn_Ok").PerformClick();
+            });
+            Assert.True(global::CommonForm.Dialog.ExportTxt.Show("", "", "[NOTES].[Id], [NOTES].[Text]", "[NOTES]", "[NOTES].[Id]=" + id, ""));
+            Assert.Equal(new[] { "Id;Text", id + ";Rappel" }, File.ReadAllLines(file));
+            File.Delete(file);
+        }
+    }
+}
