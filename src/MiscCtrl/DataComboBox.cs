@@ -365,7 +365,7 @@ namespace MiscCtrl
     {
     // Id_File is passed only when UseFileId is set; -1 means no file. The list is reloaded after
     // the dialog in case entries changed.
-    DBComboBox.EditDlg(DataFieldName, UseFileId ? AppData.Id_File : -1);
+    DataBaseLib.DBComboBox.EditDlg(DataFieldName, UseFileId ? AppData.Id_File : -1);
     RefreshDropDownList();
     }
    }
@@ -411,10 +411,10 @@ namespace MiscCtrl
      // DataBaseBuildListField takes priority over DataFieldName; when both are empty the list
      // stays cleared.
      if(DataBaseBuildListField != string.Empty)
-         Cb_List.Items.AddRange(DBComboBox.Get(Common.GetTableName(DataBaseBuildListField), Common.GetFieldName(DataBaseBuildListField), IdFile));
+         Cb_List.Items.AddRange(DataBaseLib.DBComboBox.Get(Common.GetTableName(DataBaseBuildListField), Common.GetFieldName(DataBaseBuildListField), IdFile));
      else 
       if(DataFieldName != string.Empty)
-       Cb_List.Items.AddRange(DBComboBox.Get(DataFieldName, IdFile));
+       Cb_List.Items.AddRange(DataBaseLib.DBComboBox.Get(DataFieldName, IdFile));
        
      Text = LastText;
      }

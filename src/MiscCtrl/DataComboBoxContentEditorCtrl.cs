@@ -87,12 +87,12 @@ namespace MiscCtrl
     {
     // Before switching lists, writes the editor lines back to the list that was selected before,
     // whose index is held in ListIndx. It is skipped on the first selection.
-    if(ListIndx != -1) DBComboBox.Set(DataBaseModel.GetData(XmlComboItemDataModel, "Title", "Name", Lb_ComboBox.Items[ListIndx].ToString()), IdFile, Ed_ComboBox.Lines);
+    if(ListIndx != -1) DataBaseLib.DBComboBox.Set(DataBaseModel.GetData(XmlComboItemDataModel, "Title", "Name", Lb_ComboBox.Items[ListIndx].ToString()), IdFile, Ed_ComboBox.Lines);
 
     ListIndx = Lb_ComboBox.SelectedIndex;
 
     // Throws when the selection is cleared, because SelectedIndex is then -1.
-    Ed_ComboBox.Lines = DBComboBox.Get(DataBaseModel.GetData(XmlComboItemDataModel, "Title", "Name", Lb_ComboBox.Items[ListIndx].ToString()), IdFile);
+    Ed_ComboBox.Lines = DataBaseLib.DBComboBox.Get(DataBaseModel.GetData(XmlComboItemDataModel, "Title", "Name", Lb_ComboBox.Items[ListIndx].ToString()), IdFile);
     }
 
   #endregion

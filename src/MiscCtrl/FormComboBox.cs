@@ -189,7 +189,7 @@ namespace MiscCtrl
             // time, with an open connection and while not read-only. The drop-down is reloaded
             // only when EditDlg returns true, and when UseFileId is false it gets -1 instead of
             // the file id.
-            if (!this.DesignMode) if (DB.Connection.DBIsOpen() && !ReadOnly) if (DBComboBox.EditDlg(DataFieldName, (Cb_Value.UseFileId) ? AppLib.AppData.Id_File : -1)) Cb_Value.RefreshDropDownList();
+            if (!this.DesignMode) if (DB.Connection.DBIsOpen() && !ReadOnly) if (DataBaseLib.DBComboBox.EditDlg(DataFieldName, (Cb_Value.UseFileId) ? AppLib.AppData.Id_File : -1)) Cb_Value.RefreshDropDownList();
         }
 
         public event ValueChangedHandler ValueChanged;
