@@ -111,17 +111,22 @@ namespace MiscCtrl
             {
                 ItemObject Item = (ItemObject)Items[e.Index];
                 int Left = e.Bounds.Left + 2;
-                if (Item.Id != _NotDrawId)
+                if (Item.Id != _NotDrawId && !_ShowTextColor)
                 {
                     Rectangle Swatch = new Rectangle(Left, e.Bounds.Top + 2, 16, e.Bounds.Height - 5);
                     using (SolidBrush b = new SolidBrush(Item.BackgroundColor)) e.Graphics.FillRectangle(b, Swatch);
                     using (Pen p = new Pen(_BorderColor)) e.Graphics.DrawRectangle(p, Swatch);
                 }
-                Left += 21;
+                if (!_ShowTextColor) Left += 21;
                 Rectangle r = new Rectangle(Left, e.Bounds.Top, e.Bounds.Right - Left, e.Bounds.Height);
                 Color c = ForeColor;
-                if ((e.State & DrawItemState.Selected) == DrawItemState.Selected) c = SystemColors.HighlightText;
-                else if (_ShowTextColor) c = Item.TextColor;
+                if (_ShowTextColor)
+                {
+                    // The item is drawn as it is shown elsewhere: its text colour on its background.
+                    using (SolidBrush b = new SolidBrush(Item.BackgroundColor)) e.Graphics.FillRectangle(b, new Rectangle(r.Left, r.Top + 1, r.Width - 1, r.Height - 2));
+                    c = Item.TextColor;
+                }
+                else if ((e.State & DrawItemState.Selected) == DrawItemState.Selected) c = SystemColors.HighlightText;
                 TextRenderer.DrawText(e.Graphics, Item.Text, Font, r, c, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
             }
             e.DrawFocusRectangle();

@@ -84,14 +84,18 @@ namespace MiscCtrl
             Ed_Keyword.KeyDown += new KeyEventHandler(Ed_Keyword_KeyDown);
 
             Btn_Search.Dock = DockStyle.Right;
-            Btn_Search.Width = 24;
+            Btn_Search.Width = 26;
+            Btn_Search.Font = new Font("Arial", 7F);
+            Btn_Search.Padding = new Padding(0);
             Btn_Search.Text = "?";
             Btn_Search.FlatStyle = FlatStyle.Flat;
             Btn_Search.Click += new EventHandler(Btn_Search_Click);
             ToolTip_Std.SetToolTip(Btn_Search, "Rechercher");
 
             Btn_Setting.Dock = DockStyle.Right;
-            Btn_Setting.Width = 24;
+            Btn_Setting.Width = 26;
+            Btn_Setting.Font = new Font("Arial", 7F);
+            Btn_Setting.Padding = new Padding(0);
             Btn_Setting.Text = "...";
             Btn_Setting.FlatStyle = FlatStyle.Flat;
             Btn_Setting.Click += new EventHandler(Btn_Setting_Click);

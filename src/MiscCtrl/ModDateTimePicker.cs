@@ -208,6 +208,17 @@ namespace MiscCtrl
             return (DateTime)a == (DateTime)b;
         }
 
+        private string FormatDate(DateTime d)
+        {
+            switch (_Format)
+            {
+                case DateTimePickerFormat.Long: return d.ToLongDateString();
+                case DateTimePickerFormat.Short: return d.ToShortDateString();
+                case DateTimePickerFormat.Time: return d.ToLongTimeString();
+                default: return d.ToString(_CustomFormat).Trim();
+            }
+        }
+
         /// <summary>
         /// An empty value is shown by a custom format of a single space, which draws the picker
         /// blank.
@@ -223,7 +234,7 @@ namespace MiscCtrl
                 DateTime_Value.Value = d;
                 DateTime_Value.Format = _Format;
                 DateTime_Value.CustomFormat = _CustomFormat;
-                Ed_ReadOnly.Text = DateTime_Value.Text.Trim();
+                Ed_ReadOnly.Text = FormatDate(d);
             }
             else
             {

@@ -61,9 +61,12 @@ namespace MiscCtrl
             Ed_Text.TextChanged += new EventHandler(Ed_Text_TextChanged);
 
             Btn_Action.Dock = DockStyle.Right;
-            Btn_Action.Width = 24;
+            Btn_Action.Width = 28;
             Btn_Action.Visible = false;
             Btn_Action.TabStop = false;
+            Btn_Action.FlatStyle = FlatStyle.Flat;
+            Btn_Action.Padding = new Padding(0);
+            Btn_Action.Font = new Font("Arial", 7F);
             Btn_Action.Click += new EventHandler(Btn_Action_Click);
 
             Pan_Text.Dock = DockStyle.Top;

@@ -11,7 +11,7 @@ namespace MiscCtrl
         {
             Title = "Site web";
             Btn_Action.Text = "www";
-            Btn_Action.Width = 34;
+            Btn_Action.Width = 36;
             Btn_Action.Visible = true;
         }
 
