@@ -11,8 +11,8 @@ namespace MiscCtrl
     /// <summary>
     /// Les 12 champs paramétrables (colonnes Misc01 à Misc12) d'une fiche : chaque champ est une
     /// boite-liste dont la liste vient de la colonne COMBOITEMS "&lt;DataTag&gt;_MiscNN" (comme
-    /// "Address_Misc01"). Un double-clic sur le titre d'un champ le renomme ; le titre est gardé
-    /// par dossier (ou pour tous si UseFileId est faux), sous DataTag.
+    /// "Address_Misc01"), et son titre de la colonne de même nom de CUSTOMLAB. Un double-clic sur
+    /// le titre d'un champ le renomme.
     /// </summary>
     public class CustomFieldsPanel : UserControl
     {
@@ -121,7 +121,7 @@ namespace MiscCtrl
 
         private static string DefaultTitle(int i)
         {
-            return "Champ paramètrable " + (i + 1).ToString();
+            return "Divers " + (i + 1).ToString("00");
         }
 
         private int IdFile { get { return _UseFileId ? AppData.Id_File : -1; } }
@@ -135,7 +135,7 @@ namespace MiscCtrl
             bool Open = !DesignMode && DB.Connection.DBIsOpen() && _DataTag != "";
             for (int i = 0; i < FieldsCount; i++)
             {
-                Lab_Titles[i].Text = Open ? BDObject.GetStringValue(IdFile, _DataTag, FieldName(i) + "Title", DefaultTitle(i)) : DefaultTitle(i);
+                Lab_Titles[i].Text = Open ? DBCustomLab.Get(_DataTag + "_" + FieldName(i), IdFile) : DefaultTitle(i);
                 Cb_Fields[i].RefreshDropDownList();
             }
         }
@@ -174,12 +174,9 @@ namespace MiscCtrl
         {
             if (_ReadOnly || DesignMode || !DB.Connection.DBIsOpen() || _DataTag == "") return;
             int i = (int)((Label)sender).Tag;
-            string Title = Lab_Titles[i].Text;
-            if (CommonForm.Dialog.EnterString.Show("Titre du champ", ref Title) && Title.Trim() != "")
-            {
-                BDObject.SetStringValue(IdFile, _DataTag, FieldName(i) + "Title", Title.Trim());
-                Lab_Titles[i].Text = Title.Trim();
-            }
+            string Field = _DataTag + "_" + FieldName(i);
+            CommonForm.Dialog.StringLab.Show(Field, IdFile);
+            Lab_Titles[i].Text = DBCustomLab.Get(Field, IdFile);
         }
 
         private void Cb_Field_Change(object sender, EventArgs e)
