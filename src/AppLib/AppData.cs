@@ -14,7 +14,7 @@ namespace AppLib
 		/// <summary>
 		/// La clé des réglages du logiciel, sous HKCU\Software (ou dans le fichier XML des réglages).
 		/// </summary>
-		public static string SoftwareRegKey = SoftwareDesc.SoftName;
+		public static string SoftwareRegKey = @"VelviRel Software Development\" + SoftwareDesc.SoftName;
 
 		/// <summary>
 		/// La version en dessous de laquelle le logiciel n'est plus supporté (voir SLib.NoSupportVersion).
