@@ -12,7 +12,6 @@ using DataBaseLib;
 using MiscCtrl;
 using System.Data.SQLite;
 using CommonLib.String;
-using Ctrls.GroupBox;
 using Action=CommonLib.Action;
 
 namespace ObneTec
@@ -524,7 +523,7 @@ namespace ObneTec
                             dataCreate.SetField("Deleted", false);
                             dataCreate.SetField("DeletedDate", null);
                             dataCreate.SetField("Title", "");
-                            dataCreate.SetField("Direction", Convert.ToInt32(Direction.Types.None));
+                            dataCreate.SetField("Direction", Convert.ToInt32(BankOperation.Direction.Types.None));
                             dataCreate.SetField("Checked", false);
                             dataCreate.SetField("Reference", "");
                             dataCreate.SetField("Type", "");
@@ -552,7 +551,7 @@ namespace ObneTec
                                     dataCreate.SetField("Deleted", false);
                                     dataCreate.SetField("DeletedDate", null);
                                     dataCreate.SetField("Title", Op);
-                                    dataCreate.SetField("Direction", Convert.ToInt32(Direction.Types.None));
+                                    dataCreate.SetField("Direction", Convert.ToInt32(BankOperation.Direction.Types.None));
                                     dataCreate.SetField("Checked", false);
                                     dataCreate.SetField("Reference", "");
                                     dataCreate.SetField("Type", "");
