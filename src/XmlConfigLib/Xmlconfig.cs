@@ -60,7 +60,7 @@ namespace XmlConfigLib
 
 		private static void CleanUp(XmlElement aElement)
 		{
-			foreach (XmlNode node in new System.Collections.ArrayList(aElement.ChildNodes))
+			foreach (XmlNode node in new System.Collections.Generic.List<XmlNode>(System.Linq.Enumerable.Cast<XmlNode>(aElement.ChildNodes)))
 			{
 				XmlElement child = node as XmlElement;
 				if (child == null) continue;
