@@ -13,6 +13,7 @@ using CommonLib;
 using CommonForm;
 using DataBaseLib;
 using AppLib;
+using Application = System.Windows.Forms.Application;
 using PrintersLib;
 using NetLib;
 using MiscCtrl;

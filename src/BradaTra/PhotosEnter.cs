@@ -67,7 +67,7 @@ namespace BradaTra
 		/// This is a fixed name in the temp folder, so every instance of the dialog uses the same
 		/// file.
 		/// </summary>
-		private string TempFileName = Path.GetTempPath() + SoftwareDesc.SoftName.Replace(" ", "") + "_temp_photo.jpg";
+		private string TempFileName = System.IO.Path.GetTempPath() + SoftwareDesc.SoftName.Replace(" ", "") + "_temp_photo.jpg";
 		QueryDataSet Query_Enter = new QueryDataSet();
 		private IContainer components = null;
 
@@ -170,7 +170,7 @@ namespace BradaTra
 				}
 				Ed_Text.Text = Query_Enter.GetField("Text").ToString();
 				Ed_Text.ForeColor = Colors.ARGBStringToColor(Query_Enter.GetField("TextColor").ToString());
-				Ed_Text.Font = CommonLib.Font.FromXmlString(Query_Enter.GetField("TextFont").ToString());
+				Ed_Text.Font = CommonLib.Fonts.FromXmlString(Query_Enter.GetField("TextFont").ToString());
 				int PosText = Convert.ToInt32(Query_Enter.GetField("TextPosition"));
 				// 1 means above and any other value means below. Alignment uses 1 left, 3 right,
 				// and any other value centre. SaveData writes the same codes.
@@ -221,7 +221,7 @@ namespace BradaTra
 			Query_Enter.SetField("Mod_Date", DateTime.Now);
 			Query_Enter.SetField("Text", Ed_Text.Text);
 			Query_Enter.SetField("TextColor", Colors.ColorToARGBString(Ed_Text.ForeColor));
-			Query_Enter.SetField("TextFont", CommonLib.Font.ToXmlString(Ed_Text.Font));
+			Query_Enter.SetField("TextFont", CommonLib.Fonts.ToXmlString(Ed_Text.Font));
 			if (Check_Position_Above.Checked) Query_Enter.SetField("TextPosition", 1); else Query_Enter.SetField("TextPosition", 2);
 			if (Check_Alignment_Left.Checked) Query_Enter.SetField("TextAlignment", 1);
 			else if (Check_Alignment_Right.Checked) Query_Enter.SetField("TextAlignment", 3);

@@ -20,6 +20,7 @@ namespace BradaTra
     using NetLib;
     using ObneTec;
     using SharewareLib;
+    using Key = SharewareLib.Key;
     using AdsLib;
     using static Software.App;
     using PrintersLib;

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using AppLib;
+using Application = System.Windows.Forms.Application;
 using AdsLib;
 
 namespace CommonForm

@@ -14,6 +14,7 @@ using System.Xml;
 using CommonLib;
 using DataBaseLib;
 using AppLib;
+using Application = System.Windows.Forms.Application;
 using XmlLib;
 using GlassCtrl;
 using MiscCtrl;

@@ -5,6 +5,7 @@ using DATA = System.Data.SqlClient;
 using CommonLib;
 using DataBaseLib;
 using AppLib;
+using Application = System.Windows.Forms.Application;
 using ReportLib;
 using ReportLib.FastReportEvents;
 using SharewareLib;

@@ -38,9 +38,10 @@ namespace CommonLib
 	}
 
 	/// <summary>
-	/// Une police écrite en XML, pour la ranger dans la base.
+	/// Une police écrite en XML, pour la ranger dans la base. (Fonts et non Font, qui rendrait
+	/// ambigu System.Drawing.Font dans les fichiers qui importent CommonLib.)
 	/// </summary>
-	public class Font
+	public class Fonts
 	{
 		public static string ToXmlString(System.Drawing.Font aFont)
 		{

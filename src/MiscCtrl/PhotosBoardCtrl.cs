@@ -352,7 +352,7 @@ namespace MiscCtrl
 					if (File.Exists(filename))
 						ImageBoardCtrl.Images[Index].Image= GfxLib.Images.ResizeImage(filename, Convert.ToInt32(Query_List.GetField("ImageScreenWidth")), Convert.ToInt32(Query_List.GetField("ImageScreenHeight")));
 					ImageBoardCtrl.Images[Index].Text= Query_List.GetField("Text").ToString();
-					ImageBoardCtrl.Images[Index].TextFont= CommonLib.Font.FromXmlString(Query_List.GetField("TextFont").ToString());
+					ImageBoardCtrl.Images[Index].TextFont= CommonLib.Fonts.FromXmlString(Query_List.GetField("TextFont").ToString());
 					ImageBoardCtrl.Images[Index].TextColor= GfxLib.Colors.ARGBStringToColor(Query_List.GetField("TextColor").ToString());
 					ImageBoardCtrl.Images[Index].TextAlignment= (ImageBoardObject.TextAlignment)Convert.ToInt32(Query_List.GetField("TextAlignment"));
 					ImageBoardCtrl.Images[Index].TextPosition= (ImageBoardObject.TextPosition)Convert.ToInt32(Query_List.GetField("TextPosition"));
@@ -585,7 +585,7 @@ namespace MiscCtrl
 
 				if (System.IO.File.Exists(filename))
 				{
-					string SaveFilename= Path.GetFileName(filename);
+					string SaveFilename= System.IO.Path.GetFileName(filename);
 
 					SaveFilename= CommonLib.Dialog.SaveImage(SaveFilename);
 

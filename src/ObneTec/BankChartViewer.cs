@@ -1,4 +1,5 @@
 using AppLib;
+using Application = System.Windows.Forms.Application;
 using CommonLib;
 using DataBaseLib;
 using static GfxLib.Screen;

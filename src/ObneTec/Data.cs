@@ -13,6 +13,7 @@ using DataBaseLib;
 using DataBaseLib.DB;
 using DataBaseLib.Sql.SQLite;
 using AppLib;
+using Application = System.Windows.Forms.Application;
 
 namespace ObneTec
 {

@@ -17,6 +17,7 @@ using DataBaseLib.SQLite;
 using GfxLib;
 using CommonLib;
 using AppLib;
+using Misc = GfxLib.Misc;
 using SharewareLib;
 
 using CustomGrid;

@@ -12,6 +12,7 @@ namespace BradaTra.Components
     using System.Windows.Forms;
 
     using AppLib;
+    using Application = System.Windows.Forms.Application;
     using Ctrls;
     using Ctrls.Properties;
     using CommonLib;

@@ -13,6 +13,7 @@ using DataBaseLib.DB;
 
 using CommonLib;
 using AppLib;
+using Misc = GfxLib.Misc;
 
 #pragma warning disable IDE1006 // Styles de nommage
 #pragma warning disable CS0162 // Du code inaccessible a ete détecte
