@@ -27,7 +27,7 @@ namespace AppLib
 		/// </summary>
 		public static string GString = "";
 
-		private static readonly Version SoftVersion = new Version(4, 1, 0);
+		private static readonly System.Version SoftVersion = new System.Version(4, 1, 0);
 
 		public static bool IsFreeware()
 		{

@@ -2,7 +2,7 @@ using System;
 using CommonLib;
 using Xunit;
 
-namespace Tests.AppLib
+namespace Tests.AppServices
 {
     // The helpers that the SQL filters, the planning grid and the amounts rest on.
     public class StringsAndDatesTests

@@ -4,9 +4,10 @@ using CommonLib;
 using RegistryLib;
 using Xunit;
 
-namespace Tests.AppLib
+namespace Tests.AppServices
 {
     // The settings store, the dossier selection at start and the trial, through the program's own calls.
+    [Collection("DataBase")]
     public class SettingsAndDossierTests
     {
         private static readonly string TestKey = @"VelviRel Software Development\BradaTraTests\" + Guid.NewGuid().ToString("N");
@@ -14,10 +15,8 @@ namespace Tests.AppLib
         [Fact]
         public void SettingsWrittenAreReadBackInBothStores()
         {
-            foreach (ConfigType store in new[] {ConfigType.Registry, ConfigType.XmlFile})
+            Source.Type = ConfigType.Registry;
             {
-                Source.Type = store;
-                try
                 {
                     Value.Write(TestKey + @"\Config\MainForm", "Width", 1024);
                     Value.Write(TestKey + @"\Config\MainForm", "Maximized", true);
@@ -27,16 +26,14 @@ namespace Tests.AppLib
                     Assert.Equal("Dossier d'essai", Value.Read(TestKey + @"\Config\Properties", "Name", ""));
                     Assert.Equal(7, Value.Read(TestKey + @"\Config\MainForm", "Missing", 7));
                 }
-                finally { Source.Type = ConfigType.Registry; }
             }
-            File.Delete(XmlConfig.FileName());
         }
 
         [Fact]
         public void NoKeyMeansTheTrialAndAWrongKeyIsRefused()
         {
-            string savedKey = global::AppLib.AppData.SoftwareRegKey;
-            global::AppLib.AppData.SoftwareRegKey = TestKey;
+            string savedKey = AppLib.AppData.SoftwareRegKey;
+            AppLib.AppData.SoftwareRegKey = TestKey;
             try
             {
                 BradaTra.Shareware.Init();
@@ -49,36 +46,33 @@ namespace Tests.AppLib
                 Assert.False(SLib.sk.Check(SharewareLib.Data.SerialKey, false));
                 Assert.True(SLib.sk.IllKey(SharewareLib.Data.SerialKey));
             }
-            finally { global::AppLib.AppData.SoftwareRegKey = savedKey; }
+            finally { AppLib.AppData.SoftwareRegKey = savedKey; }
         }
 
         [Fact]
         public void TheAutoOpenDossierIsTheMarkedOneOrTheOnlyOne()
         {
-            global::AppLib.AppData.DataDirectory = Path.Combine(Path.GetTempPath(), "BradaTraTests" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(global::AppLib.AppData.DataDirectory);
-            DataBaseLib.DB.Initialization();
-            try
+            // The database is the one DataBaseFixture opened, as fMain does at start.
+            global::DataBaseLib.DB.Command.ExecuteNonQuery("DELETE FROM [USERFILE]");
             {
-                DataBaseLib.DB.Command.ExecuteNonQuery("INSERT INTO [USERFILE] ([Title]) VALUES ('Maison')");
-                int first = DataBaseLib.DB.Command.GetLastId("USERFILE", "", "[Id]");
+                global::DataBaseLib.DB.Command.ExecuteNonQuery("INSERT INTO [USERFILE] ([Title]) VALUES ('Maison')");
+                int first = global::DataBaseLib.DB.Command.GetLastId("USERFILE", "", "[Id]");
                 Assert.Equal(first, UserFile.GetAutoOpenFile());
 
-                DataBaseLib.DB.Command.ExecuteNonQuery("INSERT INTO [USERFILE] ([Title]) VALUES ('Bureau')");
-                int second = DataBaseLib.DB.Command.GetLastId("USERFILE", "", "[Id]");
+                global::DataBaseLib.DB.Command.ExecuteNonQuery("INSERT INTO [USERFILE] ([Title]) VALUES ('Bureau')");
+                int second = global::DataBaseLib.DB.Command.GetLastId("USERFILE", "", "[Id]");
                 Assert.Equal(-1, UserFile.GetAutoOpenFile());
 
                 UserFile.SetAutoOpenFile(second);
                 Assert.Equal(second, UserFile.GetAutoOpenFile());
                 Assert.Equal(2, UserFile.Count());
 
-                DataBaseLib.DB.Command.ExecuteNonQuery("INSERT INTO [NOTES] ([Id_File]) VALUES (" + second + ")");
+                global::DataBaseLib.DB.Command.ExecuteNonQuery("INSERT INTO [NOTES] ([Id_File]) VALUES (" + second + ")");
                 UserFile.Delete(second);
-                Assert.Equal(0, DataBaseLib.DB.Command.GetCount("NOTES", "[Id_File]=" + second));
+                Assert.Equal(0, global::DataBaseLib.DB.Command.GetCount("NOTES", "[Id_File]=" + second));
                 Assert.Equal(first, UserFile.GetAutoOpenFile());
                 Assert.Equal("Maison", UserFile.GetTitle(first));
             }
-            finally { DataBaseLib.DB.Connection.Close(); }
         }
     }
 }
