@@ -14,6 +14,7 @@ using static DataBaseLib.DB;
 
 using CommonLib;
 using AppLib;
+using Misc = GfxLib.Misc;
 
 #pragma warning disable IDE1006 // Styles de nommage
 #pragma warning disable CS0162 // Du code inaccessible a ete détecte
