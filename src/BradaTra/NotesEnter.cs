@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Call = CommonLib.Functions;
 using Lib = GfxLib.Misc;
 using Msg = MiscLib.Functions;
 using Rsc = CommonLib.Resources;

@@ -1,5 +1,5 @@
 using System;
-using AdsLib.Online;
+using static AdsLib.Online;
 
 namespace CommonForm
 {

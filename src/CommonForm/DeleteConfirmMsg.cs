@@ -1,7 +1,6 @@
 using System.Runtime.Remoting.Channels;
 using CommonLib;
 using static GfxLib.Images;
-using XmlLib.FastReport;
 
 namespace CommonForm
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using static DataBaseLib.DB;
 using CommonLib;
-using CommonLib.Systems;
 using Newtonsoft.Json;
 
 namespace MiscCtrl

@@ -12,7 +12,6 @@ using DataBaseLib;
 using static DataBaseLib.DB;
 using BradaTra;
 using CommonForm;
-using CommonLib.MessageBox;
 using static CommonForm.Dialog;
 
 namespace MiscCtrl

@@ -7,12 +7,9 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using CommonLib;
-using CommonLib.Crypt;
 using DataBaseLib;
 using MiscCtrl;
 using System.Data.SQLite;
-using CommonLib.String;
-using Action=CommonLib.Action;
 
 namespace ObneTec
 {

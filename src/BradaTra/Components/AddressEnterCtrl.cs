@@ -6,10 +6,7 @@ using System.IO;
 using AppLib;
 
 using CommonLib;
-using CommonLib.Str;
 using static CommonLib.WinForm;
-using CommonLib.Dt;
-using CommonLib.FormatingStructure;
 
 using DataBaseLib;
 using static DataBaseLib.DB;

@@ -1,7 +1,4 @@
 using AppLib;
-using AppLib.Config;
-using AppLib.LibDbExtensions;
-using AppLib.StdDialog;
 using System;
 using System.Data;
 using System.Data.SQLite;

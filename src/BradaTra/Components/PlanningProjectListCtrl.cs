@@ -1,4 +1,4 @@
-using CommonLib.DatesTimes;
+using static CommonLib.DatesTimes;
 using GfxLib;
 using System;
 using System.Collections.Generic;

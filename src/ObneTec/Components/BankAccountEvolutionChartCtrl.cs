@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Data.SQLite;
-using SysObj = CommonLib.SysDialog.SysObject;
 using System.Windows.Forms.DataVisualization.Charting;
 using MiscCtrl;
 using static GfxLib.Screen;
@@ -20,7 +19,6 @@ using ObneTec.Components.BankAccountStatistics;
 using Saraff.Twain.UI;
 using static GfxLib.Screen.Scale;
 using ObneTec.Skin;
-using CommonLib.SysDialog;
 #endregion
 namespace ObneTec.Components
 {

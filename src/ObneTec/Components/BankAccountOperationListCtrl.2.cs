@@ -5,7 +5,7 @@ using static DataBaseLib.DB;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using CommonLib;
-using CommonLib.Culture;
+using static CommonLib.Culture;
 using DataBaseLib.Misc;
 using Screen = GfxLib.Screen;
 namespace ObneTec.Components

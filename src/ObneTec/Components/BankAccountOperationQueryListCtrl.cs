@@ -9,7 +9,6 @@ using System.Windows.Forms;
 
 using GfxLib;
 using CommonLib;
-using CommonLib.XML;
 
 namespace ObneTec.Components
 {

@@ -4,23 +4,20 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using CommonLib.Keyboard;
 
 using DataBaseLib;
 using static DataBaseLib.DB;
 
 
-using CommonLib.Culture;
+using static CommonLib.Culture;
 
 
 using CustomGrid;
 using DataBaseLib.Graphic;
 
 using static CommonLib.WinForm;
-using CommonLib.Culture.French;
 
 using ObneTec;
-using CommonLib.Shell;
 using MiscCtrl;
 using static GfxLib.Screen;
 
