@@ -14,12 +14,13 @@ using System.Xml;
 using CommonLib;
 using DataBaseLib;
 using AppLib;
+using Application = System.Windows.Forms.Application;
 using XmlLib;
 using GlassCtrl;
 using MiscCtrl;
 using SmartTabsControls;
 using ReportingLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using System.Windows.Forms.DataVisualization.Charting;
 
 namespace CommonForm

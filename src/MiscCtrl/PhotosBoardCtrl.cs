@@ -9,10 +9,9 @@ using CommonLib;
 using static CommonLib.WinForm;
 using AppLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using BradaTra;
 using CommonForm;
-using CommonLib.MessageBox;
 using static CommonForm.Dialog;
 
 namespace MiscCtrl
@@ -352,7 +351,7 @@ namespace MiscCtrl
 					if (File.Exists(filename))
 						ImageBoardCtrl.Images[Index].Image= GfxLib.Images.ResizeImage(filename, Convert.ToInt32(Query_List.GetField("ImageScreenWidth")), Convert.ToInt32(Query_List.GetField("ImageScreenHeight")));
 					ImageBoardCtrl.Images[Index].Text= Query_List.GetField("Text").ToString();
-					ImageBoardCtrl.Images[Index].TextFont= CommonLib.Font.FromXmlString(Query_List.GetField("TextFont").ToString());
+					ImageBoardCtrl.Images[Index].TextFont= CommonLib.Fonts.FromXmlString(Query_List.GetField("TextFont").ToString());
 					ImageBoardCtrl.Images[Index].TextColor= GfxLib.Colors.ARGBStringToColor(Query_List.GetField("TextColor").ToString());
 					ImageBoardCtrl.Images[Index].TextAlignment= (ImageBoardObject.TextAlignment)Convert.ToInt32(Query_List.GetField("TextAlignment"));
 					ImageBoardCtrl.Images[Index].TextPosition= (ImageBoardObject.TextPosition)Convert.ToInt32(Query_List.GetField("TextPosition"));
@@ -585,7 +584,7 @@ namespace MiscCtrl
 
 				if (System.IO.File.Exists(filename))
 				{
-					string SaveFilename= Path.GetFileName(filename);
+					string SaveFilename= System.IO.Path.GetFileName(filename);
 
 					SaveFilename= CommonLib.Dialog.SaveImage(SaveFilename);
 

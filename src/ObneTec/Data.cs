@@ -10,9 +10,10 @@ using System.Reflection;
 using XmlLib;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.DB;
+using static DataBaseLib.Sql.SQLite;
 using AppLib;
+using Application = System.Windows.Forms.Application;
 
 namespace ObneTec
 {

@@ -7,12 +7,9 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using CommonLib;
-using CommonLib.Crypt;
 using DataBaseLib;
 using MiscCtrl;
 using System.Data.SQLite;
-using CommonLib.String;
-using Action=CommonLib.Action;
 
 namespace ObneTec
 {
@@ -481,7 +478,7 @@ namespace ObneTec
             //-------------------------------------------------------------------
             List<string> AllBankOperations = new List<string>();
             // The list of titles is read once and reused for every folder seeded below.
-            AllBankOperations.AddRange(DBComboBox.Get("BankOperationTitle", -1));
+            AllBankOperations.AddRange(DataBaseLib.DBComboBox.Get("BankOperationTitle", -1));
 
             //-------------------------------------------------------------------
             // Liste de tous les dossiers

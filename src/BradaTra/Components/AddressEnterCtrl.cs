@@ -6,13 +6,10 @@ using System.IO;
 using AppLib;
 
 using CommonLib;
-using CommonLib.Str;
 using static CommonLib.WinForm;
-using CommonLib.Dt;
-using CommonLib.FormatingStructure;
 
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 using FastReport;
 using FastReport.Export;
@@ -474,7 +471,7 @@ namespace BradaTra.Components
             // each Open.
             if ((this.DesignMode == false) && (DB.Connection.DBIsOpen()) && (Query_Enter.Sql.Lines.Count == 0))
             {
-                DBComboBox.RefreshItemsForAllDataComboBoxCtrl(this);
+                DataBaseLib.DBComboBox.RefreshItemsForAllDataComboBoxCtrl(this);
                 //---
                 CustomFieldsPanel.DataTag = CommonLib.Tags.Address.ToString();
                 GedTabsCtrl.DataTag = CommonLib.Tags.Address.Tag();

@@ -1,7 +1,4 @@
 using AppLib;
-using AppLib.Config;
-using AppLib.LibDbExtensions;
-using AppLib.StdDialog;
 using System;
 using System.Data;
 using System.Data.SQLite;
@@ -11,8 +8,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using DataBaseLib;
-using DataBaseLib.DB;
-using DataBaseLib.Sql.SQLite;
+using static DataBaseLib.DB;
+using static DataBaseLib.Sql.SQLite;
 using CommonLib;
 using static CommonLib.WinForm;
 using CustomGrid;

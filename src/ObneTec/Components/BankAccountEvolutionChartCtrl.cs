@@ -9,18 +9,16 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Data.SQLite;
-using SysObj = CommonLib.SysDialog.SysObject;
 using System.Windows.Forms.DataVisualization.Charting;
 using MiscCtrl;
 using static GfxLib.Screen;
 using ObneTec.Resources;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using ObneTec.CustomClasses;
 using ObneTec.Components.BankAccountStatistics;
 using Saraff.Twain.UI;
 using static GfxLib.Screen.Scale;
 using ObneTec.Skin;
-using CommonLib.SysDialog;
 #endregion
 namespace ObneTec.Components
 {

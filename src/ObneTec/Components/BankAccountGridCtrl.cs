@@ -9,10 +9,12 @@ using Ctrls.Properties;
 using CustomGrid;
 
 using DataBaseLib;
-using DataBaseLib.DB;
+using DataGrid = DataBaseLib.DataGrid;
+using static DataBaseLib.DB;
 
 using CommonLib;
 using AppLib;
+using Misc = GfxLib.Misc;
 
 #pragma warning disable IDE1006 // Styles de nommage
 #pragma warning disable CS0162 // Du code inaccessible a ete détecte

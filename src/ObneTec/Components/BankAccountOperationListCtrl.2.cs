@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using CommonLib;
-using CommonLib.Culture;
+using static CommonLib.Culture;
 using DataBaseLib.Misc;
 using Screen = GfxLib.Screen;
 namespace ObneTec.Components
