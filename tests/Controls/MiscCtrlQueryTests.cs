@@ -4,7 +4,8 @@ using Xunit;
 namespace Tests.Controls
 {
     // The contact and bank searches keep their query (lines field / operator / value joined by
-    // AND or OR) per file, and build their WHERE clause from it.
+    // AND or OR) per file, and build their WHERE clause from it; the lists filled by SQL give back
+    // the Id of the line chosen.
     [Collection("DataBase")]
     public class MiscCtrlQueryTests
     {
@@ -41,6 +42,26 @@ namespace Tests.Controls
             d.SaveData();
             d.LoadData();
             Assert.Equal("", d.XmlQueryString);
+        }
+
+        [Fact]
+        public void ComboFilledBySqlGivesBackTheIdOfItsSelection()
+        {
+            int a = global::DataBaseLib.DB.Tools.AddNewEmptyRecord("ADDRESSGROUPSLIST");
+            global::DataBaseLib.DB.Direct.SetField("ADDRESSGROUPSLIST", "Title", a, "Famille");
+            int b = global::DataBaseLib.DB.Tools.AddNewEmptyRecord("ADDRESSGROUPSLIST");
+            global::DataBaseLib.DB.Direct.SetField("ADDRESSGROUPSLIST", "Title", b, "Amis");
+
+            DBComboBox c = new DBComboBox();
+            c.ComboFieldName = "Title";
+            c.SqlCommandText = "SELECT [Id], [Title] FROM [ADDRESSGROUPSLIST] WHERE [Id] IN (" + a + "," + b + ") ORDER BY [Title]";
+            c.Fill();
+            Assert.Equal(3, c.Cb_List.Items.Count);
+            c.Id = a;
+            Assert.Equal("Famille", c.Cb_List.Text);
+            Assert.Equal(a, c.Id);
+            c.SelectFirst();
+            Assert.Equal(-1, c.Id);
         }
     }
 }
