@@ -188,35 +188,9 @@ namespace GlassCtrl
             Size ss = !string.IsNullOrEmpty(SubText) ? Size.Ceiling(g.MeasureString(SubText, SubTextFont)) : Size.Empty;
             Size block = new Size(Math.Max(ts.Width, ss.Width), ts.Height + ss.Height + (ss.Height > 0 && ts.Height > 0 ? Text2SubTextSpacing : 0));
             Size img = _Image != null ? _Image.Size : Size.Empty;
-            bool hasBoth = img.Width > 0 && block.Width > 0;
-            int sp = hasBoth ? Image2TextSpacing : 0;
-
             Rectangle imgRect, textRect;
-            switch (TextImageRelation)
-            {
-                case TextImageRelation.ImageAboveText:
-                case TextImageRelation.TextAboveImage:
-                    {
-                        Rectangle all = Place(area, new Size(Math.Max(img.Width, block.Width), img.Height + sp + block.Height));
-                        bool imgFirst = TextImageRelation == TextImageRelation.ImageAboveText;
-                        int iy = imgFirst ? all.Y : all.Y + block.Height + sp, ty = imgFirst ? all.Y + img.Height + sp : all.Y;
-                        imgRect = new Rectangle(Align(all, img.Width), iy, img.Width, img.Height);
-                        textRect = new Rectangle(Align(all, block.Width), ty, block.Width, block.Height);
-                        break;
-                    }
-                case TextImageRelation.Overlay:
-                    imgRect = Place(area, img);
-                    textRect = Place(area, block);
-                    break;
-                default:
-                    {
-                        Rectangle all = Place(area, new Size(img.Width + sp + block.Width, Math.Max(img.Height, block.Height)));
-                        bool imgFirst = TextImageRelation != TextImageRelation.TextBeforeImage;
-                        imgRect = new Rectangle(imgFirst ? all.X : all.Right - img.Width, all.Y + (all.Height - img.Height) / 2, img.Width, img.Height);
-                        textRect = new Rectangle(imgFirst ? all.X + img.Width + sp : all.X, all.Y + (all.Height - block.Height) / 2, block.Width, block.Height);
-                        break;
-                    }
-            }
+            MiscCtrl.ContentLayout.Place(area, img, block, Image2TextSpacing, TextImageRelation,
+                Alignment == TAlignment.MiddleLeft ? ContentAlignment.MiddleLeft : ContentAlignment.MiddleCenter, out imgRect, out textRect);
 
             if (_Image != null && ImageBlinker.Visible) g.DrawImage(_Image, imgRect);
             if (!TextBlinker.Visible) return;
@@ -227,16 +201,6 @@ namespace GlassCtrl
                 Rectangle sr = new Rectangle(textRect.X, textRect.Bottom - ss.Height, Math.Min(textRect.Width, area.Right - textRect.X) + 1, ss.Height);
                 GfxLib.Draw.TextRectWithShadow(g, SubText, SubTextFont, Enabled ? SubTextColor : SystemColors.GrayText, SubTextShadowColor, SubTextShadowDepth, sr, ContentAlignment.TopLeft, TextRendering, StringTrimming.EllipsisCharacter);
             }
-        }
-
-        private Rectangle Place(Rectangle _Area, Size _Size)
-        {
-            return new Rectangle(Align(_Area, _Size.Width), _Area.Y + (_Area.Height - _Size.Height) / 2, _Size.Width, _Size.Height);
-        }
-
-        private int Align(Rectangle _Area, int _Width)
-        {
-            return Alignment == TAlignment.MiddleLeft ? _Area.X : _Area.X + (_Area.Width - _Width) / 2;
         }
 
         #endregion

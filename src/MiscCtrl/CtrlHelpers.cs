@@ -72,3 +72,54 @@ namespace MiscCtrl
         }
     }
 }
+
+namespace MiscCtrl
+{
+    /// <summary>
+    /// Place une image et un bloc de texte l'un par rapport à l'autre (TextImageRelation), puis le tout dans une zone.
+    /// </summary>
+    internal static class ContentLayout
+    {
+        public static void Place(System.Drawing.Rectangle _Area, System.Drawing.Size _Image, System.Drawing.Size _Text, int _Spacing,
+            TextImageRelation _Relation, System.Drawing.ContentAlignment _Alignment,
+            out System.Drawing.Rectangle _ImageRect, out System.Drawing.Rectangle _TextRect)
+        {
+            bool both = _Image.Width > 0 && _Text.Width > 0;
+            int sp = both ? _Spacing : 0;
+            switch (_Relation)
+            {
+                case TextImageRelation.ImageAboveText:
+                case TextImageRelation.TextAboveImage:
+                    {
+                        var all = Align(_Area, new System.Drawing.Size(Math.Max(_Image.Width, _Text.Width), _Image.Height + sp + _Text.Height), _Alignment);
+                        bool imgFirst = _Relation == TextImageRelation.ImageAboveText;
+                        _ImageRect = new System.Drawing.Rectangle(all.X + (all.Width - _Image.Width) / 2, imgFirst ? all.Y : all.Bottom - _Image.Height, _Image.Width, _Image.Height);
+                        _TextRect = new System.Drawing.Rectangle(all.X + (all.Width - _Text.Width) / 2, imgFirst ? all.Bottom - _Text.Height : all.Y, _Text.Width, _Text.Height);
+                        break;
+                    }
+                case TextImageRelation.ImageBeforeText:
+                case TextImageRelation.TextBeforeImage:
+                    {
+                        var all = Align(_Area, new System.Drawing.Size(_Image.Width + sp + _Text.Width, Math.Max(_Image.Height, _Text.Height)), _Alignment);
+                        bool imgFirst = _Relation == TextImageRelation.ImageBeforeText;
+                        _ImageRect = new System.Drawing.Rectangle(imgFirst ? all.X : all.Right - _Image.Width, all.Y + (all.Height - _Image.Height) / 2, _Image.Width, _Image.Height);
+                        _TextRect = new System.Drawing.Rectangle(imgFirst ? all.Right - _Text.Width : all.X, all.Y + (all.Height - _Text.Height) / 2, _Text.Width, _Text.Height);
+                        break;
+                    }
+                default:
+                    _ImageRect = Align(_Area, _Image, _Alignment);
+                    _TextRect = Align(_Area, _Text, _Alignment);
+                    break;
+            }
+        }
+
+        /// <summary>Rectangle de taille _Size aligné dans _Area.</summary>
+        public static System.Drawing.Rectangle Align(System.Drawing.Rectangle _Area, System.Drawing.Size _Size, System.Drawing.ContentAlignment _Alignment)
+        {
+            int a = (int)_Alignment;
+            int x = (a & 0x222) != 0 ? _Area.X + (_Area.Width - _Size.Width) / 2 : (a & 0x444) != 0 ? _Area.Right - _Size.Width : _Area.X;
+            int y = (a & 0x070) != 0 ? _Area.Y + (_Area.Height - _Size.Height) / 2 : (a & 0x700) != 0 ? _Area.Bottom - _Size.Height : _Area.Y;
+            return new System.Drawing.Rectangle(x, y, _Size.Width, _Size.Height);
+        }
+    }
+}

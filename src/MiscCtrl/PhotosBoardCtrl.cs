@@ -648,7 +648,7 @@ namespace MiscCtrl
 			this.Menu_Locked = new System.Windows.Forms.ToolStripMenuItem();
 			this.Menu_Sep = new System.Windows.Forms.ToolStripSeparator();
 			this.ToolTip_Std = new System.Windows.Forms.ToolTip(this.components);
-			this.Btn_Add = new CommonLib.WinForm.ImageBtn();
+			this.Btn_Add = new MiscCtrl.ImageBtn();
 			this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
 			this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
 			this.ImageBoardCtrl = new MiscCtrl.ImageBoardCtrl();
