@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using DataBaseLib;
 using DataBaseLib.SQLite;
 using GfxLib;
+using Misc = GfxLib.Misc;
 using CommonLib;
 using AppLib;
 using SharewareLib;

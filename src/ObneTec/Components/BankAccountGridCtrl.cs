@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using GfxLib;
+using Misc = GfxLib.Misc;
 
 using Ctrls.Properties;
 using CustomGrid;
