@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using CommonLib;
