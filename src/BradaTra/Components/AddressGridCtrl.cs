@@ -15,9 +15,9 @@ using System.Collections.Generic;
 using DataBaseLib;
 using DataBaseLib.SQLite;
 using GfxLib;
-using Misc = GfxLib.Misc;
 using CommonLib;
 using AppLib;
+using Misc = GfxLib.Misc;
 using SharewareLib;
 
 using CustomGrid;
