@@ -12,7 +12,6 @@ using DataBaseLib;
 using static DataBaseLib.DB;
 using BradaTra;
 using CommonForm;
-using CommonLib.MessageBox;
 using static CommonForm.Dialog;
 
 namespace MiscCtrl
@@ -352,7 +351,7 @@ namespace MiscCtrl
 					if (File.Exists(filename))
 						ImageBoardCtrl.Images[Index].Image= GfxLib.Images.ResizeImage(filename, Convert.ToInt32(Query_List.GetField("ImageScreenWidth")), Convert.ToInt32(Query_List.GetField("ImageScreenHeight")));
 					ImageBoardCtrl.Images[Index].Text= Query_List.GetField("Text").ToString();
-					ImageBoardCtrl.Images[Index].TextFont= CommonLib.Font.FromXmlString(Query_List.GetField("TextFont").ToString());
+					ImageBoardCtrl.Images[Index].TextFont= CommonLib.Fonts.FromXmlString(Query_List.GetField("TextFont").ToString());
 					ImageBoardCtrl.Images[Index].TextColor= GfxLib.Colors.ARGBStringToColor(Query_List.GetField("TextColor").ToString());
 					ImageBoardCtrl.Images[Index].TextAlignment= (ImageBoardObject.TextAlignment)Convert.ToInt32(Query_List.GetField("TextAlignment"));
 					ImageBoardCtrl.Images[Index].TextPosition= (ImageBoardObject.TextPosition)Convert.ToInt32(Query_List.GetField("TextPosition"));
@@ -585,7 +584,7 @@ namespace MiscCtrl
 
 				if (System.IO.File.Exists(filename))
 				{
-					string SaveFilename= Path.GetFileName(filename);
+					string SaveFilename= System.IO.Path.GetFileName(filename);
 
 					SaveFilename= CommonLib.Dialog.SaveImage(SaveFilename);
 
@@ -648,7 +647,7 @@ namespace MiscCtrl
 			this.Menu_Locked = new System.Windows.Forms.ToolStripMenuItem();
 			this.Menu_Sep = new System.Windows.Forms.ToolStripSeparator();
 			this.ToolTip_Std = new System.Windows.Forms.ToolTip(this.components);
-			this.Btn_Add = new CommonLib.WinForm.ImageBtn();
+			this.Btn_Add = new MiscCtrl.ImageBtn();
 			this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
 			this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
 			this.ImageBoardCtrl = new MiscCtrl.ImageBoardCtrl();

@@ -75,5 +75,27 @@ namespace Tests.CommonForm
             });
             Assert.Equal(DialogResult.Yes, global::CommonForm.Dialog.WarningCheckYesMsg.Show("Supprimer les écritures liées ?", "Suppression des écritures"));
         }
+
+        [Fact]
+        public void SerialKeyDialogRefusesEveryKeyAndStoresNone()
+        {
+            string savedKey = AppLib.AppData.SoftwareRegKey;
+            AppLib.AppData.SoftwareRegKey = @"VelviRel Software Development\BradaTraTests\" + Guid.NewGuid().ToString("N");
+            try
+            {
+                OnDialog<global::CommonForm.RegistrationEnterSerialKey>(d =>
+                {
+                    Ctl<TextBox>(d, "Ed_SerialKey").Text = "ABCD-EFGH-IJKL-MNOP-QRST";
+                    CloseMessageBox();
+                    Ctl<Button>(d, "Btn_Ok").PerformClick();
+                    Assert.True(d.Visible);
+                    d.CancelButton.PerformClick();
+                });
+                SharewareLib.Dialog.SerialKey();
+                Assert.Equal("", SharewareLib.Key.Load());
+                Assert.True(SharewareLib.Key.IsShareware());
+            }
+            finally { AppLib.AppData.SoftwareRegKey = savedKey; }
+        }
     }
 }
