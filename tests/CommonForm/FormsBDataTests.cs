@@ -42,5 +42,39 @@ namespace Tests.CommonForm
             Assert.Equal(new[] { "Id;Text", id + ";Rappel" }, File.ReadAllLines(file));
             File.Delete(file);
         }
+
+        [Fact]
+        public void ChartDefinitionIsAddedThenEditedAndNeedsATitle()
+        {
+            int id = -1;
+            string title = "";
+            OnDialog<global::CommonForm.EndUserReportingBuilder>(d =>
+            {
+                CloseMessageBox();
+                Ctl<Button>(d, "Btn_Ok").PerformClick();
+                Assert.True(d.Visible);
+                Ctl<TextBox>(d, "Ed_Title").Text = "Biens par année";
+                Ctl<ComboBox>(d, "Combo_GraphType").SelectedIndex = 1;
+                Ctl<ComboBox>(d, "Combo_X").Text = "Year";
+                Ctl<ComboBox>(d, "Combo_Y").Text = "Count";
+                Ctl<Button>(d, "Btn_Ok").PerformClick();
+            });
+            Assert.True(global::CommonForm.Dialog.EndUserReportingBuilder.Show(ref id, ref title, ReportingLib.ReportingType.Chart, "FROM [ITEM]"));
+            Assert.NotEqual(-1, id);
+            Assert.Equal("Biens par année", title);
+            Assert.Equal(ReportingLib.Chart.GraphType.Line, ReportingLib.Chart.Data.GetGraphType(id));
+            Assert.Equal("Year", ReportingLib.Chart.Data.GetNameValueX(id));
+
+            int edited = id;
+            OnDialog<global::CommonForm.EndUserReportingBuilder>(d =>
+            {
+                Assert.Equal("Count", Ctl<ComboBox>(d, "Combo_Y").Text);
+                Ctl<TextBox>(d, "Ed_YTitle").Text = "Nombre";
+                Ctl<Button>(d, "Btn_Ok").PerformClick();
+            });
+            Assert.True(global::CommonForm.Dialog.EndUserReportingBuilder.Show(ref edited, ref title, ReportingLib.ReportingType.Chart, "FROM [ITEM]"));
+            Assert.Equal(id, edited);
+            Assert.Equal("Nombre", ReportingLib.Chart.Data.GetTitleValueY(id, "Y"));
+        }
     }
 }
