@@ -301,7 +301,7 @@ namespace CommonForm
                         // Example: 1.0.7000.30000 gives 2000-01-01 + 7000 days = 2019-03-02, plus
                         // 60000 s = 16:40, plus one hour if that moment falls in daylight saving
                         // time.
-                        Version crntVer = a.GetName().Version;
+                        System.Version crntVer = a.GetName().Version;
                         DateTime dtBuild;
 
                         // With ForceFileDate the version fields are ignored and only the file's

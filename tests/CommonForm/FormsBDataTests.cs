@@ -76,5 +76,20 @@ namespace Tests.CommonForm
             Assert.Equal(id, edited);
             Assert.Equal("Nombre", ReportingLib.Chart.Data.GetTitleValueY(id, "Y"));
         }
+
+        [Fact]
+        public void AboutBoxOpensForm1From1234()
+        {
+            bool form1 = false;
+            OnDialog<global::CommonForm.About>(d =>
+            {
+                Ctl<TextBox>(d, "textBox1").Text = "1234";
+                OnDialog<global::CommonForm.Form1>(f => { form1 = true; f.Close(); });
+                Ctl<Button>(d, "button1").PerformClick();
+                d.Close();
+            });
+            CommonLib.Dialog.AboutBox();
+            Assert.True(form1);
+        }
     }
 }
