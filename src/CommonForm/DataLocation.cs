@@ -1,5 +1,5 @@
 using DataBaseLib;
-using Types;
+using CommonForm.Types;
 
 namespace CommonForm
 {

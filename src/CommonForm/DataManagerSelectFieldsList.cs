@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using CommonLib;
 
 using DataBaseLib;
-using Types;
+using CommonForm.Types;
 
 
 namespace CommonForm

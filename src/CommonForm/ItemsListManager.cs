@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using Types;
+using CommonForm.Types;
 
 namespace CommonForm
 {

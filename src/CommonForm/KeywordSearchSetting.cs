@@ -18,7 +18,7 @@ using System.Data;
 using XmlLib;
 using static GfxLib.Images;
 using DataBaseLib;
-using Types;
+using CommonForm.Types;
 
 
 namespace CommonForm
