@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CommonForm;
@@ -26,18 +27,24 @@ namespace Tests.CommonForm
         [Fact]
         public void APickListEditedInItemsListManagerIsWhatTheComboBoxesList()
         {
-            Modal.Answer(Modal.On("Organisation des événements", f => { f.Press("Btn_Add"); f.Type("Ed_Title", "Mariage"); f.Press("Btn_Save"); f.Press("Btn_Add"); f.Type("Ed_Title", "Baptême"); f.Press("Btn_Close"); }));
-            Assert.True(ShowEvents());
-
-            // The events combo of the contact's event editor (EnterAddressEvent).
-            MiscCtrl.ItemsListManagerComboBoxCtrl combo = new MiscCtrl.ItemsListManagerComboBoxCtrl
+            // The agenda categories, with their colours (Parameters menu, fMain.3).
+            Modal.Answer(Modal.On("Organisation des catégories", f =>
             {
-                DataBaseFrom = "ADDRESSEVENTSLIST", DataBaseIdField = "Id", DataBaseTitleField = "Title", DataBaseOrderBy = "Title",
-                DataBaseWhere = "[Id_File]=" + AppLib.AppData.Id_File
-            };
-            combo.RefreshDropDownList();
-            Assert.Contains("Mariage", combo.Cb_List.Items.Cast<object>().Select(i => i.ToString()));
-            Assert.Contains("Baptême", combo.Cb_List.Items.Cast<object>().Select(i => i.ToString()));
+                f.Press("Btn_Add");
+                f.Type("Ed_Title", "Travail");
+                f.Get<MiscCtrl.ColorComboBoxCtrl>("TextColorComboBoxCtrl").Color = Color.Red;
+                f.Get<MiscCtrl.ColorComboBoxCtrl>("BackgroundColorComboBoxCtrl").Color = Color.Yellow;
+                f.Press("Btn_Close");
+            }));
+            Assert.True(Dialog.ItemsListManager.Show("AGENDACATEGORIESLIST", "AGENDA", "Id_Category", global::CommonForm.Types.ItemsListManager.UpdateLinkedData.Forbidden, "",
+                "Organisation des catégories des évènements", "Liste des catégories", "Edition de la catégorie sélectionnée", true, true));
+
+            MiscCtrl.DataColorComboBoxCtrl combo = new MiscCtrl.DataColorComboBoxCtrl { TableName = "AGENDACATEGORIESLIST" };
+            combo.RefreshComboBoxList();
+            MiscCtrl.ColoredItemComboBox.ItemObject item = combo.Controls.OfType<MiscCtrl.ColoredItemComboBox>().Single()
+                .Items.Cast<MiscCtrl.ColoredItemComboBox.ItemObject>().Single(i => i.Text == "Travail");
+            Assert.Equal(Color.Red.ToArgb(), item.TextColor.ToArgb());
+            Assert.Equal(Color.Yellow.ToArgb(), item.BackgroundColor.ToArgb());
             Assert.False(Modal.TimedOut);
         }
 
