@@ -17,13 +17,8 @@ namespace SmartTabsControls
     /// dépassent la largeur, des boutons aux extrémités font défiler la barre.
     /// </summary>
     [ToolboxBitmap(typeof(System.Windows.Forms.TabControl))]
-    public class TabsCtrl : System.Windows.Forms.UserControl
+    public class TabsCtrl : TabsBase
     {
-        // Type
-        public enum TTabsAlignment { Top = 0, Bottom = 1 };
-        public enum TTabsAppearance { Rectangle = 0, RoundedRectangle = 1, Rounded = 2 };
-        public enum Appearances { Origin = 0, WebFlat = 1 };
-
         // Argument des événements
         //========================================
         public class TabEventArgs : System.EventArgs
@@ -45,11 +40,8 @@ namespace SmartTabsControls
             if (TabChanged != null) TabChanged(this, e);
         }
 
-        // Variables privées
-        private int OverIndex = -1;
         // Premier onglet affiché quand la barre défile
         private int FirstVisibleTab = 0;
-        private Rectangle[] TabsRect = new Rectangle[0];
         private Rectangle LeftBtnRect = Rectangle.Empty;
         private Rectangle RightBtnRect = Rectangle.Empty;
 
@@ -71,21 +63,9 @@ namespace SmartTabsControls
             }
         }
 
-        private Appearances _Appearance = Appearances.Origin;
-        public Appearances Appearance { get { return _Appearance; } set { _Appearance = value; Invalidate(); } }
-        private TTabsAlignment _TabsAlignment = TTabsAlignment.Bottom;
-        public TTabsAlignment TabsAlignment { get { return _TabsAlignment; } set { _TabsAlignment = value; Invalidate(); } }
-        private TTabsAppearance _TabsAppearance = TTabsAppearance.RoundedRectangle;
-        public TTabsAppearance TabsAppearance { get { return _TabsAppearance; } set { _TabsAppearance = value; Invalidate(); } }
-
-        // Hauteur des onglets (apparence Origin)
-        private int _TabsWidth = 16;
-        public int TabsWidth { get { return GfxLib.Screen.Scale.Factor.ToInt(_TabsWidth); } set { _TabsWidth = value; Invalidate(); } }
         // Largeur des onglets (apparence Origin) ; -1 : d'après le texte
         private int _TabsSize = -1;
         public int TabsSize { get { return _TabsSize < 0 ? _TabsSize : GfxLib.Screen.Scale.Factor.ToInt(_TabsSize); } set { _TabsSize = value; Invalidate(); } }
-        private int _EmptySpaceWidth = 0;
-        public int EmptySpaceWidth { get { return GfxLib.Screen.Scale.Factor.ToInt(_EmptySpaceWidth); } set { _EmptySpaceWidth = value; Invalidate(); } }
         // Chevauchement des onglets voisins, et avancée de l'onglet sélectionné vers l'extérieur
         private int _XDisplacement = 0;
         public int XDisplacement { get { return GfxLib.Screen.Scale.Factor.ToInt(_XDisplacement); } set { _XDisplacement = value; Invalidate(); } }
@@ -107,35 +87,9 @@ namespace SmartTabsControls
         private Font _SelectedTabTextFont = new Font("Arial", 9.75f, FontStyle.Bold);
         public Font SelectedTabTextFont { get { return GfxLib.Screen.Scale.Factor.ToFont(_SelectedTabTextFont); } set { _SelectedTabTextFont = value; Invalidate(); } }
 
-        private int _TabsShadowWidth = 2;
-        public int TabsShadowWidth { get { return GfxLib.Screen.Scale.Factor.ToInt(_TabsShadowWidth); } set { _TabsShadowWidth = value; Invalidate(); } }
-        private Color _ShadowColor = Color.FromArgb(50, 0, 0, 0);
-        public Color ShadowColor { get { return _ShadowColor; } set { _ShadowColor = value; Invalidate(); } }
-        private int _ShadowDepth = 1;
-        public int ShadowDepth { get { return _ShadowDepth; } set { _ShadowDepth = value; Invalidate(); } }
-
         private TabTextElements.Orientation _TextOrientation = TabTextElements.Orientation.Horizontal;
         public TabTextElements.Orientation TextOrientation { get { return _TextOrientation; } set { _TextOrientation = value; Invalidate(); } }
-        public TextRenderingHint TextRendering { get; set; } = TextRenderingHint.ClearTypeGridFit;
-        public StringTrimming TextTrimming { get; set; } = StringTrimming.EllipsisCharacter;
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Ctrls.Properties.Border Border { get; } = new Ctrls.Properties.Border();
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public MiscCtrl.CellList.ShadowProperties Shadow { get; private set; }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public TabsWebFlatAppearance WebFlatAppearance { get; private set; }
         #endregion
-
-        // Constructeur
-        public TabsCtrl()
-        {
-            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw |
-                     ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint, true);
-            WebFlatAppearance = new TabsWebFlatAppearance(this);
-            Shadow = new MiscCtrl.CellList.ShadowProperties(this);
-            TabStop = false;
-        }
 
         #region Fonctions publiques
         // Supprime tous les onglets ; la sélection revient au premier sans déclencher TabChanged
@@ -190,13 +144,6 @@ namespace SmartTabsControls
             }
         }
 
-        private int GetTabIndexAt(Point aPoint)
-        {
-            if (LeftBtnRect.Contains(aPoint) || RightBtnRect.Contains(aPoint)) return -1;
-            for (int i = 0; i < TabsRect.Length; i++)
-                if (!TabsRect[i].IsEmpty && TabsRect[i].Contains(aPoint)) return i;
-            return -1;
-        }
         #endregion
 
         #region Dessin
@@ -279,32 +226,17 @@ namespace SmartTabsControls
         #endregion
 
         #region Souris
-        protected override void OnMouseMove(MouseEventArgs e)
-        {
-            base.OnMouseMove(e);
-            int Index = GetTabIndexAt(e.Location);
-            if (Index != OverIndex)
-            {
-                OverIndex = Index;
-                Invalidate();
-            }
-            Cursor.Current = (Index != -1 || LeftBtnRect.Contains(e.Location) || RightBtnRect.Contains(e.Location)) ? Cursors.Hand : Cursors.Default;
-        }
-
-        protected override void OnMouseLeave(EventArgs e)
-        {
-            base.OnMouseLeave(e);
-            OverIndex = -1;
-            Invalidate();
-        }
-
+        // Les boutons de défilement passent avant les onglets qu'ils recouvrent
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            base.OnMouseDown(e);
-            if (LeftBtnRect.Contains(e.Location)) { FirstVisibleTab = Math.Max(0, FirstVisibleTab - 1); Invalidate(); return; }
-            if (RightBtnRect.Contains(e.Location)) { FirstVisibleTab = Math.Min(Tabs.Count - 1, FirstVisibleTab + 1); Invalidate(); return; }
-            int Index = GetTabIndexAt(e.Location);
-            if (Index != -1) TabsIndex = Index;
+            if (LeftBtnRect.Contains(e.Location)) { FirstVisibleTab = Math.Max(0, FirstVisibleTab - 1); Invalidate(); }
+            else if (RightBtnRect.Contains(e.Location)) { FirstVisibleTab = Math.Min(Tabs.Count - 1, FirstVisibleTab + 1); Invalidate(); }
+            else base.OnMouseDown(e);
+        }
+
+        protected override void SelectTab(int aIndex)
+        {
+            TabsIndex = aIndex;
         }
         #endregion
     }

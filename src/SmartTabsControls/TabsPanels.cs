@@ -17,13 +17,8 @@ namespace SmartTabsControls
     /// </summary>
     [ToolboxBitmap(typeof(System.Windows.Forms.TabControl))]
     [Designer(typeof(CollectionControlDesigner))]
-    public class TabsPanels : System.Windows.Forms.UserControl
+    public class TabsPanels : TabsBase
     {
-        // Type
-        public enum TTabsAlignment { Top = 0, Bottom = 1 };
-        public enum TTabsAppearance { Rectangle = 0, RoundedRectangle = 1, Rounded = 2 };
-        // Origin : onglets dessinés en relief ; WebFlat : barre plate ; NoTabs : pas de barre
-        public enum Appearances { Origin = 0, WebFlat = 1, NoTabs = 2 };
         // Passage d'une page à l'autre
         public enum TransitionAnimation { None = 0, Slide = 1 };
 
@@ -56,10 +51,6 @@ namespace SmartTabsControls
 
         // Variables privées
         private PageTabCollection _PagesTabs;
-        // Onglet survolé par la souris (-1 : aucun)
-        private int OverIndex = -1;
-        // Rectangles des onglets du dernier dessin, par index de page
-        private Rectangle[] TabsRect = new Rectangle[0];
         private Timer BlinkTimer = new Timer();
         private bool BlinkState = true;
 
@@ -83,31 +74,14 @@ namespace SmartTabsControls
             }
         }
 
-        private Appearances _Appearance = Appearances.Origin;
-        public Appearances Appearance { get { return _Appearance; } set { _Appearance = value; ResizePages(); Invalidate(); } }
-
         public TransitionAnimation AnimatedPagestransition { get; set; } = TransitionAnimation.None;
-
-        private TTabsAlignment _TabsAlignment = TTabsAlignment.Top;
-        public TTabsAlignment TabsAlignment { get { return _TabsAlignment; } set { _TabsAlignment = value; ResizePages(); Invalidate(); } }
-
-        private TTabsAppearance _TabsAppearance = TTabsAppearance.Rounded;
-        public TTabsAppearance TabsAppearance { get { return _TabsAppearance; } set { _TabsAppearance = value; Invalidate(); } }
-
-        // Epaisseur de la barre d'onglets
-        private int _TabsWidth = 30;
-        public int TabsWidth { get { return GfxLib.Screen.Scale.Factor.ToInt(_TabsWidth); } set { _TabsWidth = value; ResizePages(); Invalidate(); } }
 
         // Marge des onglets dans la barre
         private Padding _TabsMargin = new Padding(0);
         public Padding TabsMargin { get { return GfxLib.Screen.Scale.Factor.ToPadding(_TabsMargin); } set { _TabsMargin = value; Invalidate(); } }
 
         private bool _ShowTabs = true;
-        public bool ShowTabs { get { return _ShowTabs; } set { _ShowTabs = value; ResizePages(); Invalidate(); } }
-
-        // Espace libre avant le premier onglet
-        private int _EmptySpaceWidth = 0;
-        public int EmptySpaceWidth { get { return GfxLib.Screen.Scale.Factor.ToInt(_EmptySpaceWidth); } set { _EmptySpaceWidth = value; Invalidate(); } }
+        public bool ShowTabs { get { return _ShowTabs; } set { _ShowTabs = value; OnLayoutChanged(); } }
 
         // La première page est sélectionnée au chargement du contrôle
         public bool ForceFirstTab { get; set; } = true;
@@ -122,21 +96,8 @@ namespace SmartTabsControls
         public int TabColorInc { get { return _TabColorInc; } set { _TabColorInc = value; Invalidate(); } }
         private Color _GlowColor = Color.White;
         public Color GlowColor { get { return _GlowColor; } set { _GlowColor = value; Invalidate(); } }
-        private int _TabsShadowWidth = 2;
-        public int TabsShadowWidth { get { return GfxLib.Screen.Scale.Factor.ToInt(_TabsShadowWidth); } set { _TabsShadowWidth = value; Invalidate(); } }
-        private Color _ShadowColor = Color.FromArgb(50, 0, 0, 0);
-        public Color ShadowColor { get { return _ShadowColor; } set { _ShadowColor = value; Invalidate(); } }
-        private int _ShadowDepth = 1;
-        public int ShadowDepth { get { return _ShadowDepth; } set { _ShadowDepth = value; Invalidate(); } }
         private Color _ShadowBackColor = Color.Transparent;
         public Color ShadowBackColor { get { return _ShadowBackColor; } set { _ShadowBackColor = value; Invalidate(); } }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Ctrls.Properties.Border Border { get; } = new Ctrls.Properties.Border();
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public MiscCtrl.CellList.ShadowProperties Shadow { get; private set; }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public TabsWebFlatAppearance WebFlatAppearance { get; private set; }
 
         // Texte d'information dessiné dans TextBound (ex. : dates de création et de modification)
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
@@ -151,8 +112,6 @@ namespace SmartTabsControls
         public ContentAlignment TextAlignment { get; set; } = ContentAlignment.MiddleLeft;
         public Color TextShadowColor { get; set; } = Color.FromArgb(50, 0, 0, 0);
         public int TextShadowDepth { get; set; } = 0;
-        public TextRenderingHint TextRendering { get; set; } = TextRenderingHint.ClearTypeGridFit;
-        public StringTrimming TextTrimming { get; set; } = StringTrimming.EllipsisCharacter;
         // Clignotement du texte d'information
         private bool _BlinkText = false;
         public bool BlinkText { get { return _BlinkText; } set { _BlinkText = value; BlinkState = true; BlinkTimer.Enabled = value; Invalidate(); } }
@@ -162,14 +121,9 @@ namespace SmartTabsControls
         // Constructeur
         public TabsPanels()
         {
-            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw |
-                     ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint, true);
             _PagesTabs = new PageTabCollection(this);
-            WebFlatAppearance = new TabsWebFlatAppearance(this);
-            Shadow = new MiscCtrl.CellList.ShadowProperties(this);
             BlinkTimer.Interval = 700;
             BlinkTimer.Tick += (s, e) => { BlinkState = !BlinkState; Invalidate(); };
-            TabStop = false;
         }
 
         protected override void OnLoad(EventArgs e)
@@ -303,12 +257,6 @@ namespace SmartTabsControls
             }
         }
 
-        private int GetTabIndexAt(Point aPoint)
-        {
-            for (int i = 0; i < TabsRect.Length; i++)
-                if (!TabsRect[i].IsEmpty && TabsRect[i].Contains(aPoint)) return i;
-            return -1;
-        }
         #endregion
 
         #region Dessin
@@ -355,33 +303,16 @@ namespace SmartTabsControls
         }
         #endregion
 
-        #region Souris
-        protected override void OnMouseMove(MouseEventArgs e)
+        // Un clic sur un onglet affiche sa page
+        protected override void SelectTab(int aIndex)
         {
-            base.OnMouseMove(e);
-            SetOverIndex(GetTabIndexAt(e.Location));
-            Cursor.Current = OverIndex != -1 ? Cursors.Hand : Cursors.Default;
+            if (aIndex != _PageIndex) PageIndex = aIndex;
         }
 
-        protected override void OnMouseLeave(EventArgs e)
+        protected override void OnLayoutChanged()
         {
-            base.OnMouseLeave(e);
-            SetOverIndex(-1);
+            ResizePages();
+            base.OnLayoutChanged();
         }
-
-        protected override void OnMouseDown(MouseEventArgs e)
-        {
-            base.OnMouseDown(e);
-            int Index = GetTabIndexAt(e.Location);
-            if (Index != -1 && Index != _PageIndex) PageIndex = Index;
-        }
-
-        private void SetOverIndex(int aIndex)
-        {
-            if (aIndex == OverIndex) return;
-            OverIndex = aIndex;
-            Invalidate(TabsBound);
-        }
-        #endregion
     }
 }
