@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using DataBaseLib.Sql;
 using static GfxLib.Screen;
 using AppLib;
