@@ -1,16 +1,18 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ChartCtrl;
 using ChartCtrl.Data;
+using CustomGrid;
 using SmartTabsControls;
 using Xunit;
 
 namespace Tests.Tabs
 {
     // The notebooks show the page of the tab that is clicked and tell the window; a pie cuts its
-    // slices in proportion to its values.
+    // slices in proportion to its values; a list grid gives back the id of its selected row.
     public class TabsTests
     {
         // The controls under test, with their mouse handler reachable
@@ -96,6 +98,29 @@ namespace Tests.Tabs
                 Assert.Equal(Color.Red.ToArgb(), At(80).ToArgb());
                 Assert.Equal(Color.Blue.ToArgb(), At(100).ToArgb());
                 Assert.Equal(Color.Blue.ToArgb(), At(350).ToArgb());
+            }
+        }
+
+        [Fact]
+        public void GridGivesBackTheIdOfTheSelectedRowAfterSorting()
+        {
+            using (Form f = new Form())
+            {
+                DataTable t = new DataTable();
+                t.Columns.Add("Id", typeof(int));
+                t.Columns.Add("Title", typeof(string));
+                t.Rows.Add(7, "Dupont");
+                t.Rows.Add(3, "Martin");
+                t.Rows.Add(5, "Bernard");
+                ModDataGridView grid = new ModDataGridView { Dock = DockStyle.Fill, Appearance = ModDataGridView.Appearances.WebFlat, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+                f.Controls.Add(grid);
+                grid.DataSource = t;
+                f.Show();
+                grid.Sort(grid.Columns["Title"], ListSortDirection.Ascending);
+                grid.CurrentCell = grid.Rows[2].Cells["Title"];
+                grid.Refresh();
+
+                Assert.Equal(3, global::DataBaseLib.DataGrid.GetSelectedRowId(grid));
             }
         }
     }
