@@ -11,6 +11,7 @@ using static GfxLib.Screen;
 using GfxLib;
 using XmlLib;
 using CustomGrid;
+using Draw = GfxLib.Draw;
 using static CommonLib.WinForm;
 
 namespace MiscCtrl

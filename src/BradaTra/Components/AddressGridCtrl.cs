@@ -21,6 +21,7 @@ using Misc = GfxLib.Misc;
 using SharewareLib;
 
 using CustomGrid;
+using Draw = GfxLib.Draw;
 
 #endregion
 

@@ -7,6 +7,7 @@ using GfxLib;
 
 using Ctrls.Properties;
 using CustomGrid;
+using Draw = GfxLib.Draw;
 
 using DataBaseLib;
 using DataGrid = DataBaseLib.DataGrid;
