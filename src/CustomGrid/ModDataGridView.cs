@@ -26,7 +26,7 @@ namespace CustomGrid
         public WebFlatProperties WebFlatAppearance { get; private set; }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public MiscCtrl.CellList.ShadowProperties Shadow { get; private set; }
+        public MiscCtrl.ShadowImages Shadow { get; } = new MiscCtrl.ShadowImages();
         // Retrait de l'ombre par rapport aux bords de la grille
         private Padding _ShadowMargin = new Padding(0);
         public Padding ShadowMargin { get { return _ShadowMargin; } set { _ShadowMargin = value; Invalidate(); } }
@@ -35,7 +35,6 @@ namespace CustomGrid
         {
             DoubleBuffered = true;
             WebFlatAppearance = new WebFlatProperties(this);
-            Shadow = new MiscCtrl.CellList.ShadowProperties(this);
         }
 
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
@@ -70,7 +69,7 @@ namespace CustomGrid
         {
             base.OnPaint(e);
             Rectangle r = ClientRectangle;
-            SmartTabsControls.TabsPaint.DrawShadow(e.Graphics, new Rectangle(r.Left + ShadowMargin.Left, r.Top + ShadowMargin.Top, r.Width - ShadowMargin.Horizontal, r.Height - ShadowMargin.Vertical), Shadow);
+            Shadow.Paint(e.Graphics, new Rectangle(r.Left + ShadowMargin.Left, r.Top + ShadowMargin.Top, r.Width - ShadowMargin.Horizontal, r.Height - ShadowMargin.Vertical));
         }
 
         /// <summary>

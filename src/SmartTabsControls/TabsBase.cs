@@ -51,7 +51,7 @@ namespace SmartTabsControls
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public Ctrls.Properties.Border Border { get; } = new Ctrls.Properties.Border();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public MiscCtrl.CellList.ShadowProperties Shadow { get; private set; }
+        public MiscCtrl.ShadowImages Shadow { get; } = new MiscCtrl.ShadowImages();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public TabsWebFlatAppearance WebFlatAppearance { get; private set; }
         #endregion
@@ -61,7 +61,6 @@ namespace SmartTabsControls
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw |
                      ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint, true);
             WebFlatAppearance = new TabsWebFlatAppearance(this);
-            Shadow = new MiscCtrl.CellList.ShadowProperties(this);
             TabStop = false;
         }
 

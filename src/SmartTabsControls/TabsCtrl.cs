@@ -155,7 +155,7 @@ namespace SmartTabsControls
             LayoutTabs(g);
             if (Appearance == Appearances.WebFlat)
                 using (SolidBrush b = new SolidBrush(WebFlatAppearance.TabsColor)) g.FillRectangle(b, ClientRectangle);
-            TabsPaint.DrawShadow(g, ClientRectangle, Shadow);
+            Shadow.Paint(g, ClientRectangle);
             Region Clip = g.Clip;
             g.SetClip(new Rectangle(LeftBtnRect.Right, 0, (RightBtnRect.IsEmpty ? Width : RightBtnRect.Left) - LeftBtnRect.Right, Height));
             for (int i = 0; i < TabsRect.Length; i++)

@@ -273,7 +273,7 @@ namespace SmartTabsControls
                     using (SolidBrush b = new SolidBrush(WebFlatAppearance.TabsColor)) g.FillRectangle(b, t);
                 else if (ShadowBackColor.A > 0)
                     using (SolidBrush b = new SolidBrush(ShadowBackColor)) g.FillRectangle(b, t);
-                TabsPaint.DrawShadow(g, t, Shadow);
+                Shadow.Paint(g, t);
                 // L'onglet sélectionné est dessiné en dernier, par-dessus ses voisins
                 for (int i = 0; i < TabsRect.Length; i++)
                     if (i != _PageIndex) DrawTab(g, i);
