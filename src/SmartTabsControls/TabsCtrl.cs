@@ -192,7 +192,7 @@ namespace SmartTabsControls
             // L'onglet sélectionné avance vers l'extérieur de la barre
             if (Selected) r.Offset(0, Bottom ? YDisplacement : -YDisplacement);
             Color c = Selected ? SelectedTabColor : (Tab.ImageMainColor.A > 0 ? Tab.ImageMainColor : Tab.TabColor);
-            if (Over && !Selected) c = TabsPaint.ChangeColor(c, 15);
+            if (Over && !Selected) c = GfxLib.Colors.ChangeIntensity(c, 15);
             TabsPaint.DrawOriginTab(g, r, Bottom, (int)TabsAppearance, c, TabsShadowWidth, ShadowColor, Color.Empty, Selected);
             Font f = Selected ? SelectedTabTextFont : Tab.TabTextFont;
             Color tc = Enabled ? (Selected ? SelectedTabTextColor : Tab.TabTextColor) : Color.Gray;

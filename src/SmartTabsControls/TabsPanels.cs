@@ -296,8 +296,8 @@ namespace SmartTabsControls
                 TabsPaint.DrawWebFlatTab(g, r, Bottom, WebFlatAppearance, aIndex == _PageIndex, aIndex == OverIndex && Enabled, Page.BackColor, Item, TextRendering, TextTrimming);
                 return;
             }
-            Color c = AutoTabsColor ? TabsPaint.ChangeColor(FirstTabColor, -TabColorInc * aIndex) : Page.TabColor;
-            if (aIndex == OverIndex && aIndex != _PageIndex && Enabled) c = TabsPaint.ChangeColor(c, 15);
+            Color c = AutoTabsColor ? GfxLib.Colors.ChangeIntensity(FirstTabColor, -TabColorInc * aIndex) : Page.TabColor;
+            if (aIndex == OverIndex && aIndex != _PageIndex && Enabled) c = GfxLib.Colors.ChangeIntensity(c, 15);
             TabsPaint.DrawOriginTab(g, r, Bottom, (int)TabsAppearance, c, TabsShadowWidth, ShadowColor, GlowColor, aIndex == _PageIndex);
             TabsPaint.DrawText(g, Page.TabText, Page.TabTextFont, Enabled ? Page.TabTextColor : Color.Gray, r, ContentAlignment.MiddleCenter, TextRendering, TextTrimming, ShadowColor, ShadowDepth);
         }
