@@ -22,6 +22,14 @@ namespace DataBaseLib
             try
             {
                 Save(_FileName);
+                // Le journal des sauvegardes (Outils > Base de données > Journal) lit la table BACKUP.
+                using (SQLiteCommand cmd = new SQLiteCommand("INSERT INTO [BACKUP] ([Id_File], [Add_Date], [BackupDate], [FileName]) VALUES (@Id_File, @Now, @Now, @FileName)", DB.Connection.DBConnection))
+                {
+                    cmd.Parameters.AddWithValue("@Id_File", AppLib.AppData.Id_File);
+                    cmd.Parameters.AddWithValue("@Now", DateTime.Now);
+                    cmd.Parameters.AddWithValue("@FileName", _FileName);
+                    cmd.ExecuteNonQuery();
+                }
                 MessageBox.Show("Sauvegarde terminée :\r\n" + _FileName, "Sauvegarde", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return true;
             }
