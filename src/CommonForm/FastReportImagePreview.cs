@@ -6,7 +6,6 @@ using CommonLib;
 using DataBaseLib;
 using AppLib;
 using ReportLib;
-using ReportLib.FastReportEvents;
 using SharewareLib;
 using Common.Expedition;
 using Common.XmlParse;

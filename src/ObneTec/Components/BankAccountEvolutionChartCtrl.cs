@@ -17,7 +17,6 @@ using ObneTec.Resources;
 using static DataBaseLib.DB;
 using ObneTec.CustomClasses;
 using ObneTec.Components.BankAccountStatistics;
-using Saraff.Twain.UI;
 using static GfxLib.Screen.Scale;
 using ObneTec.Skin;
 using CommonLib.SysDialog;
