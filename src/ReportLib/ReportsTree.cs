@@ -54,10 +54,10 @@ namespace ReportLib
 					dlg.MinimizeBox = false;
 					dlg.ShowInTaskbar = false;
 					TreeView treeView = new TreeView { Dock = DockStyle.Fill, HideSelection = false };
-					Panel bottom = new Panel { Dock = DockStyle.Bottom, Height = 40 };
-					Button btnEdit = new Button { Text = "Modifier", Size = new Size(90, 26), Location = new Point(224, 7), Anchor = AnchorStyles.Right | AnchorStyles.Top };
-					Button btnClose = new Button { Text = "Fermer", Size = new Size(90, 26), Location = new Point(320, 7), Anchor = AnchorStyles.Right | AnchorStyles.Top, DialogResult = DialogResult.Cancel };
-					bottom.Controls.AddRange(new Control[] { btnEdit, btnClose });
+					FlowLayoutPanel bottom = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(4) };
+					Button btnClose = new Button { Text = "Fermer", Size = new Size(90, 26), DialogResult = DialogResult.Cancel };
+					Button btnEdit = new Button { Text = "Modifier", Size = new Size(90, 26) };
+					bottom.Controls.AddRange(new Control[] { btnClose, btnEdit });
 					dlg.Controls.Add(treeView);
 					dlg.Controls.Add(bottom);
 					dlg.CancelButton = btnClose;

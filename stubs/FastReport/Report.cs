@@ -244,6 +244,7 @@ namespace FastReport
                 return d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString("g");
             }
             if (value is decimal || value is double || value is float) return Convert.ToDecimal(value).ToString("N2");
+            if (value is bool) return (bool)value ? "Oui" : "Non";
             return Convert.ToString(value, CultureInfo.CurrentCulture).Replace("\r", " ").Replace("\n", " ");
         }
 
@@ -328,7 +329,7 @@ namespace FastReport
             {
                 float lineHeight = bounds.Height / (Landscape ? LandscapeLines : PortraitLines);
                 int width = Math.Max(80, page.Lines.Select(l => l.Length).DefaultIfEmpty(0).Max());
-                float size = Math.Min(lineHeight * 0.85f, bounds.Width / width / 0.6f);
+                float size = Math.Min(lineHeight * 0.85f, bounds.Width / width / 0.66f);
                 using (Font font = new Font(FontFamily.GenericMonospace, size, GraphicsUnit.World))
                 using (Font bold = new Font(font, FontStyle.Bold))
                     for (int i = 0; i < page.Lines.Count; i++)
