@@ -292,7 +292,7 @@ namespace CommonForm
                 {
                     // Non-numeric text is ignored on Enter, so the preview stays on its current
                     // page.
-                    if (Strings.IsNumeric(Ed_CurrentPage.Text))
+                    if (CommonLib.Strings.IsNumeric(Ed_CurrentPage.Text))
                     {
                         // Int32.Parse throws if the digits exceed Int32 range, even though the
                         // text passed the numeric check.
