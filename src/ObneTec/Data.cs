@@ -13,6 +13,7 @@ using DataBaseLib;
 using static DataBaseLib.DB;
 using static DataBaseLib.Sql.SQLite;
 using AppLib;
+using Application = System.Windows.Forms.Application;
 
 namespace ObneTec
 {

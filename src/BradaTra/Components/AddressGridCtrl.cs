@@ -17,9 +17,11 @@ using DataBaseLib.SQLite;
 using GfxLib;
 using CommonLib;
 using AppLib;
+using Misc = GfxLib.Misc;
 using SharewareLib;
 
 using CustomGrid;
+using Draw = GfxLib.Draw;
 
 #endregion
 

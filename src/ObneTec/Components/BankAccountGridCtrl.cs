@@ -7,6 +7,7 @@ using GfxLib;
 
 using Ctrls.Properties;
 using CustomGrid;
+using Draw = GfxLib.Draw;
 
 using DataBaseLib;
 using DataGrid = DataBaseLib.DataGrid;
@@ -14,6 +15,7 @@ using static DataBaseLib.DB;
 
 using CommonLib;
 using AppLib;
+using Misc = GfxLib.Misc;
 
 #pragma warning disable IDE1006 // Styles de nommage
 #pragma warning disable CS0162 // Du code inaccessible a ete détecte
