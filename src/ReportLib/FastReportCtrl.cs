@@ -12,6 +12,7 @@ using AppLib;
 using DataBaseLib;
 using FastReport;
 using FastReport.Data;
+using SharewareLib;
 
 namespace ReportLib
 {
@@ -172,14 +173,10 @@ namespace ReportLib
 			}
 			if (_Image != null) report.AddPicture("Image", _Image);
 
-			DemoWaterMark(report, frxFileName);
+			// La version d'évaluation imprime les rapports de l'arbre avec son filigrane.
+			if (SoftwareDesc.SoftLicence == TLicence.Shareware && Key.IsShareware() && ReportsTree.ReportExistInTree(frxFileName)) SetDemoWaterMark(report);
 			return report;
 		}
-
-		/// <summary>
-		/// Le filigrane de la version d'évaluation sur les rapports de l'arbre (FastReportCtrl.Demo.cs).
-		/// </summary>
-		static partial void DemoWaterMark(Report _Report, string _FrxFileName);
 
 		/// <summary>
 		/// Les lignes d'un DataSet détail (celui d'une relation du modèle) qui ne vont avec aucune ligne de
