@@ -7,7 +7,6 @@ namespace BradaTra
     using System.Windows.Forms;
     using System.Drawing;
 
-    using ICSharpCode.SharpZipLib.Checksums;
     using ICSharpCode.SharpZipLib.Zip;
 
     using CommonLib;
@@ -55,7 +54,7 @@ namespace BradaTra
                 // Online data is fetched only for non-Organizer builds, and only when a connection
                 // is detected.
                 try
-                    {if (Software.App.Type != Types.Organizer) if (NetLib.Internet.IsConnected()) AdsLib.Online.GetData();}
+                    {if (Software.App.Type != Software.App.Types.Organizer) if (NetLib.Internet.IsConnected()) AdsLib.Online.GetData();}
                 catch (Exception ex)
                     {ErreurBase = ErreurBase + ex.Message + " | "; Mess += "[error:Lab_StatusBar_Copyright.Text = AppLib.SoftwareDesc.GetCopyrightString():" + ex.Message + "]";}
 
@@ -420,7 +419,7 @@ namespace BradaTra
         {
             Timer_Shareware.Enabled = false;
 
-            if (Software.App.Type == Types.Organizer)
+            if (Software.App.Type == Software.App.Types.Organizer)
                 {
                 // Time is counted only while one of the application's forms is active.
                 if (Form.ActiveForm != null) SecondCount++;
@@ -592,7 +591,7 @@ namespace BradaTra
 
             if (Start)
             {
-                if (Software.App.Type != Types.Organizer)
+                if (Software.App.Type != Software.App.Types.Organizer)
                 {
                     // Offline, the built-in ad dialog is shown unless promotions are hidden.
                     // Online, any error from the remote display is ignored.
@@ -622,7 +621,7 @@ namespace BradaTra
 
                 CommonLib.Dialog.DataBaseLocationInfoMsg();
 
-                if (Software.App.Type != Types.Organizer)
+                if (Software.App.Type != Software.App.Types.Organizer)
                     if (AppLib.Application.FirstLaunch) {SLib.sk.CheckFirstLaunch();}
 
                    Start = false;
@@ -666,8 +665,8 @@ namespace BradaTra
             // case the event's file is opened. If opening fails, the state is reset to no file.
             AppData.Id_File = CommonLib.UserFile.GetAutoOpenFile();
 
-            if (Agenda.Args.Id != -1)
-                {AppData.Id_File = Agenda.GetFileId(Agenda.Args.Id);}
+            if (BradaTra.Agenda.Args.Id != -1)
+                {AppData.Id_File = BradaTra.Agenda.GetFileId(BradaTra.Agenda.Args.Id);}
 
             if (AppData.Id_File != -1)
                 if (CommonLib.UserFile.Open(AppData.Id_File)) OpenFile();
@@ -689,15 +688,15 @@ namespace BradaTra
 
                 // Agenda setup runs for Organizer and Agenda builds. Agenda-only builds also seed
                 // the address events table.
-                if (Software.App.Type == Types.Organizer ||
-                    Software.App.Type == Types.Agenda
+                if (Software.App.Type == Software.App.Types.Organizer ||
+                    Software.App.Type == Software.App.Types.Agenda
                    )
                 {
-                    Agenda.View = Agenda.Properties.Interface.View.Get();
-                    if (Agenda.View == Agenda.Types.View.Item.Day) Check_Agenda_View.Checked = true;
+                    BradaTra.Agenda.View = BradaTra.Agenda.Properties.Interface.View.Get();
+                    if (BradaTra.Agenda.View == BradaTra.Agenda.Types.View.Item.Day) Check_Agenda_View.Checked = true;
                     else Check_Agenda_View.Checked = false;
 
-                    Agenda.FrenchScoolHolidays.Check(this);
+                    BradaTra.Agenda.FrenchScoolHolidays.Check(this);
 
                     AgendaControlsState();
                     SetAgendaDaysCtrlProperties();
@@ -710,11 +709,11 @@ namespace BradaTra
                     BradaTra.Agenda.DaysString.Default.Add(AppData.Id_File, "AGENDAPUBLICHOLIDAYS", "AgendaPublicHolidays.xml");
                     BradaTra.Agenda.Category.Default.Add(AppData.Id_File);
 
-                    if (Software.App.Type == Types.Agenda)
+                    if (Software.App.Type == Software.App.Types.Agenda)
                         BradaTra.Address.Events.Default.Add(AppData.Id_File);
                 }
 
-                if (Software.App.Type == Types.Organizer || Software.App.Type == Types.Address)
+                if (Software.App.Type == Software.App.Types.Organizer || Software.App.Type == Software.App.Types.Address)
                 {
                     EnterAddressCtrl.RefreshCustomFieldsPanel();
                     EnterAddressCtrl.RefreshGroupsList();
@@ -724,7 +723,7 @@ namespace BradaTra
                     BradaTra.Address.Label.SetDefaultConfig();
                 }
 
-                if (Software.App.Type == Types.Organizer)
+                if (Software.App.Type == Software.App.Types.Organizer)
                 {
                     // Both planning controls use the current year. The project list loads first so
                     // its selected Id can be passed to the annual view.
@@ -739,16 +738,16 @@ namespace BradaTra
                     PlanningAnnualCtrl.RefreshCtrl();
                 }
 
-                if (Software.App.Type == Types.Organizer)
+                if (Software.App.Type == Software.App.Types.Organizer)
                     {TasksEnterCtrl.RefreshCustomFieldsPanel();}
 
-                if (Software.App.Type == Types.Organizer)
+                if (Software.App.Type == Software.App.Types.Organizer)
                     {SetBankCtrlProperties();}
 
-                if (Software.App.Type == Types.Organizer)
+                if (Software.App.Type == Software.App.Types.Organizer)
                     {NotesBoardCtrl.Id_File = AppLib.AppData.Id_File;}
 
-                if (Software.App.Type == Types.Organizer)
+                if (Software.App.Type == Software.App.Types.Organizer)
                     {
                         GedTabsCtrl.Id_File = AppLib.AppData.Id_File;
                         GedTabsCtrl.DataTag = CommonLib.Tags.Documents.Tag();
@@ -903,7 +902,7 @@ namespace BradaTra
 
         private void Menu_Help_About_Click(object sender, EventArgs e)
         {
-            CommonLib.Dialog.AboutBox();
+            CommonForm.Dialog.AboutBox.Show();
         }
 
         private void Menu_Help_Advertisement_Click(object sender, EventArgs e)
@@ -947,7 +946,7 @@ namespace BradaTra
                  Menu_Help_Advertisement_Sep.Visible = false;
                 }
             else
-            if (Software.App.Type != Types.Organizer)
+            if (Software.App.Type != Software.App.Types.Organizer)
                 {Menu_Help_NotShowPromo.Visible = true;
                  Menu_Help_Advertisement.Visible = true;
                  Menu_Help_Advertisement_Sep.Visible = true;

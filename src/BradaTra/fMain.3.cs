@@ -6,11 +6,6 @@ using System.Windows.Forms;
 using System.Management;
 
 using CommonDial = CommonForm.Dialog;
-using commonEvent = CommonForm.Event;
-using commonStandard = CommonForm.Standard;
-using commonGeneral = CommonForm.General;
-using commonGraphics = CommonForm.Graphics;
-using commonInterface = CommonForm.Interface;
 using commonLib = CommonLib;
 
 using Font = System.Drawing.Font;
@@ -516,7 +511,7 @@ namespace BradaTra
 			// Both views share one page: the week view shows the seven small panels with the week
 			// labels, the two-day view shows the two tall panels with their day counters, and
 			// never both at once.
-			if (Agenda.View == Agenda.Types.View.Item.Week) {
+			if (BradaTra.Agenda.View == BradaTra.Agenda.Types.View.Item.Week) {
 				for(int i = 1; i <= 7; i ++) {
 					((Components.AgendaDaysCtrl)Controls.Find("AgendaDaysCtrl" + i.ToString(), true)[0]).Visible = true; // issu des AgendaDaysCtrl1 à 7
 				}
@@ -546,9 +541,9 @@ namespace BradaTra
 		// *** changement de vue
 		private void Check_Agenda_View_Change(object sender, System.EventArgs e)
 		{
-			if (Check_Agenda_View.Checked) Agenda.View = Agenda.Types.View.Item.Day;
-			else Agenda.View = Agenda.Types.View.Item.Week;
-			Agenda.Properties.Interface.View.Set(Agenda.View);
+			if (Check_Agenda_View.Checked) BradaTra.Agenda.View = BradaTra.Agenda.Types.View.Item.Day;
+			else BradaTra.Agenda.View = BradaTra.Agenda.Types.View.Item.Week;
+			BradaTra.Agenda.Properties.Interface.View.Set(BradaTra.Agenda.View);
 			SetAgendaDaysDates(true);
 			AgendaControlsState();
 		}
@@ -625,7 +620,7 @@ namespace BradaTra
 			// start on the first day of its week, so panel i always shows firstday plus i - 1
 			// days.
 			DateTime firstday = AgendaDate; // en vue Jour double
-			if (Agenda.View == Agenda.Types.View.Item.Week) firstday = commonLib.DatesTimes.GetFirstDayOfWeek(AgendaDate); // en vue semaine
+			if (BradaTra.Agenda.View == BradaTra.Agenda.Types.View.Item.Week) firstday = commonLib.DatesTimes.GetFirstDayOfWeek(AgendaDate); // en vue semaine
 			for(int i = 1; i <= 7; i ++) {
 				((Components.AgendaDaysCtrl)Controls.Find("AgendaDaysCtrl" + i.ToString(), true)[0]).Set(firstday.AddDays(i - 1), aSetFirstVisibleTimeSlot);
 			}
@@ -652,8 +647,8 @@ namespace BradaTra
 			((Components.AgendaDaysCtrl)Controls.Find("AgendaDaysCtrl_Right", true)[0]).SetProperties();
 			((Components.AgendaDaysCtrl)Controls.Find("AgendaDaysCtrl_Right", true)[0]).TimeSlotWorkAreaVisible = false;
 			
-			DayWeekCountCtrl_Left.ForeColor = Agenda.Properties.Interface.Colors.Get("BottomTextLeftPage");
-			DayWeekCountCtrl_Right.ForeColor = Agenda.Properties.Interface.Colors.Get("BottomTextRightPage");
+			DayWeekCountCtrl_Left.ForeColor = BradaTra.Agenda.Properties.Interface.Colors.Get("BottomTextLeftPage");
+			DayWeekCountCtrl_Right.ForeColor = BradaTra.Agenda.Properties.Interface.Colors.Get("BottomTextRightPage");
 			WeekCountLabel.ForeColor = DayWeekCountCtrl_Left.ForeColor;
 			Lab_Agenda_WeekDates.ForeColor = DayWeekCountCtrl_Right.ForeColor;
 		}

@@ -2,13 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BradaTra.Ctrls;
 using BradaTra.Components;
-using BradaTra.MiscCtrl;
 using System.Data.SQLite;
-using BradaTra.Properties;
 using System.IO.Compression;
-using BradaTra.Sgml;
 using Microsoft.Win32;
 using System.Management;
 

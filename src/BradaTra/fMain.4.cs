@@ -32,14 +32,14 @@ namespace BradaTra
 
         private void Menu_Agenda_Report_Week_Click(Object sender, EventArgs e)
         {
-            Agenda.Reports.Week(AgendaDaysCtrl1.Date);
+            BradaTra.Agenda.Reports.Week(AgendaDaysCtrl1.Date);
         }
 
         private void Btn_Agenda_Add_Click(object sender, EventArgs e)
         {
             Int32 xId = -1;
             // -1 asks the dialog for a new event; on success xId holds the new event's id.
-            if (Agenda.Event.EditDlg(ref xId, DateTime.Now))
+            if (BradaTra.Agenda.Event.EditDlg(ref xId, DateTime.Now))
             {
                 RefreshAfterChangeDate(xId);
             }
@@ -58,7 +58,7 @@ namespace BradaTra
             // The agenda is moved to the event's start date before the selection, so the day
             // control that holds the event exists with the right date when it is looked up by
             // name.
-            AgendaDate = Agenda.Event.GetStartDate(_Id);
+            AgendaDate = BradaTra.Agenda.Event.GetStartDate(_Id);
             SetAgendaDaysDates(true);
 
             // Any earlier selection is cleared before the new one is set, so two events never stay
@@ -124,7 +124,7 @@ namespace BradaTra
             // DateTime.MinValue marks a mouse position outside any day cell, and the label is then
             // cleared.
             if (e.Value.Date != DateTime.MinValue)
-                Lab_PlanningCellDate.Text = e.Value.Date.ToLongDateString() + " (" + Planning.Day.GetHalfDayToString(e.Value.HalfDay) + ")";
+                Lab_PlanningCellDate.Text = e.Value.Date.ToLongDateString() + " (" + BradaTra.Planning.Day.GetHalfDayToString(e.Value.HalfDay) + ")";
             else
                 Lab_PlanningCellDate.Text = "";
         }
@@ -175,7 +175,7 @@ namespace BradaTra
             bool aListRefresh = true;
             // A change of initial means the list must be rebuilt under a new letter filter; in
             // that case aListRefresh turns false and a full UpdateList is forced below.
-            string aAlphaChar = Address.GetAlphaCharSort(aId);
+            string aAlphaChar = BradaTra.Address.GetAlphaCharSort(aId);
 
             if (aAlphaChar != this.AddressAlphaTabsLeftCtrl.GetAlphaCharFromIndex())
             {
@@ -309,7 +309,7 @@ namespace BradaTra
         {
             CommonForm.DataImportSelectFieldsList xDataImportSelectFieldsList = new CommonForm.DataImportSelectFieldsList();
 
-            xDataImportSelectFieldsList.XmlDataBaseFieldsModelString = Address.Data.GetXmlDataBaseFieldsModelString();
+            xDataImportSelectFieldsList.XmlDataBaseFieldsModelString = BradaTra.Address.Data.GetXmlDataBaseFieldsModelString();
             xDataImportSelectFieldsList.FileName = CommonLib.Dialog.OpenTxt("");
             // An empty file name means the open dialog was cancelled, and nothing is imported.
             if (xDataImportSelectFieldsList.FileName != String.Empty)
@@ -317,7 +317,7 @@ namespace BradaTra
                 {
                     // The address list is refreshed, and the Address page is shown, only after the
                     // import; the selection dialog is disposed whether or not it was confirmed.
-                    Address.Data.Import.Start(Address.Data.GetXmlDataBaseFieldsModelString(), xDataImportSelectFieldsList.XmlImportModelString,
+                    BradaTra.Address.Data.Import.Start(BradaTra.Address.Data.GetXmlDataBaseFieldsModelString(), xDataImportSelectFieldsList.XmlImportModelString,
                         xDataImportSelectFieldsList.ImportData, xDataImportSelectFieldsList.Separator);
                     if (TabbedNoteBookCtrl.PageIndex != TabbedNoteBookCtrl.FindName("Address"))
                         TabbedNoteBookCtrl.PageIndex = TabbedNoteBookCtrl.FindName("Address");
@@ -331,7 +331,7 @@ namespace BradaTra
         {
             // The export is restricted to addresses of the open file through the Id_File
             // condition.
-            CommonForm.Dialog.DataExportSelectFieldsList.Show(Address.Data.GetXmlDataBaseFieldsModelString(), CommonLib.DataList.GetDefaultColumnsXml(Address.Data.Export.Default), "[ADDRESS].[Id]", Address.Data.GetFromCommand(), "[ADDRESS].[Id_File]=" + AppData.Id_File.ToString(), "");
+            CommonForm.Dialog.DataExportSelectFieldsList.Show(BradaTra.Address.Data.GetXmlDataBaseFieldsModelString(), CommonLib.DataList.GetDefaultColumnsXml(BradaTra.Address.Data.Export.Default), "[ADDRESS].[Id]", BradaTra.Address.Data.GetFromCommand(), "[ADDRESS].[Id_File]=" + AppData.Id_File.ToString(), "");
         }
 
         #endregion

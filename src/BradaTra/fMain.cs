@@ -398,12 +398,12 @@ namespace BradaTra
             // Splash control
             //
             SplashLib.Splasher.GaugeMin = 0;
-            // The gauge runs from 0 to 11 across the whole startup. This constructor only uses the
+            // The gauge runs from 0 to 12 across the whole startup. This constructor only uses the
             // first three steps, because SplashGaugeValue goes 0, 1, 2. The remaining steps are
             // expected from whatever runs after it and carries on from SplashGaugeValue. If
             // startup steps are added or removed anywhere, this maximum must be changed with them,
             // or the bar will either stop short of full or try to go past it.
-            SplashLib.Splasher.GaugeMax = 11;
+            SplashLib.Splasher.GaugeMax = 12;
             // The post-increment hands the current value to the gauge and then moves the counter
             // forward. Here that shows 0 and leaves SplashGaugeValue at 1 for the next step.
             // Changing it to a pre-increment would shift every later step up by one, and the last
