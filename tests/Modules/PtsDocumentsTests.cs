@@ -1,0 +1,41 @@
+using System.IO;
+using MiscCtrl;
+using Xunit;
+
+namespace Tests.Modules
+{
+    // Documents attached to a record (the Documents tab of the edit forms).
+    [Collection("DataBase")]
+    public class PtsDocumentsTests
+    {
+        [Fact]
+        public void AFileAttachedToAContactIsListedForItAloneAndGoesWithIt()
+        {
+            int tag = CommonLib.Tags.Address.Tag();
+            string src = Path.GetTempFileName();
+            File.WriteAllText(src, "contrat");
+            using (GedTabsCtrl tabs = new GedTabsCtrl())
+            using (Ged_Files files = new Ged_Files { Tag = tag, Id_File = 1, Id_Ref = 501 })
+            {
+                int id = files.AddFile(src);
+                Assert.Equal("contrat", File.ReadAllText(GedListCtrl.DocumentFileName("DOCUMENTFILE", id)));
+
+                tabs.DataTag = tag;
+                tabs.Id_File = 1;
+                tabs.Id_Ref = 501;
+                tabs.RefreshData();
+                Assert.Equal(1, tabs.FilesCount);
+                Assert.Equal(0, tabs.ImagesCount);
+                tabs.Id_Ref = 502;
+                tabs.RefreshData();
+                Assert.Equal(0, tabs.FilesCount);
+
+                // Deleting the contact deletes its documents (Address.Delete).
+                Ged_Files.Delete(501, tag);
+                files.RefreshData(-1);
+                Assert.Equal(0, files.Count);
+                Assert.False(File.Exists(GedListCtrl.DocumentFileName("DOCUMENTFILE", id)));
+            }
+        }
+    }
+}
