@@ -7,7 +7,6 @@ using DataBaseLib;
 using AppLib;
 using Application = System.Windows.Forms.Application;
 using ReportLib;
-using ReportLib.FastReportEvents;
 using SharewareLib;
 using Common.Expedition;
 using Common.XmlParse;
@@ -294,7 +293,7 @@ namespace CommonForm
                 {
                     // Non-numeric text is ignored on Enter, so the preview stays on its current
                     // page.
-                    if (Strings.IsNumeric(Ed_CurrentPage.Text))
+                    if (CommonLib.Strings.IsNumeric(Ed_CurrentPage.Text))
                     {
                         // Int32.Parse throws if the digits exceed Int32 range, even though the
                         // text passed the numeric check.

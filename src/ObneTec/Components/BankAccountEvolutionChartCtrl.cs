@@ -16,7 +16,6 @@ using ObneTec.Resources;
 using static DataBaseLib.DB;
 using ObneTec.CustomClasses;
 using ObneTec.Components.BankAccountStatistics;
-using Saraff.Twain.UI;
 using static GfxLib.Screen.Scale;
 using ObneTec.Skin;
 #endregion
