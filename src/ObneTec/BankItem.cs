@@ -59,6 +59,16 @@ namespace ObneTec
 
 		public class Level
 		{
+			/// <summary>
+			/// Niveau d'une ligne du tableau de bord : BANKITEM.Level 0 (principale), 1 (sous-rubrique)
+			/// </summary>
+			public enum Value
+			{
+				Level_1 = 0,
+				Level_2 = 1,
+				NotAssigned = 2
+			}
+
 			public class Type
 			{
 				public enum Item
