@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using Types;
+using static ObneTec.Types;
 
 namespace ObneTec
 {

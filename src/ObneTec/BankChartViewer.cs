@@ -3,7 +3,7 @@ using Application = System.Windows.Forms.Application;
 using CommonLib;
 using DataBaseLib;
 using static GfxLib.Screen;
-using ObneTec.Types;
+using static ObneTec.Types;
 using RegistryLib;
 using System;
 using System.Collections.Generic;
@@ -12,7 +12,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using TreeView = MiscCtrl.TreeView;
-using Type = Dialog.BankChartViewer.Type;
+using Type = ObneTec.Dialog.BankChartViewer.Type;
 
 namespace ObneTec {
 	public class BankChartViewer : Form {

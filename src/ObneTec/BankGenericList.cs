@@ -1,7 +1,7 @@
 using CommonLib;
 using System;
 using System.Windows.Forms;
-using Types;
+using static ObneTec.Types;
 
 namespace ObneTec
 {

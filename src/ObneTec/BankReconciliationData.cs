@@ -5,7 +5,8 @@ using System.ComponentModel;
 using CommonLib;
 using Ctrls;
 using ObneTec.Components;
-using BankReconciliation.Data;
+using static ObneTec.BankReconciliation.Data;
+using DataObject = ObneTec.BankReconciliation.Data.DataObject;
 
 namespace ObneTec
 {

@@ -9,7 +9,6 @@ using DataBaseLib;
 
 
 
-using Dialog;
 
 #endregion
 

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using CommonLib;
 using GlassCtrl;
 using MiscCtrl;
-using Saraff.Twain;
-using Dialog;
 using ObneTec.Components;
 
 namespace ObneTec

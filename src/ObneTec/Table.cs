@@ -6,7 +6,6 @@ using System.Drawing.Drawing2D;
 using DataBaseLib;
 
 
-using Dialog;
 
 #endregion
 

@@ -11,7 +11,6 @@ using DataBaseLib;
 
 using SplashLib;
 
-using Dialog;
 
 #endregion
 
@@ -36,7 +35,7 @@ namespace ObneTec
         public static void Execute()
         {
             // Vérification/Correction du fichier de données en cours
-            DataBaseUpdate.Show();
+            Dialog.DataBaseUpdate.Show();
 
             // Vérification des informations renseignées pour le fichier
             DB.Infos.Check();

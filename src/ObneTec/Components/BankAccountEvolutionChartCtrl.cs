@@ -12,13 +12,8 @@ using System.Data.SQLite;
 using System.Windows.Forms.DataVisualization.Charting;
 using MiscCtrl;
 using static GfxLib.Screen;
-using ObneTec.Resources;
 using static DataBaseLib.DB;
-using ObneTec.CustomClasses;
-using ObneTec.Components.BankAccountStatistics;
-using Saraff.Twain.UI;
 using static GfxLib.Screen.Scale;
-using ObneTec.Skin;
 #endregion
 namespace ObneTec.Components
 {

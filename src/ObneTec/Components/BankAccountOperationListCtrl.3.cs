@@ -5,17 +5,12 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SQLite;
 using System.Windows.Forms.DataVisualization.Charting;
-using ObneTec.AppLib;
-using ObneTec.DataLib;
-using NLib;
 using CommonLib;
 using DataBaseLib;
 using static GfxLib.Screen.Scale;
 using _Strings = CommonLib.Strings;
 using _Files = CommonLib.Files;
 using _Directories = CommonLib.Directories;
-using _Printer = NLib.Printer;
-using _FastReport = NLib.FastReport;
 using System.ComponentModel;
 using System.Security.Cryptography;
 

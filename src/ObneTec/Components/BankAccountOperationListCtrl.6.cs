@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Button = Common.Components.Button;
-using TextBox = Common.Components.TextBox;
-using Label = Common.Components.Label;
-using TabControl = Common.Components.TabControl;
 namespace ObneTec.Components
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using GlassCtrl;
-using ObneTec.Classes;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
