@@ -41,7 +41,12 @@ namespace CommonLib
 
 		public void SaveToFile(string aFileName)
 		{
-			File.WriteAllText(aFileName, ToString(), Encoding.UTF8);
+			SaveToFile(aFileName, Encoding.UTF8);
+		}
+
+		public void SaveToFile(string aFileName, Encoding aEncoding)
+		{
+			File.WriteAllText(aFileName, ToString(), aEncoding);
 		}
 
 		/// <summary>

@@ -145,7 +145,7 @@ namespace ObneTec
             SQLiteCommand cmd = new SQLiteCommand();
             cmd.Connection = DB.Connection.DBConnection;
 
-            cmd.CommandText = "" + Schedule.Command.Select + " " + Schedule.Command.From
+            cmd.CommandText = "" + Schedule.Command.Select.ToString() + " " + Schedule.Command.From.ToString()
                             + " WHERE [BANKSCHEDULE].[Deleted]=0 AND (([IdEntry]=-1 AND [EntryCompleted]=0) AND [Completed]=0) AND [BANKSCHEDULE].[Id_Bank]>-1 AND "
                             + (ABankId == -1 ? "[BANKSCHEDULE].[Id_File]=" + AFileId.ToString() : "[BANKSCHEDULE].[Id_Bank]=" + ABankId.ToString());
 
@@ -250,7 +250,7 @@ namespace ObneTec
                         
                     // Filters are added to the current file's undeleted rows. A bank id of -1
                     // counts every bank in the file.
-                    object Obj = DB.Command.ExeScalar("SELECT COUNT([BANKSCHEDULE].[Id]) " + Schedule.Command.From + "WHERE [BANKSCHEDULE].[Deleted]=0 AND [BANKSCHEDULE].[Id_File]=" + AppData.Id_File.ToString() + (Expr != "" ? " AND " + Expr : ""));
+                    object Obj = DB.Command.ExeScalar("SELECT COUNT([BANKSCHEDULE].[Id]) " + Schedule.Command.From.ToString() + "WHERE [BANKSCHEDULE].[Deleted]=0 AND [BANKSCHEDULE].[Id_File]=" + AppData.Id_File.ToString() + (Expr != "" ? " AND " + Expr : ""));
                     if (Obj != null && Obj != DBNull.Value)
                         Result = Convert.ToInt32(Obj);
                     return Result;

@@ -53,9 +53,9 @@ namespace ObneTec
                 for (int j = 1; j <= 12; j++)
                     SQLite_Query_GetProcData.CommandText += Sql.Expression.DashBoard.Item.Budget.Amount.Month.ToString(_Year, j) + ", ";
 
-                SQLite_Query_GetProcData.CommandText += Sql.Expression.Item.Desc.BankItemFullTitle + ", "
-                    + Sql.Expression.Item.Desc.ItemParentDeleted + ", "
-                    + Sql.Expression.BankOperation.Desc.BankDeleted
+                SQLite_Query_GetProcData.CommandText += Sql.Expression.Item.Desc.BankItemFullTitle.ToString() + ", "
+                    + Sql.Expression.Item.Desc.ItemParentDeleted.ToString() + ", "
+                    + Sql.Expression.BankOperation.Desc.BankDeleted.ToString()
                     + " FROM [BANKITEM]"
 
                     + " LEFT JOIN [BANKOPERATIONITEM] ON ([BANKOPERATIONITEM].[Id_Item] = [BANKITEM].[Id]"

@@ -499,7 +499,7 @@ namespace ObneTec
                         // A folder is seeded only while it has no autocomplete entry at all.
                         // Running the dialog again therefore adds no duplicates to folders already
                         // filled.
-                        if (AutoComplete.Count(IdFile) == 0)
+                        if (BankOperation.AutoComplete.Count(IdFile) == 0)
                         {
                             // Liste des libellés déjà insérés pour ce dossier
                             AllBankOperationsByFile.Clear();

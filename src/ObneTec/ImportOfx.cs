@@ -157,7 +157,7 @@ namespace ObneTec
 
         private void Btn_Config_Click(object sender, EventArgs e)
         {
-            if (ConfigOfx.Show())
+            if (Dialog.ConfigOfx.Show())
             {
                 XmlDataSetString = IO.Xml.FromOfx(FileName);
                 if (XmlDataSetString != "")

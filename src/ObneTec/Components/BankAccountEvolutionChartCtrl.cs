@@ -291,7 +291,7 @@ namespace ObneTec.Components
 
       // The starting value is the amount for the last day of Year - 1, so the running balance
       // continues from the previous year.
-      double        DefaultBalance = (double)ObneTec.Components.BankAccount.Balance.Amount(_BankId, DatesTimes.GetLastDayOfYear(_Year - 1));
+      double        DefaultBalance = (double)ObneTec.BankAccount.Balance.Amount(_BankId, DatesTimes.GetLastDayOfYear(_Year - 1));
 
       #endregion
 

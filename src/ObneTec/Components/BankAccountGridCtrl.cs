@@ -539,7 +539,7 @@ namespace ObneTec.Components
 
 			if (AId != -1)
 			{
-				select = DataGrid.MoveToIndex(Grid_List, AId);
+				select = DataGrid.MoveToIndex(Grid_List, AId) >= 0;
 			}
 
 			// When AId is -1 or not found, the last row is selected in the current column. This

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SQLite;
-using System.Windows.Forms.DataVisualization.Charting;
+using Misc = AppLib.Misc;
 using CommonLib;
 using DataBaseLib;
 using static GfxLib.Screen.Scale;
@@ -303,7 +303,7 @@ namespace ObneTec.Components {
 
 					bool aIdFinded = false;
 					if (_Id != -1)
-						aIdFinded = DataBaseLib.DataGrid.MoveToIndex(Grid_List, _Id);
+						aIdFinded = DataBaseLib.DataGrid.MoveToIndex(Grid_List, _Id) >= 0;
 
 					// With no row to restore, selection goes to the most recent end: the first row
 					// when dates are sorted descending, otherwise the last row.
@@ -709,7 +709,7 @@ namespace ObneTec.Components {
 		public void SetId(int _Id) {
 			bool aIdFinded = false;
 			if (_Id != -1)
-				aIdFinded = DataBaseLib.DataGrid.MoveToIndex(Grid_List, _Id);
+				aIdFinded = DataBaseLib.DataGrid.MoveToIndex(Grid_List, _Id) >= 0;
 
 			if (!aIdFinded && Grid_List.Rows.Count > 0)
 				Grid_List.CurrentCell = Grid_List.Rows[Grid_List.Rows.Count - 1].Cells[Grid_List.CurrentCell.ColumnIndex];
