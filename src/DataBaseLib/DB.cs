@@ -137,12 +137,12 @@ namespace DataBaseLib
             }
 
             /// <summary>
-            /// SELECT d'une seule valeur ; le WHERE et l'ORDER BY sont acceptés avec ou sans leur
-            /// mot clé. Rend null quand aucune ligne ne répond.
+            /// SELECT d'une seule valeur ; chaque partie est acceptée avec ou sans son mot clé.
+            /// Rend null quand aucune ligne ne répond.
             /// </summary>
             public static object ExeScalar(string _Select, string _From, string _Where, string _OrderBy)
             {
-                return Scalar("SELECT " + _Select + " FROM " + _From + Keyword("WHERE", _Where) + Keyword("ORDER BY", _OrderBy));
+                return Scalar(Keyword("SELECT", _Select).TrimStart() + Keyword("FROM", _From) + Keyword("WHERE", _Where) + Keyword("ORDER BY", _OrderBy));
             }
 
             public static int RecordCount(string _Table)

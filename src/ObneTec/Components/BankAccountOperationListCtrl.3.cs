@@ -30,6 +30,8 @@ namespace ObneTec.Components {
 				Query_List.Sql.Lines.Add("WHERE [BANKOPERATION].[Id_Bank]=" + BankAccount.Id_Bank.ToString());
 				Query_List.Sql.Lines.Add(Sql.Expression.BankOperation.Command.OrderBy.ToString());
 				Query_List.Open();
+				// RefreshList finds the rows by their Id (Rows.Find).
+				Query_List.DataSet.Tables[0].PrimaryKey = new DataColumn[] { Query_List.DataSet.Tables[0].Columns["Id"] };
 
 				// These columns are computed in code and not read from the database; BalanceAmount
 				// and BalanceState are filled after every refresh.
@@ -47,14 +49,14 @@ namespace ObneTec.Components {
 				DataBaseLib.DataGrid.ColumnsFont(Grid_List, RowsFont, true);
 
 				Grid_List.Columns["Tag"].HeaderText = "";
-				Grid_List.Columns["Tag"].Width = 0;
+				Grid_List.Columns["Tag"].Width = Grid_List.Columns["Tag"].MinimumWidth;
 
 				Grid_List.Columns["OperationDate"].HeaderText = "Date";
 				Grid_List.Columns["OperationDate"].Width = 90;
 				Grid_List.Columns["OperationDate"].Tag = 1;
 
 				Grid_List.Columns["OperationTitle"].HeaderText = "Titre / Poste";
-				Grid_List.Columns["OperationTitle"].Width = 0;
+				Grid_List.Columns["OperationTitle"].Width = Grid_List.Columns["OperationTitle"].MinimumWidth;
 				Grid_List.Columns["OperationTitle"].Tag = 2;
 
 				Grid_List.Columns["OperationType"].HeaderText = "Type / Référence";
