@@ -12,12 +12,8 @@ using System.Data.SQLite;
 using System.Windows.Forms.DataVisualization.Charting;
 using MiscCtrl;
 using static GfxLib.Screen;
-using ObneTec.Resources;
 using static DataBaseLib.DB;
-using ObneTec.CustomClasses;
-using ObneTec.Components.BankAccountStatistics;
 using static GfxLib.Screen.Scale;
-using ObneTec.Skin;
 #endregion
 namespace ObneTec.Components
 {
@@ -295,7 +291,7 @@ namespace ObneTec.Components
 
       // The starting value is the amount for the last day of Year - 1, so the running balance
       // continues from the previous year.
-      double        DefaultBalance = (double)ObneTec.Components.BankAccount.Balance.Amount(_BankId, DatesTimes.GetLastDayOfYear(_Year - 1));
+      double        DefaultBalance = (double)ObneTec.BankAccount.Balance.Amount(_BankId, DatesTimes.GetLastDayOfYear(_Year - 1));
 
       #endregion
 
