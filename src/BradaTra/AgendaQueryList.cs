@@ -296,7 +296,7 @@ namespace BradaTra {
         private void Btn_Export_Click(object sender, EventArgs e) {
             // The export reuses the grid's current WHERE and ORDER BY clauses, without their
             // keywords, so it covers the rows the list shows.
-            Dialog.DataExportSelectFieldsList.Show(XmlDataBaseFieldsModel
+            CommonForm.Dialog.DataExportSelectFieldsList.Show(XmlDataBaseFieldsModel
                                                     , DataList.GetDefaultColumnsXml(Agenda.Data.Export.Default)
                                                     , "[Agenda].[Id]"
                                                     , Agenda.Data.GetFromCommand()

@@ -38,6 +38,7 @@ namespace BradaTra
                                                                  "ADDRESSLABELCONFIG",
                                                                  "AGENDA",
                                                                  "AGENDACATEGORIESLIST",
+                                                                 "AGENDAFRENCHSCOOLHOLIDAYS",
                                                                  "AGENDAINFOSDAYS",
                                                                  "AGENDAPUBLICHOLIDAYS",
                                                                  "AGENDASAINTSDAYS",

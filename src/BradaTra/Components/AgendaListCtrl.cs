@@ -909,8 +909,6 @@ namespace BradaTra.Components
                 j = 0;
             bool flag = j != 0;
 
-            bool Adresse = Address.IsEmpty();
-
             Menu_Add.Visible = AddControlState.Visible;
             Menu_Add.Enabled = AddControlState.Enabled;
             Menu_Edit.Visible = EditControlState.Visible;
@@ -928,22 +926,29 @@ namespace BradaTra.Components
 
         private void Menu_Add_Click(object sender, EventArgs e)
         {
+            int Id = -1;
+            if (Agenda.Event.EditDlg(ref Id, DateTime.Now)) { RefreshList(Id); OnAddRecord(new ListEventArgs(Id)); }
         }
 
         private void Menu_Edit_Click(object sender, EventArgs e)
         {
+            int Id = GetId();
+            if (Id != -1 && Agenda.Event.EditDlg(ref Id, DateTime.Now)) RefreshList(Id);
         }
 
         private void Menu_Copy_Click(object sender, EventArgs e)
         {
+            if (GetId() != -1) RefreshList(Agenda.Event.Duplicate(GetId()));
         }
 
         private void Menu_Delete_Click(object sender, EventArgs e)
         {
+            if (Agenda.Event.DeleteDlg(GetId())) RefreshList(-1);
         }
 
         private void Menu_Report_Fich_Click(object sender, EventArgs e)
         {
+            if (GetId() != -1) Agenda.Reports.Fich(GetId());
         }
 
         /// <summary>
