@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using CommonLib;
 using GlassCtrl;
 using MiscCtrl;
-using Saraff.Twain;
-using Dialog;
 using ObneTec.Components;
 
 namespace ObneTec
@@ -159,7 +157,7 @@ namespace ObneTec
 
         private void Btn_Config_Click(object sender, EventArgs e)
         {
-            if (ConfigOfx.Show())
+            if (Dialog.ConfigOfx.Show())
             {
                 XmlDataSetString = IO.Xml.FromOfx(FileName);
                 if (XmlDataSetString != "")

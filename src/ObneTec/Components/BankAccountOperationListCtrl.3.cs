@@ -4,18 +4,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SQLite;
-using System.Windows.Forms.DataVisualization.Charting;
-using ObneTec.AppLib;
-using ObneTec.DataLib;
-using NLib;
+using Misc = AppLib.Misc;
 using CommonLib;
 using DataBaseLib;
 using static GfxLib.Screen.Scale;
 using _Strings = CommonLib.Strings;
 using _Files = CommonLib.Files;
 using _Directories = CommonLib.Directories;
-using _Printer = NLib.Printer;
-using _FastReport = NLib.FastReport;
 using System.ComponentModel;
 using System.Security.Cryptography;
 
@@ -35,6 +30,8 @@ namespace ObneTec.Components {
 				Query_List.Sql.Lines.Add("WHERE [BANKOPERATION].[Id_Bank]=" + BankAccount.Id_Bank.ToString());
 				Query_List.Sql.Lines.Add(Sql.Expression.BankOperation.Command.OrderBy.ToString());
 				Query_List.Open();
+				// RefreshList finds the rows by their Id (Rows.Find).
+				Query_List.DataSet.Tables[0].PrimaryKey = new DataColumn[] { Query_List.DataSet.Tables[0].Columns["Id"] };
 
 				// These columns are computed in code and not read from the database; BalanceAmount
 				// and BalanceState are filled after every refresh.
@@ -52,14 +49,14 @@ namespace ObneTec.Components {
 				DataBaseLib.DataGrid.ColumnsFont(Grid_List, RowsFont, true);
 
 				Grid_List.Columns["Tag"].HeaderText = "";
-				Grid_List.Columns["Tag"].Width = 0;
+				Grid_List.Columns["Tag"].Width = Grid_List.Columns["Tag"].MinimumWidth;
 
 				Grid_List.Columns["OperationDate"].HeaderText = "Date";
 				Grid_List.Columns["OperationDate"].Width = 90;
 				Grid_List.Columns["OperationDate"].Tag = 1;
 
 				Grid_List.Columns["OperationTitle"].HeaderText = "Titre / Poste";
-				Grid_List.Columns["OperationTitle"].Width = 0;
+				Grid_List.Columns["OperationTitle"].Width = Grid_List.Columns["OperationTitle"].MinimumWidth;
 				Grid_List.Columns["OperationTitle"].Tag = 2;
 
 				Grid_List.Columns["OperationType"].HeaderText = "Type / Référence";
@@ -308,7 +305,7 @@ namespace ObneTec.Components {
 
 					bool aIdFinded = false;
 					if (_Id != -1)
-						aIdFinded = DataBaseLib.DataGrid.MoveToIndex(Grid_List, _Id);
+						aIdFinded = DataBaseLib.DataGrid.MoveToIndex(Grid_List, _Id) >= 0;
 
 					// With no row to restore, selection goes to the most recent end: the first row
 					// when dates are sorted descending, otherwise the last row.
@@ -714,7 +711,7 @@ namespace ObneTec.Components {
 		public void SetId(int _Id) {
 			bool aIdFinded = false;
 			if (_Id != -1)
-				aIdFinded = DataBaseLib.DataGrid.MoveToIndex(Grid_List, _Id);
+				aIdFinded = DataBaseLib.DataGrid.MoveToIndex(Grid_List, _Id) >= 0;
 
 			if (!aIdFinded && Grid_List.Rows.Count > 0)
 				Grid_List.CurrentCell = Grid_List.Rows[Grid_List.Rows.Count - 1].Cells[Grid_List.CurrentCell.ColumnIndex];
