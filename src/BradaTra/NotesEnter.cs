@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Lib = GfxLib.Misc;
-using Msg = MiscLib.Functions;
 using Rsc = CommonLib.Resources;
 
 namespace BradaTra

@@ -252,7 +252,7 @@ namespace BradaTra
 
 		private void Btn_Open_Click(object sender, EventArgs e)
 		{
-			string NewFileName = Dialog.OpenImage(String.Empty, String.Empty, String.Empty);
+			string NewFileName = CommonLib.Dialog.OpenImage(String.Empty, String.Empty, String.Empty);
 			// File.Copy below has no overwrite flag and would throw if the temp file already
 			// existed.
 			if (File.Exists(TempFileName)) File.Delete(TempFileName);

@@ -333,7 +333,9 @@ CREATE TABLE [PLANNINGPROJECTSLIST] (
   [Title] TEXT(255) DEFAULT '',
   [Comment] MEMO DEFAULT '',
   [Color] TEXT(255) DEFAULT '',
-  [Years] MEMO DEFAULT ''
+  [Years] MEMO DEFAULT '',
+  [TextColor] TEXT(255) DEFAULT '',
+  [BackgroundColor] TEXT(255) DEFAULT ''
 );
 
 CREATE TABLE [PLANNINGANNUAL] (

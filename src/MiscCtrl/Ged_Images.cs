@@ -108,12 +108,7 @@ namespace MiscCtrl
             if (SelectedId == -1) return;
             StringCollection files = new StringCollection();
             foreach (ListViewItem it in ImgesList.Items) files.Add(DocumentFileName(Table, (int)it.Tag));
-            ViewImages(ImgesList.SelectedItems[0].Text, ImgesList.SelectedIndices[0], files);
-        }
-
-        private void ViewImages(string _Title, int _Index, StringCollection _Files)
-        {
-            System.Diagnostics.Process.Start(_Files[_Index]);
+            CommonForm.Dialog.ViewDocumentImg.Show(ImgesList.SelectedItems[0].Text, ImgesList.SelectedIndices[0], files);
         }
 
         public static void Delete(int _Id_Ref, int _Tag)
