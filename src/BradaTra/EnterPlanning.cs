@@ -137,7 +137,7 @@ namespace BradaTra
                 // OK in this box leaves the dialog open so the entry can be changed.
                 if (MessageBox.Show(count.ToString() + "|Ce proget \r\nSouhaitez-vous modifier ou annuler cette saisie?", "Enregistrement impossible", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.Cancel)
                 {
-                    Close = true;
+                    this.DialogResult = DialogResult.Cancel;
                 }
             }
 

@@ -893,6 +893,7 @@ namespace BradaTra.Components
 		{
 			if (!DesignMode)
             {
+				BradaTra.Dialog.EnterPlanning.Show(-1);
 			}
 		}
 
