@@ -30,12 +30,19 @@ namespace BradaTra
             //--------------------------------------------------------------------------------
             public static bool Show(ref int _BackgroundIndex, ref int _PinIndex)
             {
+                bool _Locked = false;
+
+                return Show(ref _BackgroundIndex, ref _PinIndex, ref _Locked);
+            }
+            public static bool Show(ref int _BackgroundIndex, ref int _PinIndex, ref bool _Locked)
+            {
                 bool Res = false;
 
                 BradaTra.NotesEnter Win = new BradaTra.NotesEnter();
 
                 Win.BackgroundIndex = _BackgroundIndex;
                 Win.PinIndex = _PinIndex;
+                Win.Locked = _Locked;
 
                 // The ref indexes are written back only on OK; on cancel they keep the values
                 // passed in.
@@ -44,6 +51,7 @@ namespace BradaTra
                     Res = true;
                     _BackgroundIndex = Win.BackgroundIndex;
                     _PinIndex = Win.PinIndex;
+                    _Locked = Win.Locked;
                 }
 
                 Win.Dispose();

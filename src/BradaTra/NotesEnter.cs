@@ -26,6 +26,11 @@ namespace BradaTra
 		/// Must lie in 0 to 118, row-major over the 7 by 17 pin grid.
 		/// </summary>
 		public int PinIndex = 0;
+		/// <summary>
+		/// Verrouillage de la note (case Check_Locked) : une note verrouillée ne se déplace, ne se
+		/// redimensionne ni ne se supprime sur le tableau.
+		/// </summary>
+		public bool Locked = false;
 
 		private System.ComponentModel.IContainer components = null;
 		private System.Windows.Forms.ToolTip ToolTip_Std;
@@ -118,6 +123,7 @@ namespace BradaTra
 			// passed-in indices.
 			ListView_Background.SelectedIndices.Add(BackgroundIndex);
 			ListView_Pins.SelectedIndices.Add(PinIndex);
+			Check_Locked.Checked = Locked;
 
 			Pan_Preview.Refresh();
 			ControlsState();
@@ -147,6 +153,7 @@ namespace BradaTra
 		{
 			((Control)sender).Focus();
 
+			Locked = Check_Locked.Checked;
 			DialogResult = DialogResult.OK;
 		}
 

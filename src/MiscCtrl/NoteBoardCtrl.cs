@@ -2206,9 +2206,12 @@ namespace MiscCtrl {
       if (MouseIndex != -1) {
         int BackGroundIndex = Items[MouseIndex].BackGroundIndex;
         int PinIndex = Items[MouseIndex].PinIndex;
-        if (BradaTra.Dialog.NotesEnter.Show(ref BackGroundIndex, ref PinIndex)) {
+        bool Locked = Items[MouseIndex].Locked;
+        if (BradaTra.Dialog.NotesEnter.Show(ref BackGroundIndex, ref PinIndex, ref Locked)) {
           Items[MouseIndex].BackGroundIndex = BackGroundIndex;
           Items[MouseIndex].PinIndex = PinIndex;
+          Items[MouseIndex].Locked = Locked;
+          BradaTra.Note.SetLockedField(GetIdFromIndex(MouseIndex), Locked);
           // Both indices are saved under the note id, looked up from the current index.
           DataBaseLib.DB.Direct.SetField("NOTES", "BackGroundIndex", GetIdFromIndex(MouseIndex), Items[MouseIndex].BackGroundIndex);
           DataBaseLib.DB.Direct.SetField("NOTES", "PinIndex", GetIdFromIndex(MouseIndex), Items[MouseIndex].PinIndex);

@@ -99,11 +99,12 @@ namespace Tests.Modules
             return Dialog.EnterPlanning.Show(-1);
         }
 
-        // Presses the button of a message box that gives _Result.
+        // Presses the button of a message box that gives _Result (under Mono, Yes and No are known by
+        // their text).
         internal static void Answer(Form _Msg, DialogResult _Result)
         {
             foreach (Control c in _Msg.Controls)
-                if (c is Button && ((Button)c).DialogResult == _Result) { ((Button)c).PerformClick(); return; }
+                if (c is Button && (((Button)c).DialogResult == _Result || c.Text == _Result.ToString())) { ((Button)c).PerformClick(); return; }
         }
 
         internal static void Click(Control _Ctrl)
