@@ -288,10 +288,13 @@ namespace ObneTec.Components
                                     GfxLib.Draw.TextRectWithShadow(e.Graphics, Grid_List.Rows[e.RowIndex].Cells["OperationTitle"].Value.ToString(), Screen.Scale.Factor.ToFont(new System.Drawing.Font("Arial", 9, FontStyle.Bold)), TextColor, Color.FromArgb(20, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left + Screen.SetScaleFactor(2), e.CellBounds.Top + Screen.SetScaleFactor(4), e.CellBounds.Width - Screen.SetScaleFactor(5), Screen.SetScaleFactor(15)), ContentAlignment.TopLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
                                 }
                                 // Each paint of the title cell rebuilds the row's Item label from
-                                // BankOperation.ItemLink and writes it into the underlying table.
+                                // BankOperation.ItemLink and writes it into the underlying table
+                                // when it differs: a write repaints the row, so writing an equal
+                                // label would repaint it without end.
                                 // The table row is reached by the grid row index, so this relies
                                 // on grid rows and table rows sharing the same order.
-                                if (!DesignMode && Connection.DBIsOpen()) Query_List.DataSet.Tables[0].Rows[e.RowIndex]["Item"] = BankOperation.ItemLink.GetLabel(Id);
+                                string ItemLabel = (!DesignMode && Connection.DBIsOpen()) ? BankOperation.ItemLink.GetLabel(Id) : null;
+                                if (ItemLabel != null && Query_List.DataSet.Tables[0].Rows[e.RowIndex]["Item"].ToString() != ItemLabel) Query_List.DataSet.Tables[0].Rows[e.RowIndex]["Item"] = ItemLabel;
                                 if (Grid_List.Rows[e.RowIndex].Cells["Item"].Value != DBNull.Value)
                                 {
                                     GfxLib.Draw.TextRectWithShadow(e.Graphics, Grid_List.Rows[e.RowIndex].Cells["Item"].Value.ToString(), Screen.Scale.Factor.ToFont(new System.Drawing.Font("Arial", 8, FontStyle.Bold)), TextColor, Color.FromArgb(20, 0, 0, 0), 1, new Rectangle(e.CellBounds.Left + Screen.SetScaleFactor(2), e.CellBounds.Top + Screen.SetScaleFactor(22), e.CellBounds.Width - Screen.SetScaleFactor(5), Screen.SetScaleFactor(15)), ContentAlignment.TopLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);

@@ -76,8 +76,10 @@ namespace ObneTec.Components
 			this.Tabs_Type.Dock = System.Windows.Forms.DockStyle.Top;
 			this.Tabs_Type.Location = new System.Drawing.Point(0, 0);
 			this.Tabs_Type.Name = "Tabs_Type";
+			this.Tabs_Type.SelectedTabTextFont = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
 			this.Tabs_Type.Size = new System.Drawing.Size(700, 30);
 			this.Tabs_Type.TabIndex = 0;
+			this.Tabs_Type.WebFlatAppearance.TabsSize = new System.Drawing.Size(170, 30);
 			this.Tabs_Type.Tabs.Add(new SmartTabsControls.TabProperties { TabText = "Ordres débiteurs", TabTextFont = new System.Drawing.Font("Arial", 8F) });
 			this.Tabs_Type.Tabs.Add(new SmartTabsControls.TabProperties { TabText = "Ordres créditeurs", TabTextFont = new System.Drawing.Font("Arial", 8F) });
 			this.Tabs_Type.Tabs.Add(new SmartTabsControls.TabProperties { TabText = "Virements compte à compte", TabTextFont = new System.Drawing.Font("Arial", 8F) });
@@ -192,10 +194,10 @@ namespace ObneTec.Components
 			this.Pan_Legend.Controls.Add(this.Lab_LegendActiveText);
 			this.Pan_Legend.Controls.Add(this.Lab_LegendActive);
 			this.Pan_Legend.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.Pan_Legend.Location = new System.Drawing.Point(0, 380);
+			this.Pan_Legend.Location = new System.Drawing.Point(0, 374);
 			this.Pan_Legend.Name = "Pan_Legend";
-			this.Pan_Legend.Padding = new System.Windows.Forms.Padding(5, 5, 0, 5);
-			this.Pan_Legend.Size = new System.Drawing.Size(700, 20);
+			this.Pan_Legend.Padding = new System.Windows.Forms.Padding(5, 6, 0, 6);
+			this.Pan_Legend.Size = new System.Drawing.Size(700, 26);
 			this.Pan_Legend.TabIndex = 2;
 			// 
 			// Lab_LegendActive
@@ -203,14 +205,14 @@ namespace ObneTec.Components
 			this.Lab_LegendActive.BackColor = System.Drawing.Color.YellowGreen;
 			this.Lab_LegendActive.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Lab_LegendActive.Name = "Lab_LegendActive";
-			this.Lab_LegendActive.Size = new System.Drawing.Size(10, 10);
+			this.Lab_LegendActive.Size = new System.Drawing.Size(10, 14);
 			// 
 			// Lab_LegendActiveText
 			// 
 			this.Lab_LegendActiveText.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Lab_LegendActiveText.Font = new System.Drawing.Font("Arial", 8F);
 			this.Lab_LegendActiveText.Name = "Lab_LegendActiveText";
-			this.Lab_LegendActiveText.Size = new System.Drawing.Size(110, 10);
+			this.Lab_LegendActiveText.Size = new System.Drawing.Size(120, 14);
 			this.Lab_LegendActiveText.Text = "Ordre en cours";
 			this.Lab_LegendActiveText.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
@@ -219,14 +221,14 @@ namespace ObneTec.Components
 			this.Lab_LegendInactive.BackColor = System.Drawing.Color.Gainsboro;
 			this.Lab_LegendInactive.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Lab_LegendInactive.Name = "Lab_LegendInactive";
-			this.Lab_LegendInactive.Size = new System.Drawing.Size(10, 10);
+			this.Lab_LegendInactive.Size = new System.Drawing.Size(10, 14);
 			// 
 			// Lab_LegendInactiveText
 			// 
 			this.Lab_LegendInactiveText.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Lab_LegendInactiveText.Font = new System.Drawing.Font("Arial", 8F);
 			this.Lab_LegendInactiveText.Name = "Lab_LegendInactiveText";
-			this.Lab_LegendInactiveText.Size = new System.Drawing.Size(110, 10);
+			this.Lab_LegendInactiveText.Size = new System.Drawing.Size(120, 14);
 			this.Lab_LegendInactiveText.Text = "Ordre terminé";
 			this.Lab_LegendInactiveText.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 

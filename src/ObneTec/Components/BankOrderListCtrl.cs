@@ -218,6 +218,11 @@ namespace ObneTec.Components
 
 		private void CreateColumns()
 		{
+			// Les colonnes de la table prennent l'ordre montré : sous Mono, DisplayIndex ne fait
+			// pas passer une colonne devant une autre qui la précède dans la table.
+			string[] Shown = VisibleColumns.Length > 0 ? VisibleColumns : DefaultColumns;
+			for (int i = 0; i < Shown.Length; i++)
+				if (Query_List.DataSet.Tables[0].Columns.Contains(Shown[i])) Query_List.DataSet.Tables[0].Columns[Shown[i]].SetOrdinal(i);
 			Grid_List.DataSource = Query_List.DataSet.Tables[0];
 			Grid_List.ColumnHeadersDefaultCellStyle.Font = RowHeaderFont;
 			DataBaseLib.DataGrid.ColumnsFont(Grid_List, RowsFont);
@@ -242,7 +247,7 @@ namespace ObneTec.Components
 			if (EnableSortColumns)
 				foreach (DataGridViewColumn Column in Grid_List.Columns)
 					if (Column.Name != "Tag") Column.SortMode = DataGridViewColumnSortMode.Automatic;
-			DataBaseLib.DataGrid.VisibleColumns(Grid_List, VisibleColumns.Length > 0 ? VisibleColumns : DefaultColumns);
+			DataBaseLib.DataGrid.VisibleColumns(Grid_List, Shown);
 			Grid_List.ColumnHeadersHeight = RowHeaderHeight;
 			Grid_List.RowTemplate.Height = RowsHeight;
 		}

@@ -200,10 +200,10 @@ namespace ObneTec.Components
 			this.Pan_Legend.Controls.Add(this.Lab_LegendActiveText);
 			this.Pan_Legend.Controls.Add(this.Lab_LegendActive);
 			this.Pan_Legend.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.Pan_Legend.Location = new System.Drawing.Point(0, 380);
+			this.Pan_Legend.Location = new System.Drawing.Point(0, 374);
 			this.Pan_Legend.Name = "Pan_Legend";
-			this.Pan_Legend.Padding = new System.Windows.Forms.Padding(5, 5, 0, 5);
-			this.Pan_Legend.Size = new System.Drawing.Size(700, 20);
+			this.Pan_Legend.Padding = new System.Windows.Forms.Padding(5, 6, 0, 6);
+			this.Pan_Legend.Size = new System.Drawing.Size(700, 26);
 			this.Pan_Legend.TabIndex = 2;
 			// 
 			// Lab_LegendActive
@@ -211,14 +211,14 @@ namespace ObneTec.Components
 			this.Lab_LegendActive.BackColor = System.Drawing.Color.YellowGreen;
 			this.Lab_LegendActive.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Lab_LegendActive.Name = "Lab_LegendActive";
-			this.Lab_LegendActive.Size = new System.Drawing.Size(10, 10);
+			this.Lab_LegendActive.Size = new System.Drawing.Size(10, 14);
 			// 
 			// Lab_LegendActiveText
 			// 
 			this.Lab_LegendActiveText.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Lab_LegendActiveText.Font = new System.Drawing.Font("Arial", 8F);
 			this.Lab_LegendActiveText.Name = "Lab_LegendActiveText";
-			this.Lab_LegendActiveText.Size = new System.Drawing.Size(110, 10);
+			this.Lab_LegendActiveText.Size = new System.Drawing.Size(120, 14);
 			this.Lab_LegendActiveText.Text = "A venir";
 			this.Lab_LegendActiveText.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
@@ -227,14 +227,14 @@ namespace ObneTec.Components
 			this.Lab_LegendInactive.BackColor = System.Drawing.Color.Gainsboro;
 			this.Lab_LegendInactive.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Lab_LegendInactive.Name = "Lab_LegendInactive";
-			this.Lab_LegendInactive.Size = new System.Drawing.Size(10, 10);
+			this.Lab_LegendInactive.Size = new System.Drawing.Size(10, 14);
 			// 
 			// Lab_LegendInactiveText
 			// 
 			this.Lab_LegendInactiveText.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Lab_LegendInactiveText.Font = new System.Drawing.Font("Arial", 8F);
 			this.Lab_LegendInactiveText.Name = "Lab_LegendInactiveText";
-			this.Lab_LegendInactiveText.Size = new System.Drawing.Size(110, 10);
+			this.Lab_LegendInactiveText.Size = new System.Drawing.Size(120, 14);
 			this.Lab_LegendInactiveText.Text = "Passée ou exécutée";
 			this.Lab_LegendInactiveText.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
@@ -243,14 +243,14 @@ namespace ObneTec.Components
 			this.Lab_LegendAlarm.BackColor = System.Drawing.Color.OrangeRed;
 			this.Lab_LegendAlarm.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Lab_LegendAlarm.Name = "Lab_LegendAlarm";
-			this.Lab_LegendAlarm.Size = new System.Drawing.Size(10, 10);
+			this.Lab_LegendAlarm.Size = new System.Drawing.Size(10, 14);
 			// 
 			// Lab_LegendAlarmText
 			// 
 			this.Lab_LegendAlarmText.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Lab_LegendAlarmText.Font = new System.Drawing.Font("Arial", 8F);
 			this.Lab_LegendAlarmText.Name = "Lab_LegendAlarmText";
-			this.Lab_LegendAlarmText.Size = new System.Drawing.Size(110, 10);
+			this.Lab_LegendAlarmText.Size = new System.Drawing.Size(120, 14);
 			this.Lab_LegendAlarmText.Text = "En alerte";
 			this.Lab_LegendAlarmText.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
