@@ -359,11 +359,11 @@ namespace BradaTra
                                                    "AddressEmail2", 
                                                    "AddressFax",
                                                    "AddressWebSite", 
-                                                   "Title", 
-                                                   "Department", 
-                                                   "Function",
-                                                   "Office", 
-                                                   "Assistants", 
+                                                   "AddressTitle", 
+                                                   "AddressDepartment", 
+                                                   "AddressFunction",
+                                                   "AddressOffice", 
+                                                   "AddressAssistants", 
                                                    "AddressComment" };
 
             }
@@ -607,7 +607,7 @@ namespace BradaTra
                 {
                     List<int> vResult = new List<int>();
 
-                    if (Dialog.ConfirmMsg("Avertissement !!",
+                    if (CommonLib.Dialog.ConfirmMsg("Avertissement !!",
                                           "Confirmez-vous la duplication de ce contact en " + aCount.ToString() + " exemplaire" + (aCount > 1 ? "s" : "") + " ?",
                                           "Duplicate_Address"))
                     {
@@ -1530,7 +1530,7 @@ namespace BradaTra
         #endregion
 
         #region ------------------------------- Reports
-        public class Reports
+        public partial class Reports
         {
 
             public enum ListType { None, Light, Medium, Full };

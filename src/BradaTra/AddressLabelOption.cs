@@ -17,13 +17,14 @@ namespace BradaTra
       #region SQL
       this.Query_Enter.Sql.Lines.Add("SELECT [ADDRESSLABELCONFIG].[Id], [ADDRESSLABELCONFIG].[Id_File], [Mask], [Landscape], [PageSize], [PageHeight], [PageWidth], " +
           "[PageLeftMargin], [PageRightMargin], [PageTopMargin], [PageBottomMargin], [LabelLeftMargin], [LabelRightMargin], [LabelTopMargin], [LabelBottomMargin], " +
-          "[ColumnsCount], [RowsCount], [FirstLabelPosition], [Add_Date] DATETIME, [Mod_Date] DATETIME");
+          "[ColumnsCount], [RowsCount], [FirstLabelPosition], [Add_Date], [Mod_Date]");
       this.Query_Enter.Sql.Lines.Add("FROM [ADDRESSLABELCONFIG]");
       this.Query_Enter.Sql.Lines.Add("WHERE [ADDRESSLABELCONFIG].[Id_File]=" + AppLib.AppData.Id_File.ToString());
       this.Query_Enter.Open();
       #endregion
-      // Called when the current data file has no label configuration row yet.
-      if (Query_Enter.IsEmpty()) Address.Label.SetDefaultConfig();
+      // Called when the current data file has no label configuration row yet; the row made is
+      // then read.
+      if (Query_Enter.IsEmpty()) { Address.Label.SetDefaultConfig(); Query_Enter.Refresh(); }
       LoadData();
       Check_ShowDlgBeforePrint.Checked = DataBaseLib.BDObject.GetBoolValue(AppLib.AppData.Id_File, "AddressLabel", "ShowConfigDlg", false);
       ControlsState();

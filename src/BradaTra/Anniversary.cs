@@ -1,7 +1,6 @@
 using System;
 using System.Data.SQLite;
 using CommonLib;
-using ContactsLib;
 using DataBaseLib;
 using static DataBaseLib.DB;
 using static DataBaseLib.Sql.SQLite;

@@ -21,6 +21,9 @@ namespace BradaTra {
 
         private void Enter_Load(object sender, EventArgs e) {
             EnterAddressCtrl.DataInitialization();
+            // The dossier's groups and field titles, as the main window gives them to its card.
+            EnterAddressCtrl.RefreshCustomFieldsPanel();
+            EnterAddressCtrl.RefreshGroupsList();
             if (Id_Address == -1) {
                 Add = true;
                 EnterAddressCtrl.Add();
@@ -37,6 +40,7 @@ namespace BradaTra {
 
         private void Enter_FormClosing(object sender, FormClosingEventArgs e) {
             if (DialogResult != DialogResult.OK && Add) {
+                Address.Delete(Id_Address);
             }
         }
 

@@ -66,14 +66,21 @@ namespace DataBaseLib
         }
 
         /// <summary>
-        /// Ne montre que les colonnes nommées, dans l'ordre de la liste.
+        /// Ne montre que les colonnes nommées, dans l'ordre de la liste ; "Nom:Largeur" donne
+        /// aussi sa largeur à la colonne.
         /// </summary>
         public static void VisibleColumns(DataGridView _Grid, string[] _Columns)
         {
+            string[] names = Array.ConvertAll(_Columns, c => c.Split(':')[0]);
             foreach (DataGridViewColumn c in _Grid.Columns)
-                c.Visible = Array.IndexOf(_Columns, c.Name) >= 0;
+                c.Visible = Array.IndexOf(names, c.Name) >= 0;
             for (int i = 0; i < _Columns.Length; i++)
-                if (_Grid.Columns.Contains(_Columns[i])) _Grid.Columns[_Columns[i]].DisplayIndex = i;
+                if (_Grid.Columns.Contains(names[i]))
+                {
+                    _Grid.Columns[names[i]].DisplayIndex = i;
+                    string[] parts = _Columns[i].Split(':');
+                    if (parts.Length > 1 && int.TryParse(parts[1], out int width)) _Grid.Columns[names[i]].Width = width;
+                }
         }
 
         public static void ColumnsFont(DataGridView _Grid, Font _Font)

@@ -41,10 +41,10 @@ namespace MiscCtrl
         }
 
         [Description("Nombre de décimales affichées")]
-        public int DigitsCount
+        public uint DigitsCount
         {
-            get { return _DigitsCount; }
-            set { _DigitsCount = Math.Max(0, value); DisplayValue(); }
+            get { return (uint)_DigitsCount; }
+            set { _DigitsCount = (int)value; DisplayValue(); }
         }
 
         [Description("Symbole affiché après la valeur")]

@@ -158,6 +158,7 @@ namespace BradaTra.Components
 
         private void Menu_Report_Fich_Click(object sender, EventArgs e)
         {
+            Address.Reports.Fich(Id);
         }
 
         #endregion

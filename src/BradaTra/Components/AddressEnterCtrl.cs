@@ -444,6 +444,10 @@ namespace BradaTra.Components
         public bool ValidityCheck()
         {
             bool Res = false;
+            // The rule of the Save state, changes aside: a name or a company name, each starting
+            // with a letter when present.
+            if ((Ed_Name.Text != "") || (Ed_CompanyName.Text != ""))
+                Res = ((Ed_Name.Text == "") || CommonLib.Strings.IsLetter(Ed_Name.Text[0].ToString())) && ((Ed_CompanyName.Text == "") || CommonLib.Strings.IsLetter(Ed_CompanyName.Text[0].ToString()));
             return Res;
         }
         #endregion

@@ -8,7 +8,7 @@ using CustomGrid;
 using DataBaseLib;
 using static DataBaseLib.DB;
 using GlassCtrl;
-using Address.Events;
+using static BradaTra.Address.Events;
 using CommonLib;
 
 namespace BradaTra.Components
@@ -875,6 +875,7 @@ namespace BradaTra.Components
         // Menu_Email
         private void Menu_Email_Click(object sender, EventArgs e)
         {
+            System.Diagnostics.Process.Start("mailto:" + Address.GetFormatedEmailString(GetAddressId()));
         }
 
         // Menu List Light Report Opening

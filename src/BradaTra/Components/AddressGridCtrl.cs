@@ -327,14 +327,15 @@ namespace BradaTra.Components
                 }
                 else
                 {
-                    Menu_Report_List_Light.DropDown = null;
-                    Menu_Report_List_Medium.DropDown = null;
-                    Menu_Report_List_Full.DropDown = null;
-                    Menu_Report_Label.DropDown = null;
-                    if (ControlPrintListLight != null) ControlPrintListLight.DropDown = null;
-                    if (ControlPrintListMedium != null) ControlPrintListMedium.DropDown = null;
-                    if (ControlPrintListFull != null) ControlPrintListFull.DropDown = null;
-                    if (ControlPrintLabel != null) ControlPrintLabel.DropDown = null;
+                    // An empty drop-down rather than none: Mono refuses a null one.
+                    Menu_Report_List_Light.DropDown = new ToolStripDropDownMenu();
+                    Menu_Report_List_Medium.DropDown = new ToolStripDropDownMenu();
+                    Menu_Report_List_Full.DropDown = new ToolStripDropDownMenu();
+                    Menu_Report_Label.DropDown = new ToolStripDropDownMenu();
+                    if (ControlPrintListLight != null) ControlPrintListLight.DropDown = new ToolStripDropDownMenu();
+                    if (ControlPrintListMedium != null) ControlPrintListMedium.DropDown = new ToolStripDropDownMenu();
+                    if (ControlPrintListFull != null) ControlPrintListFull.DropDown = new ToolStripDropDownMenu();
+                    if (ControlPrintLabel != null) ControlPrintLabel.DropDown = new ToolStripDropDownMenu();
                 }
             }
         }
@@ -1302,6 +1303,8 @@ namespace BradaTra.Components
 
         private void Menu_Edit_Click(object sender, EventArgs e)
         {
+            int EditId = GetId();
+            if (Address.EditDlg(ref EditId)) RefreshLine(EditId);
         }
 
         private void Menu_Copy_Click(object sender, EventArgs e)
@@ -1342,7 +1345,7 @@ namespace BradaTra.Components
 
         private void Menu_Email_Click(object sender, EventArgs e)
         {
-
+            System.Diagnostics.Process.Start("mailto:" + Address.GetFormatedEmailString(GetId()));
         }
 
         private void Menu_Select_Click(object sender, EventArgs e)
@@ -1441,7 +1444,14 @@ namespace BradaTra.Components
 
         private void Menu_Report_Envelope_Click(object sender, EventArgs e)
         {
-
+            int Index = 0;
+            // Same Tag rules as the list reports.
+            if (sender is ToolStripMenuItem) Index = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
+            if (!SubReport || (SubReport && Index != -1))
+            {
+                if (Index == -1) Index = (int)PrintType.List;
+                Address.Reports.Envelope(GetPrintWhereLine((PrintType)Index), GetPrintOrderByLine((PrintType)Index));
+            }
         }
 
         private string GetPrintWhereLine(PrintType aPrintType)

@@ -400,20 +400,21 @@ namespace BradaTra.Components
 				}
 				else
 				{
-					// Without a drop-down, a click on the top-level item prints directly.
-					this.Menu_Report_List_Light.DropDown = null;
-					this.Menu_Report_List_Medium.DropDown = null;
-					this.Menu_Report_List_Full.DropDown = null;
-					this.Menu_Report_Label.DropDown = null;
+					// Without a drop-down (an empty one: Mono refuses none), a click on the top-level item
+					// prints directly.
+					this.Menu_Report_List_Light.DropDown = new ToolStripDropDownMenu();
+					this.Menu_Report_List_Medium.DropDown = new ToolStripDropDownMenu();
+					this.Menu_Report_List_Full.DropDown = new ToolStripDropDownMenu();
+					this.Menu_Report_Label.DropDown = new ToolStripDropDownMenu();
 
 					if (this.ControlPrintListLight != null)
-						this.ControlPrintListLight.DropDown = null;
+						this.ControlPrintListLight.DropDown = new ToolStripDropDownMenu();
 					if (this.ControlPrintListMedium != null)
-						this.ControlPrintListMedium.DropDown = null;
+						this.ControlPrintListMedium.DropDown = new ToolStripDropDownMenu();
 					if (this.ControlPrintListFull != null)
-						this.ControlPrintListFull.DropDown = null;
+						this.ControlPrintListFull.DropDown = new ToolStripDropDownMenu();
 					if (this.ControlPrintLabel != null)
-						this.ControlPrintLabel.DropDown = null;
+						this.ControlPrintLabel.DropDown = new ToolStripDropDownMenu();
 				}
 			}
 		}
@@ -1272,7 +1273,7 @@ namespace BradaTra.Components
 
 		private void Menu_Email_Click(object sender, EventArgs e)
 		{
-
+			System.Diagnostics.Process.Start("mailto:" + Address.GetFormatedEmailString(this.GetId()));
 		}
 
 		#endregion
@@ -1400,7 +1401,13 @@ namespace BradaTra.Components
 
 		private void Menu_Report_Envelope_Click(object sender, EventArgs e)
 		{
-
+			int Tag = 0;
+			if (sender is ToolStripMenuItem) Tag = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
+			if (!this.SubReport || this.SubReport && Tag != -1)
+			{
+				if (Tag == -1) Tag = 1;
+				Address.Reports.Envelope(GetPrintWhereLine((PrintType)Tag), GetPrintOrderByLine((PrintType)Tag));
+			}
 		}
 		#endregion
 

@@ -1,0 +1,127 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BradaTra;
+using Tests.CommonForm;
+using Xunit;
+using static Tests.Contacts.ContactsCardTests;
+
+namespace Tests.Contacts
+{
+    // The jobs on many contacts, each on a dossier of its own: the search dialog, the export and
+    // import of the Tools menu, and the labels.
+    [Collection("DataBase")]
+    public class ContactsListTests : IDisposable
+    {
+        private readonly int SavedFile = AppLib.AppData.Id_File;
+
+        public void Dispose()
+        {
+            AppLib.AppData.Id_File = SavedFile;
+        }
+
+        private static void Dossier(int _File)
+        {
+            AppLib.AppData.Id_File = _File;
+            global::DataBaseLib.DB.Command.Delete("ADDRESS", "[Id_File]=" + _File);
+        }
+
+        private static int Contact(string _Name, string _ForeName, string _City)
+        {
+            int id = global::DataBaseLib.DB.Tools.AddNewEmptyRecord("ADDRESS");
+            global::DataBaseLib.DB.Direct.SetField("ADDRESS", "Id_File", id, AppLib.AppData.Id_File);
+            global::DataBaseLib.DB.Direct.SetField("ADDRESS", "Name", id, _Name);
+            global::DataBaseLib.DB.Direct.SetField("ADDRESS", "ForeName", id, _ForeName);
+            global::DataBaseLib.DB.Direct.SetField("ADDRESS", "City", id, _City);
+            return id;
+        }
+
+        [Fact]
+        public void AKeywordSearchFindsTheContactAndNotAnother()
+        {
+            Dossier(9010);
+            Contact("Curie", "Marie", "Paris");
+            int pasteur = Contact("Pasteur", "Louis", "Dole");
+            Address.Search.Data.Refresh();
+
+            string found = "";
+            Modal.Answer(Modal.On("Recherche de contacts", f =>
+            {
+                Get<MiscCtrl.SelectPadCtrl>(f, "SelectPadCtrl").SelectedIndex = 1;
+                Get<TextBox>(f, "Ed_KeyWord").Text = "dole";
+                Click(Get<Control>(f, "Btn_Search"));
+                found = Get<Control>(f, "Lab_Count").Text;
+                Click(Get<Control>(f, "Btn_Ok"));
+            }));
+            Assert.Equal(pasteur, Dialog.AddressQueryList.Show(true, false));
+            Assert.Equal("1", found);
+            Assert.False(Modal.TimedOut);
+        }
+
+        [Fact]
+        public void TwoContactsExportedAreImportedBackIntoAnotherDossier()
+        {
+            Dossier(9011);
+            Contact("Curie", "Marie", "Paris");
+            Contact("Pasteur", "Louis", "Dole");
+            string file = Path.GetTempFileName();
+            // Tools > Export > Contacts (fMain.4), with the default fields.
+            Modal.Answer(Modal.On("Exportation", f => { f.Type("Ed_FileName", file); f.Press("Btn_Ok"); }),
+                         Modal.On("Information", f => f.Close()));
+            Assert.True(global::CommonForm.Dialog.DataExportSelectFieldsList.Show(Address.Data.GetXmlDataBaseFieldsModelString(), CommonLib.DataList.GetDefaultColumnsXml(Address.Data.Export.Default),
+                "[ADDRESS].[Id]", Address.Data.GetFromCommand(), "[ADDRESS].[Id_File]=9011", ""));
+
+            // Tools > Import > Contacts, into a new dossier.
+            Dossier(9012);
+            using (global::CommonForm.DataImportSelectFieldsList dlg = new global::CommonForm.DataImportSelectFieldsList())
+            {
+                dlg.XmlDataBaseFieldsModelString = Address.Data.GetXmlDataBaseFieldsModelString();
+                dlg.FileName = file;
+                Modal.Answer(Modal.On("Importation", f => f.Press("Btn_Ok")));
+                Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+                Modal.Answer(Modal.On("Information", f => f.Close()));
+                Address.Data.Import.Start(Address.Data.GetXmlDataBaseFieldsModelString(), dlg.XmlImportModelString, dlg.ImportData, dlg.Separator);
+            }
+            File.Delete(file);
+
+            Assert.Equal(2, Address.Count());
+            Assert.Equal("Dole", global::DataBaseLib.DB.Command.ExeScalar("[City]", "[ADDRESS]", "[Id_File]=9012 AND [Name]='Pasteur' AND [ForeName]='Louis'", ""));
+            Assert.Equal("Paris", global::DataBaseLib.DB.Command.ExeScalar("[City]", "[ADDRESS]", "[Id_File]=9012 AND [Name]='Curie' AND [ForeName]='Marie'", ""));
+            Assert.False(Modal.TimedOut);
+        }
+
+        [Fact]
+        public void LabelsOfThreeContactsHoldTheirNamesInTheMasksOrder()
+        {
+            Dossier(9013);
+            global::DataBaseLib.DB.Command.Delete("ADDRESSLABELCONFIG", "[Id_File]=9013");
+            Contact("Martin", "Paul", "Lyon");
+            Contact("Durand", "Anne", "Nice");
+            Contact("Bernard", "Luc", "Metz");
+
+            string[] labels = null;
+            Modal.Answer(Modal.On("Confirmation", f => f.DialogResult = DialogResult.Yes),
+                         Modal.On("Etiquettes", f =>
+                         {
+                             object preview = f.Controls.OfType<FastReport.Preview.PreviewControl>().First();
+                             FastReport.Report report = (FastReport.Report)preview.GetType().GetField("_report", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(preview);
+                             labels = report.Dictionary.FindDataSource("LABEL").Table.Rows.Cast<DataRow>().Select(r => r["Content"].ToString()).ToArray();
+                             f.Close();
+                         }));
+            Address.Label.Print("", "[ADDRESS].[Name]");
+
+            // The default mask: "<Civilité> <Nom> <Prénom>" on the second line.
+            Assert.Equal(3, labels.Length);
+            Assert.Contains(" Bernard Luc\\par", labels[0]);
+            Assert.Contains(" Durand Anne\\par", labels[1]);
+            Assert.Contains(" Martin Paul\\par", labels[2]);
+            // The next print starts on the fourth label of the sheet.
+            Assert.Equal(4, Address.Label.GetFirstLabelPosition());
+            Assert.True(File.Exists(AppLib.Path.ReportsResources() + "AddressLabel.frx"));
+            Assert.False(Modal.TimedOut);
+        }
+    }
+}
