@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 using Ctrls;
 using MiscCtrl;
 using DataBaseLib;
-using ContactsLib;
 using System.Drawing.Imaging;
 
 
