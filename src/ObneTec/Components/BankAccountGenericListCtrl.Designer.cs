@@ -41,9 +41,10 @@ namespace ObneTec.Components
 			this.Tabs_Type.Dock = System.Windows.Forms.DockStyle.Top;
 			this.Tabs_Type.Location = new System.Drawing.Point(0, 0);
 			this.Tabs_Type.Name = "Tabs_Type";
-			this.Tabs_Type.SelectedTabTextFont = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
 			this.Tabs_Type.Size = new System.Drawing.Size(700, 30);
 			this.Tabs_Type.TabIndex = 0;
+			this.Tabs_Type.WebFlatAppearance.SelectedTabTextFont = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
+			this.Tabs_Type.WebFlatAppearance.TabTextBound = new System.Drawing.Rectangle(4, 0, 160, 30);
 			this.Tabs_Type.WebFlatAppearance.TabsSize = new System.Drawing.Size(170, 30);
 			this.Tabs_Type.Tabs.Add(new SmartTabsControls.TabProperties { TabText = "Tout", TabTextFont = new System.Drawing.Font("Arial", 8F) });
 			this.Tabs_Type.Tabs.Add(new SmartTabsControls.TabProperties { TabText = "Ecritures à pointer", TabTextFont = new System.Drawing.Font("Arial", 8F) });
