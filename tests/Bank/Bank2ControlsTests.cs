@@ -69,6 +69,20 @@ namespace Tests.Bank
                 Assert.Equal(last, list.Id);
                 for (int i = 0; i < 3; i++)
                     Assert.Equal(new decimal[] { 107, 77, 127 }[i], Convert.ToDecimal(grid.Rows[i].Cells["BalanceAmount"].Value));
+
+                // An operation entered in the grid's edit panel: a debit, saved negative
+                bool balanceChanged = false;
+                list.BalanceChanged += (s, e) => balanceChanged = true;
+                Call(list, "Menu_Add_Click", list, EventArgs.Empty);
+                Assert.True(list.EditMode);
+                ((Control)Field(list, "Cb_Title")).Text = "Pharmacie";
+                ((MiscCtrl.NumericTextBox)Field(list, "Ed_Debit")).Value = 12.5m;
+                Call(list, "Btn_Ok_Click", list, EventArgs.Empty);
+                Assert.False(list.EditMode);
+                Assert.True(balanceChanged);
+                Assert.Equal("Pharmacie", DB.Direct.GetField("BANKOPERATION", "OperationTitle", list.Id));
+                Assert.Equal(-12.5m, Convert.ToDecimal(DB.Direct.GetField("BANKOPERATION", "OperationAmount", list.Id)));
+                Assert.Equal(4, list.GetRowCount());
             }
         }
 
@@ -147,6 +161,31 @@ namespace Tests.Bank
                 f.Close();
             }
             Assert.Equal(count, DB.Command.RecordCount("BANKITEMBUDGET", "[Deleted]=0 AND [Id_Item]=" + item));
+        }
+
+        [Fact]
+        public void MultiAddSavesEachFilledLineOnTheAccount()
+        {
+            int bank = NewAccount();
+            using (BankMultiAddOperations f = new BankMultiAddOperations { Id_Bank = bank })
+            {
+                f.Show();
+                DataGridView grid = (DataGridView)Field(f, "Grid_List");
+                grid.Rows[0].Cells["Col_Title"].Value = "Boulangerie";
+                grid.Rows[0].Cells["Col_Debit"].Value = 4.2m;
+                grid.Rows.Add();
+                grid.Rows.Add(new DateTime(2030, 5, 2), "Remboursement", "R1", null, null, 30m, true);
+                Call(f, "Btn_Ok_Click", grid, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            // The empty middle line is left out; the opening balance is the third operation
+            Assert.Equal(3, BankOperation.Count(bank));
+            int debit = DB.Command.GetId("BANKOPERATION", "[Id_Bank]=" + bank + " AND [OperationTitle]='Boulangerie'");
+            Assert.Equal(-4.2m, Convert.ToDecimal(DB.Direct.GetField("BANKOPERATION", "OperationAmount", debit)));
+            Assert.Equal(DateTime.Now.Date, Convert.ToDateTime(DB.Direct.GetField("BANKOPERATION", "OperationDate", debit)).Date);
+            int credit = DB.Command.GetId("BANKOPERATION", "[Id_Bank]=" + bank + " AND [OperationTitle]='Remboursement'");
+            Assert.Equal(30m, Convert.ToDecimal(DB.Direct.GetField("BANKOPERATION", "OperationAmount", credit)));
+            Assert.True(Convert.ToBoolean(DB.Direct.GetField("BANKOPERATION", "Checked", credit)));
         }
 
         // The refusal is a message box: the test closes it as soon as it is shown
