@@ -20,15 +20,23 @@ namespace Tests.Modules
                 int id = files.AddFile(src);
                 Assert.Equal("contrat", File.ReadAllText(GedListCtrl.DocumentFileName("DOCUMENTFILE", id)));
 
+                // An image is kept as a JPEG, whatever its format.
+                string png = Path.ChangeExtension(Path.GetTempFileName(), ".png");
+                using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(30, 20)) b.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                int img = new Ged_Images { Tag = tag, Id_File = 1, Id_Ref = 501 }.AddFile(png);
+                using (System.Drawing.Image i = System.Drawing.Image.FromFile(GedListCtrl.DocumentFileName("DOCUMENTIMG", img)))
+                    Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg, i.RawFormat);
+
                 tabs.DataTag = tag;
                 tabs.Id_File = 1;
                 tabs.Id_Ref = 501;
                 tabs.RefreshData();
                 Assert.Equal(1, tabs.FilesCount);
-                Assert.Equal(0, tabs.ImagesCount);
+                Assert.Equal(1, tabs.ImagesCount);
                 tabs.Id_Ref = 502;
                 tabs.RefreshData();
                 Assert.Equal(0, tabs.FilesCount);
+                Assert.Equal(0, tabs.ImagesCount);
 
                 // Deleting the contact deletes its documents (Address.Delete).
                 Ged_Files.Delete(501, tag);
