@@ -17,6 +17,7 @@ namespace MiscCtrl
                 rtb.BorderStyle = BorderStyle.None;
                 rtb.ScrollBars = RichTextBoxScrollBars.None;
                 rtb.Size = aRect.Size;
+                rtb.CreateControl();
                 if (aRtf != null && aRtf.StartsWith(@"{\rtf")) rtb.Rtf = aRtf; else rtb.Text = aRtf ?? "";
                 Region clip = g.Clip;
                 g.SetClip(aRect);
