@@ -67,6 +67,32 @@ namespace Tests.Modules
         }
 
         [Fact]
+        public void AProjectChosenForTheYearIsListedForItAndLeavesItWhenUnselected()
+        {
+            int project = Project("Salon", 2033);
+            using (Form f = new Form { Size = new Size(400, 500) })
+            {
+                PlanningProjectListCtrl list = new PlanningProjectListCtrl { Dock = DockStyle.Fill };
+                f.Controls.Add(list);
+                f.Show();
+                list.Year = 2034;
+                list.LoadData();
+                Modal.Answer(Modal.On("Sélection d'un projet", d =>
+                {
+                    ((PlanningProjectsList)d).PlanningProjectListManagerCtrl.RefreshList(project);
+                    Click(d.Get<Control>("Btn_Ok"));
+                }));
+                typeof(PlanningProjectListCtrl).GetMethod("Menu_Select_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { null, EventArgs.Empty });
+                Assert.Equal(new[] { "2033", "2034" }, Planning.Annual.ProjectYearsList(project));
+                Assert.Equal(project, list.Id);
+
+                typeof(PlanningProjectListCtrl).GetMethod("Menu_UnSelect_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { null, EventArgs.Empty });
+                Assert.Equal(new[] { "2033" }, Planning.Annual.ProjectYearsList(project));
+                Assert.False(Modal.TimedOut);
+            }
+        }
+
+        [Fact]
         public void AnEventOverlappingAnotherProjectIsRefusedAndCancellingKeepsNothing()
         {
             int a = Project("Projet A", 2032), b = Project("Projet B", 2032);
