@@ -85,5 +85,21 @@ namespace Tests.Modules
             Assert.False(File.Exists(file));
             Assert.Equal(0, global::DataBaseLib.DB.Command.RecordCount("PHOTOS", "[Id]=" + id));
         }
+
+        [Fact]
+        public void APageScannedThroughTheScannerReachesThePhotoAsItsImage()
+        {
+            Modal.Answer(Modal.On("photo", d =>
+            {
+                Click(d.Get<Control>("Btn_Scan"));
+                Assert.NotNull(((PhotosEnter)d).Img_Select.Image);
+                Click(d.Get<Control>("Btn_Ok"));
+            }));
+            int id = -1;
+            Assert.True(Dialog.PhotosEnter.Show(ref id, new Point(5, 5)));
+            using (Image img = Image.FromFile(global::DataBaseLib.DBImage.GetImageFileName(id, Photo.ToString())))
+                Assert.Equal(new Size(827, 1169), img.Size);
+            Photo.Delete(id);
+        }
     }
 }
