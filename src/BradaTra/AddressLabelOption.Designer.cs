@@ -322,7 +322,7 @@ namespace BradaTra
       this.label2.Name = "label2";
       this.label2.Size = new System.Drawing.Size(45, 14);
       this.label2.TabIndex = 191;
-      this.label2.Text = "Hauteur";
+      this.label2.Text = "Largeur";
       this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       // 
       // Check_Landscape
@@ -362,7 +362,7 @@ namespace BradaTra
       this.Lab_PurchaseItem_VatRate.Name = "Lab_PurchaseItem_VatRate";
       this.Lab_PurchaseItem_VatRate.Size = new System.Drawing.Size(45, 14);
       this.Lab_PurchaseItem_VatRate.TabIndex = 186;
-      this.Lab_PurchaseItem_VatRate.Text = "Largeur";
+      this.Lab_PurchaseItem_VatRate.Text = "Hauteur";
       this.Lab_PurchaseItem_VatRate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       // 
       // groupBox2
