@@ -15,16 +15,21 @@ namespace AppLib
 		public static bool clem = false;
 
 		/// <summary>
-		/// Crée le dossier des données ; quand la base n'existe pas encore et qu'un modèle de base
-		/// du même nom est livré dans DataModel, elle en est la copie.
+		/// Crée le dossier des données ; quand la base n'existe pas encore, elle est créée (schéma)
+		/// avec les données de démonstration livrées dans DataModel (DataBase.sql).
 		/// </summary>
 		public static void Prepare()
 		{
 			string dataBasePath = DataBaseLib.Location.DataBasePath();
 			Directory.CreateDirectory(System.IO.Path.GetDirectoryName(dataBasePath));
 
-			string model = Path.DataModel() + System.IO.Path.GetFileName(dataBasePath);
-			if (!File.Exists(dataBasePath) && File.Exists(model)) File.Copy(model, dataBasePath);
+			string model = Path.DataModel() + "DataBase.sql";
+			if (!File.Exists(dataBasePath) && File.Exists(model))
+			{
+				DataBaseLib.DB.Connection.Open(dataBasePath);
+				DataBaseLib.DB.Command.ExecuteNonQuery(File.ReadAllText(model));
+				DataBaseLib.DB.Connection.Close();
+			}
 		}
 	}
 }
