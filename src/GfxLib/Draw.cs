@@ -83,6 +83,8 @@ namespace GfxLib
             g.TextRenderingHint = _Rendering;
             using (StringFormat sf = GetStringFormat(_Alignment, _Trimming))
             {
+                // A rectangle lower than one line still shows that line (cut at the bottom).
+                if (_Rect.Height < _Font.GetHeight(g)) sf.FormatFlags &= ~StringFormatFlags.LineLimit;
                 if (_ShadowDepth > 0 && _ShadowColor.A > 0)
                     using (SolidBrush sb = new SolidBrush(_ShadowColor))
                         g.DrawString(_Text, _Font, sb, new RectangleF(_Rect.X + _ShadowDepth, _Rect.Y + _ShadowDepth, _Rect.Width, _Rect.Height), sf);

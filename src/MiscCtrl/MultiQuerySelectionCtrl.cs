@@ -729,6 +729,7 @@ namespace MiscCtrl
             this.Cb_Fields.Size = new Size(300, 22);
             this.Cb_Fields.TabIndex = 134;
             this.Cb_Fields.TextChanged += new EventHandler(this.Cb_Fields_TextChanged);
+            this.Cb_Fields.SelectedIndexChanged += new EventHandler(this.Cb_Fields_TextChanged); // Mono: no TextChanged for a choice in a DropDownList
             // 
             // Lb_Query
             // 

@@ -19,6 +19,7 @@ namespace RtfLib
 		/// </summary>
 		public static string RtfCharToAccentChar(string aStr)
 		{
+			aStr = System.Text.RegularExpressions.Regex.Replace(aStr, @"\\'[0-9A-F]{2}", m => m.Value.ToLower()); // RTF hex in either case (Mono writes \'E9)
 			return aStr.Replace("\\'c0","À").Replace("\\'c1","Á").Replace("\\'c2","Â").Replace("\\'c3","Ã").Replace("\\'c4","Ä").Replace("\\'c5","Å").Replace("\\'e0","à").Replace("\\'e1","á").Replace("\\'e2","â").Replace("\\'e3","ã").Replace("\\'e4","ä").Replace("\\'e5","å").Replace("\\'d2","Ò").Replace("\\'d3","Ó").Replace("\\'d4","Ô").Replace("\\'d5","Õ").Replace("\\'d6","Ö").Replace("\\'d8","Ø").Replace("\\'f2","ò").Replace("\\'f3","ó").Replace("\\'f4","ô").Replace("\\'f5","õ").Replace("\\'f6","ö").Replace("\\'f8","ø").Replace("\\'c8","È").Replace("\\'c9","É").Replace("\\'ca","Ê").Replace("\\'cb","Ë").Replace("\\'e8","è").Replace("\\'e9","é").Replace("\\'ea","ê").Replace("\\'eb","ë").Replace("\\'cc","Ì").Replace("\\'cd","Í").Replace("\\'ce","Î").Replace("\\'cf","Ï").Replace("\\'ec","ì").Replace("\\'ed","í").Replace("\\'ee","î").Replace("\\'ef","ï").Replace("\\'d9","Ù").Replace("\\'da","Ú").Replace("\\'db","Û").Replace("\\'dc","Ü").Replace("\\'f9","ù").Replace("\\'fa","ú").Replace("\\'fb","û").Replace("\\'fc","ü").Replace("\\'ff","ÿ").Replace("\\'d1","Ñ").Replace("\\'f1","ñ").Replace("\\'c7","Ç").Replace("\\'e7","ç");
 		}		
 	}

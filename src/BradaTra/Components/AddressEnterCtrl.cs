@@ -487,6 +487,8 @@ namespace BradaTra.Components
                 // A WHERE line is kept here so that ReplaceWhereLine has a line to swap for the
                 // actual Id filter.
                 Query_Enter.Sql.Lines.Add("WHERE [ADDRESS].[Id]=-1");
+                // The designer's sample texts go, the card being created before the database opens.
+                ClearData();
             }
         }
         public void Set(int aId)
