@@ -123,6 +123,29 @@ namespace Tests.Contacts
         }
 
         [Fact]
+        public void AContactDeletedFromTheListLeavesTheCardEmptyAndTakesItsGroups()
+        {
+            int id = AddCard("Zola", "Emile");
+            Get<CheckedListBox>(Card, "List_Groups").SetItemChecked(0, true);
+            Save.PerformClick();
+            // fMain: the list beside the card, its choice shown on the card.
+            AddressListCtrl list = new AddressListCtrl { AlphaCharFilter = "Z" };
+            Host.Controls.Add(list);
+            list.SelectionChanged += (s, e) => Card.Set(e.Id, false);
+            list.UpdateList(id);
+            Assert.Equal(id, Card.Id);
+
+            Modal.Answer(Modal.On("Avertissement", f => f.DialogResult = DialogResult.Yes));
+            typeof(AddressListCtrl).GetMethod("Menu_Delete_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { null, EventArgs.Empty });
+
+            Assert.Equal(-1, Card.Id);
+            Assert.False(Card.Enabled);
+            Assert.Equal("", Get<TextBox>(Card, "Ed_Name").Text);
+            Assert.Equal(0, global::DataBaseLib.DB.Command.GetCount("ADDRESSGROUPS", "[Id_Address]=" + id));
+            Assert.False(Modal.TimedOut);
+        }
+
+        [Fact]
         public void AnAnniversaryEnteredOnTheCardIsCountedAndListedForItsMonth()
         {
             int id = AddCard("Sand", "George");

@@ -106,9 +106,7 @@ namespace Tests.Contacts
             Modal.Answer(Modal.On("Confirmation", f => f.DialogResult = DialogResult.Yes),
                          Modal.On("Etiquettes", f =>
                          {
-                             object preview = f.Controls.OfType<FastReport.Preview.PreviewControl>().First();
-                             FastReport.Report report = (FastReport.Report)preview.GetType().GetField("_report", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(preview);
-                             labels = report.Dictionary.FindDataSource("LABEL").Table.Rows.Cast<DataRow>().Select(r => r["Content"].ToString()).ToArray();
+                             labels = Preview(f).Dictionary.FindDataSource("LABEL").Table.Rows.Cast<DataRow>().Select(r => r["Content"].ToString()).ToArray();
                              f.Close();
                          }));
             Address.Label.Print("", "[ADDRESS].[Name]");
@@ -122,6 +120,116 @@ namespace Tests.Contacts
             Assert.Equal(4, Address.Label.GetFirstLabelPosition());
             Assert.True(File.Exists(AppLib.Path.ReportsResources() + "AddressLabel.frx"));
             Assert.False(Modal.TimedOut);
+        }
+
+        [Fact]
+        public void AContactDuplicatedTwiceFromTheListKeepsItsGroupUnderNewCodes()
+        {
+            Dossier(9014);
+            Address.Groups.Default.Add(9014);
+            int curie = Contact("Curie", "Marie", "Paris");
+            int group = global::DataBaseLib.DB.Command.GetId("ADDRESSGROUPSLIST", "[Id_File]=9014 AND [Title]='Amis'");
+            Address.Groups.Links.Add(curie, group);
+            Form host = new Form();
+            BradaTra.Components.AddressListCtrl list = new BradaTra.Components.AddressListCtrl { AlphaCharFilter = "C" };
+            host.Controls.Add(list);
+            host.Show();
+            list.UpdateList(curie);
+
+            Modal.Answer(Modal.On("Dupliquer un contact", f => { f.Get<NumericUpDown>("Ed_Count").Value = 2; Click(f.Get<Control>("Btn_Ok")); }),
+                         Modal.On("Avertissement", f => f.DialogResult = DialogResult.Yes));
+            typeof(BradaTra.Components.AddressListCtrl).GetMethod("Menu_Copy_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { null, EventArgs.Empty });
+            host.Dispose();
+
+            Assert.Equal(3, list.GetCount());
+            Assert.Equal(3, global::DataBaseLib.DB.Command.GetCount("ADDRESSGROUPS", "[Id_File]=9014 AND [Id_Group]=" + group));
+            Assert.Equal(",000001,000002", global::DataBaseLib.DB.Command.ExeScalar("GROUP_CONCAT([Code], ',')", "[ADDRESS]", "[Id_File]=9014", ""));
+            Assert.False(Modal.TimedOut);
+        }
+
+        [Fact]
+        public void TheCardReportHoldsTheContactAndItsGroupsOnly()
+        {
+            Dossier(9016);
+            Address.Groups.Default.Add(9016);
+            int curie = Contact("Curie", "Marie", "Paris");
+            int pasteur = Contact("Pasteur", "Louis", "Dole");
+            Address.Groups.Links.Add(curie, global::DataBaseLib.DB.Command.GetId("ADDRESSGROUPSLIST", "[Id_File]=9016 AND [Title]='Amis'"));
+            Address.Groups.Links.Add(pasteur, global::DataBaseLib.DB.Command.GetId("ADDRESSGROUPSLIST", "[Id_File]=9016 AND [Title]='Famille'"));
+
+            string[] names = null, groups = null;
+            Modal.Answer(Modal.On("Fiche d'un contact", f =>
+            {
+                FastReport.Report report = Preview(f);
+                names = report.Dictionary.FindDataSource("dsADDRESS").Table.Rows.Cast<DataRow>().Select(r => r["Nom"].ToString()).ToArray();
+                groups = report.Dictionary.FindDataSource("dsGROUPS").Table.Rows.Cast<DataRow>().Select(r => r["Groupe"].ToString()).ToArray();
+                f.Close();
+            }));
+            Address.Reports.Fich(pasteur);
+
+            Assert.Equal(new[] { "Pasteur" }, names);
+            Assert.Equal(new[] { "Famille" }, groups);
+            Assert.False(Modal.TimedOut);
+        }
+
+        [Fact]
+        public void ASavedQueryOffersTheFieldsValuesAndFindsItsContacts()
+        {
+            Dossier(9017);
+            Contact("Curie", "Marie", "Paris");
+            int pasteur = Contact("Pasteur", "Louis", "Dole");
+            Address.Search.Data.Refresh();
+
+            string[] cities = null;
+            string found = "";
+            Modal.Answer(Modal.On("Recherche de contacts", f =>
+            {
+                Get<MiscCtrl.SelectPadCtrl>(f, "SelectPadCtrl").SelectedIndex = 2;
+                ComboBox field = Get<ComboBox>(f, "Cb_Fields");
+                field.SelectedIndex = field.Items.IndexOf("Ville");
+                ComboBox data = Get<ComboBox>(f, "Cb_String_Data");
+                cities = data.Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                data.Text = "Dole";
+                Click(Get<Control>(Get<Control>(f, "MultiQuerySelectionCtrl"), "Btn_Add"));
+                Click(Get<Control>(f, "Btn_Search"));
+                found = Get<Control>(f, "Lab_Count").Text;
+                Click(Get<Control>(f, "Btn_Ok"));
+            }));
+            int chosen = Dialog.AddressQueryList.Show(true, false);
+            Assert.Equal(new[] { "Dole", "Paris" }, cities);
+            Assert.Equal("1", found);
+            Assert.Equal(pasteur, chosen);
+            Assert.False(Modal.TimedOut);
+        }
+
+        [Fact]
+        public void TheLabelOptionsDialogsMaskFillsTheNextLabels()
+        {
+            Dossier(9015);
+            global::DataBaseLib.DB.Command.Delete("ADDRESSLABELCONFIG", "[Id_File]=9015");
+            Contact("Curie", "Marie", "Paris");
+            Address.Label.SetDefaultConfig();
+
+            // Paramètres > Etiquettes: three columns; the mask goes back through the dialog's editor.
+            Modal.Answer(Modal.On("Options des étiquettes", f => { f.Get<NumericUpDown>("Ed_LabelColumn").Value = 3; Click(f.Get<Control>("Btn_Ok")); }));
+            Assert.True(Address.Label.OptionDlg());
+            Assert.Equal(3, Address.Label.GetColumnsCount());
+
+            string label = null;
+            Modal.Answer(Modal.On("Confirmation", f => f.DialogResult = DialogResult.Yes),
+                         Modal.On("Etiquettes", f => { label = Preview(f).Dictionary.FindDataSource("LABEL").Table.Rows[0]["Content"].ToString(); f.Close(); }));
+            Address.Label.Print("", "");
+
+            Assert.Contains("Curie Marie", label);
+            Assert.Contains("Paris", label);
+            Assert.DoesNotContain("<", label);
+            Assert.False(Modal.TimedOut);
+        }
+
+        private static FastReport.Report Preview(Form _Preview)
+        {
+            object preview = _Preview.Controls.OfType<FastReport.Preview.PreviewControl>().First();
+            return (FastReport.Report)preview.GetType().GetField("_report", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(preview);
         }
     }
 }

@@ -343,7 +343,7 @@ namespace BradaTra.Components
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
-            int LeftWidth = this.Width - GfxLib.Screen.Scale.Factor.ToInt(5);
+            int LeftWidth = this.Width - this.Padding.Left - this.Padding.Right - GfxLib.Screen.Scale.Factor.ToInt(5);
             int Height = this.Height - this.Padding.Top - this.Padding.Bottom;
             int TwoFieldsWidth = (LeftWidth - GfxLib.Screen.Scale.Factor.ToInt(15)) / 2;
             //-----
