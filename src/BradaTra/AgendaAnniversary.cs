@@ -45,6 +45,7 @@ namespace BradaTra
 		void Btn_Ok_Click(object sender, EventArgs e)
 		{
 			Grid_List.EndEdit();
+			BindingContext[Anniversaries].EndCurrentEdit();
 			foreach (DataRow r in Anniversaries.Rows)
 				if (r.RowState == DataRowState.Modified)
 				{

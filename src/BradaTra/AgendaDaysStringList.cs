@@ -37,17 +37,43 @@ namespace BradaTra
 			AddColumn("Month", "Mois", 45, !CanAdd);
 			AddColumn("Year", "Année (0 : toutes)", 110, !CanAdd);
 			AddColumn("Title", "Texte", 0, !CanEdit);
-			Grid_List.AllowUserToAddRows = CanAdd;
 			Grid_List.AllowUserToDeleteRows = CanDelete;
+			Btn_Add.Visible = CanAdd;
 			Btn_Delete.Visible = CanDelete;
 			Btn_Restore.Visible = CanRestore;
 			OpenList("SELECT * FROM [" + TableName + "] WHERE [Id_File]=" + AppLib.AppData.Id_File.ToString() + " ORDER BY [Month], [Day], [Year]");
 		}
 
+		// Une ligne ajoutée par le bouton (sous Mono, la ligne d'ajout d'une grille liée fait tomber le
+		// programme) : elle prend ses valeurs de départ, puis son texte est à saisir.
+		void Btn_Add_Click(object sender, EventArgs e)
+		{
+			System.Data.DataRow r = Query_List.DataSet.Tables[0].NewRow();
+			SetNewRow(r);
+			Query_List.DataSet.Tables[0].Rows.Add(r);
+			foreach (DataGridViewRow row in Grid_List.Rows)
+				if (row.DataBoundItem is System.Data.DataRowView v && v.Row == r)
+				{
+					Grid_List.CurrentCell = row.Cells["Title"];
+					Grid_List.BeginEdit(true);
+				}
+		}
+
+		/// <summary>
+		/// Les valeurs d'une ligne ajoutée : le jour d'aujourd'hui, chaque année.
+		/// </summary>
+		protected virtual void SetNewRow(System.Data.DataRow aRow)
+		{
+			aRow["Day"] = DateTime.Today.Day;
+			aRow["Month"] = DateTime.Today.Month;
+			aRow["Year"] = 0;
+		}
+
 		void Btn_Delete_Click(object sender, EventArgs e)
 		{
-			if (Grid_List.CurrentRow != null && !Grid_List.CurrentRow.IsNewRow)
-				Grid_List.Rows.Remove(Grid_List.CurrentRow);
+			// La ligne est supprimée de la table (retirer la ligne de la grille ne la supprime pas sous Mono).
+			if (Grid_List.CurrentRow != null && Grid_List.CurrentRow.DataBoundItem is System.Data.DataRowView v)
+				v.Delete();
 		}
 
 		void Btn_Restore_Click(object sender, EventArgs e)
@@ -121,6 +147,7 @@ namespace BradaTra
 		private System.ComponentModel.IContainer components = null;
 		protected DataGridView Grid_List;
 		protected Panel Pan_Bottom;
+		private Button Btn_Add;
 		private Button Btn_Delete;
 		protected Button Btn_Restore;
 		private Button Btn_Ok;
@@ -137,6 +164,7 @@ namespace BradaTra
 			this.components = new System.ComponentModel.Container();
 			this.Grid_List = new DataGridView();
 			this.Pan_Bottom = new Panel();
+			this.Btn_Add = new Button();
 			this.Btn_Delete = new Button();
 			this.Btn_Restore = new Button();
 			this.Btn_Ok = new Button();
@@ -147,6 +175,7 @@ namespace BradaTra
 			// 
 			// Grid_List
 			// 
+			this.Grid_List.AllowUserToAddRows = false;
 			this.Grid_List.AllowUserToResizeRows = false;
 			this.Grid_List.AutoGenerateColumns = false;
 			this.Grid_List.BackgroundColor = Color.White;
@@ -158,14 +187,19 @@ namespace BradaTra
 			// 
 			// Pan_Bottom
 			// 
-			this.Btn_Delete.Location = new Point(10, 10);
+			this.Btn_Add.Location = new Point(10, 10);
+			this.Btn_Add.Name = "Btn_Add";
+			this.Btn_Add.Size = new Size(80, 23);
+			this.Btn_Add.Text = "Ajouter";
+			this.Btn_Add.Click += new EventHandler(this.Btn_Add_Click);
+			this.Btn_Delete.Location = new Point(95, 10);
 			this.Btn_Delete.Name = "Btn_Delete";
-			this.Btn_Delete.Size = new Size(90, 23);
+			this.Btn_Delete.Size = new Size(80, 23);
 			this.Btn_Delete.Text = "Supprimer";
 			this.Btn_Delete.Click += new EventHandler(this.Btn_Delete_Click);
-			this.Btn_Restore.Location = new Point(105, 10);
+			this.Btn_Restore.Location = new Point(180, 10);
 			this.Btn_Restore.Name = "Btn_Restore";
-			this.Btn_Restore.Size = new Size(120, 23);
+			this.Btn_Restore.Size = new Size(110, 23);
 			this.Btn_Restore.Text = "Liste d'origine";
 			this.Btn_Restore.Click += new EventHandler(this.Btn_Restore_Click);
 			this.Btn_Ok.Location = new Point(300, 10);
@@ -179,6 +213,7 @@ namespace BradaTra
 			this.Btn_Cancel.Text = "Annuler";
 			this.Btn_Cancel.Click += new EventHandler(this.Btn_Cancel_Click);
 			this.Pan_Bottom.BackColor = Color.WhiteSmoke;
+			this.Pan_Bottom.Controls.Add(this.Btn_Add);
 			this.Pan_Bottom.Controls.Add(this.Btn_Delete);
 			this.Pan_Bottom.Controls.Add(this.Btn_Restore);
 			this.Pan_Bottom.Controls.Add(this.Btn_Ok);

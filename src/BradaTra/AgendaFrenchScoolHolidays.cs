@@ -59,6 +59,12 @@ namespace BradaTra
 			Btn_Restore.Visible = false;
 		}
 
+		protected override void SetNewRow(System.Data.DataRow aRow)
+		{
+			aRow["StartDate"] = DateTime.Today;
+			aRow["EndDate"] = DateTime.Today;
+		}
+
 		protected override void Btn_Ok_Click(object sender, EventArgs e)
 		{
 			string z = Cb_Zone.SelectedIndex <= 0 ? "" : Agenda.FrenchScoolHolidays.Zones[Cb_Zone.SelectedIndex - 1];

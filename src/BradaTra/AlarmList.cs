@@ -102,6 +102,7 @@ namespace BradaTra
 				DateTime term = r["TermDate"] == DBNull.Value ? Date : Convert.ToDateTime(r["TermDate"]);
 				Alarms.Rows.Add(r["Id"], (int)Alarm.Source.Item.Tasks, Alarm.Source.ToString(Alarm.Source.Item.Tasks), term, r["Title"], Alarm.Tasks.Information.Term.ToString(term, Date));
 			}
+			if (Alarms.Rows.Count > 0) Grid_List.CurrentCell = Grid_List.Rows[0].Cells["SourceTitle"];
 			Lab_Count.Text = Alarms.Rows.Count.ToString() + " alarme" + (Alarms.Rows.Count > 1 ? "s" : "");
 			Btn_Show.Enabled = Btn_Delete.Enabled = Btn_DeleteAll.Enabled = Alarms.Rows.Count > 0;
 		}

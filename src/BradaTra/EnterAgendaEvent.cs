@@ -259,8 +259,10 @@ namespace BradaTra
 			// 
 			this.Cb_Title.CanEdit = true;
 			this.Cb_Title.DataFieldName = "Agenda_EventTitle";
+			this.Cb_Title.HideLabel = false;
 			this.Cb_Title.Location = new Point(10, 5);
 			this.Cb_Title.Name = "Cb_Title";
+			this.Cb_Title.ReadOnly = false;
 			this.Cb_Title.Size = new Size(440, 40);
 			this.Cb_Title.TabIndex = 0;
 			this.Cb_Title.Title = "Titre";

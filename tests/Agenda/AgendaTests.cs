@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BradaTra;
@@ -19,7 +21,7 @@ namespace Tests.Agenda
         public AgendaTests()
         {
             AppLib.AppData.Id_File = File;
-            foreach (string t in new[] { "AGENDA", "TASKS", "AGENDASAINTSDAYS", "AGENDAFRENCHSCOOLHOLIDAYS" })
+            foreach (string t in new[] { "AGENDA", "TASKS", "AGENDASAINTSDAYS", "AGENDAPUBLICHOLIDAYS", "AGENDAFRENCHSCOOLHOLIDAYS", "ADDRESS", "ADDRESSEVENTS", "ADDRESSEVENTSLIST" })
                 global::DataBaseLib.DB.Command.Delete(t, "[Id_File]=" + File);
         }
 
@@ -47,6 +49,14 @@ namespace Tests.Agenda
             int id = -1;
             Assert.True(BradaTra.Agenda.Event.EditDlg(ref id, _Start));
             return id;
+        }
+
+        // The rows of a data set of the report that the preview shows.
+        private static DataTable ReportRows(Form _Preview, string _DataSet)
+        {
+            object preview = _Preview.Controls.OfType<FastReport.Preview.PreviewControl>().First();
+            FastReport.Report report = (FastReport.Report)preview.GetType().GetField("_report", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(preview);
+            return report.Dictionary.FindDataSource(_DataSet).Table;
         }
 
         [Fact]
@@ -104,11 +114,19 @@ namespace Tests.Agenda
             using (AlarmBtnCtrl btn = new AlarmBtnCtrl())
             {
                 bool changed = false;
+                int seen = -1;
                 btn.AlarmChanged += (s, e) => changed = true;
+                btn.SearchEvent += (s, e) => seen = e.Id;
                 btn.Date = DateTime.Now;
                 btn.RefreshCtrl();
                 Assert.Equal(1, btn.Count);
                 Assert.True(btn.TextBlink);
+
+                // "Voir" hands the listed event back to be shown.
+                Modal.Answer(Modal.On("Alarmes", f => f.Press("Btn_Show")));
+                Click(btn);
+                Assert.Equal(id, seen);
+                Assert.False(changed);
 
                 Modal.Answer(Modal.On("Alarmes", f => { f.Press("Btn_DeleteAll"); f.Press("Btn_Close"); }));
                 Click(btn);
@@ -165,6 +183,77 @@ namespace Tests.Agenda
             BradaTra.Agenda.FrenchScoolHolidays.SetZone("B");
             Assert.Equal("Hiver", BradaTra.Agenda.FrenchScoolHolidays.Get(new DateTime(2030, 2, 14)));
             Assert.Equal("", BradaTra.Agenda.FrenchScoolHolidays.Get(new DateTime(2030, 2, 25)));
+        }
+
+        [Fact]
+        public void TheWeekReportHoldsTheEventsOfThatWeekOnly()
+        {
+            AddEvent("Lundi", new DateTime(2030, 5, 13, 9, 0, 0), false);
+            AddEvent("Dimanche", new DateTime(2030, 5, 19, 18, 0, 0), false);
+            AddEvent("Semaine suivante", new DateTime(2030, 5, 20, 9, 0, 0), false);
+            string[] titles = null;
+            Modal.Answer(Modal.On("Semaine 20 : du lundi 13 mai 2030", f => { titles = ReportRows(f, "dsAGENDA").Rows.Cast<DataRow>().Select(r => r["Titre"].ToString()).ToArray(); f.Close(); }));
+
+            BradaTra.Agenda.Reports.Week(new DateTime(2030, 5, 15));
+            Assert.Equal(new[] { "Lundi", "Dimanche" }, titles);
+        }
+
+        [Fact]
+        public void AnEventDeletedFromTheDaysMenuGoesWithItsRepeats()
+        {
+            int id = AddEvent("Piscine", new DateTime(2030, 4, 2, 12, 0, 0), false);
+            global::DataBaseLib.DB.Direct.SetField("AGENDA", "Repeat_Active", id, true);
+            global::DataBaseLib.DB.Direct.SetField("AGENDA", "Repeat_Date", id, new DateTime(2030, 4, 16));
+            BradaTra.Agenda.Event.Repeat(id);
+            using (AgendaDaysCtrl day = new AgendaDaysCtrl())
+            {
+                bool repeats = false;
+                day.ChangeEventRepeat += (s, e) => repeats = true;
+                day.Set(new DateTime(2030, 4, 2), true);
+                day.SelectEvent(id);
+                Modal.Answer(Modal.On("Suppression", f => f.DialogResult = DialogResult.Yes));
+                ((ToolStripMenuItem)typeof(AgendaDaysCtrl).GetField("Menu_Delete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(day)).PerformClick();
+                Assert.Equal(-1, day.SelectedId);
+                Assert.True(repeats);
+            }
+            Assert.Equal(0, global::DataBaseLib.DB.Command.RecordCount("AGENDA", "[Id_File]=" + File));
+        }
+
+        [Fact]
+        public void AHolidayAddedToTheListIsTheTextOfItsDayUntilItIsDeleted()
+        {
+            Modal.Answer(Modal.On("jours fériés", f =>
+            {
+                f.Press("Btn_Add");
+                f.Get<DataGridView>("Grid_List").EditingControl.Text = "Fête locale";
+                f.Press("Btn_Ok");
+            }));
+            Assert.True(BradaTra.Agenda.DaysString.ListDlg("Liste des jours fériés", "AGENDAPUBLICHOLIDAYS", true, true, true, true));
+            Assert.Equal("Fête locale", BradaTra.Agenda.DaysString.Get("AGENDAPUBLICHOLIDAYS", DateTime.Today));
+
+            Modal.Answer(Modal.On("jours fériés", f => { f.Press("Btn_Delete"); f.Press("Btn_Ok"); }));
+            Assert.True(BradaTra.Agenda.DaysString.ListDlg("Liste des jours fériés", "AGENDAPUBLICHOLIDAYS", true, true, true, true));
+            Assert.Equal("", BradaTra.Agenda.DaysString.Get("AGENDAPUBLICHOLIDAYS", DateTime.Today));
+            Assert.False(Modal.TimedOut);
+        }
+
+        [Fact]
+        public void AnAnniversaryTickedInTheDialogIsShownOnItsDay()
+        {
+            global::DataBaseLib.DB.Command.ExecuteNonQuery("INSERT INTO [ADDRESS] ([Id_File], [Name], [ForeName]) VALUES (" + File + ", 'Durand', 'Anne')");
+            object contact = global::DataBaseLib.DB.Command.ExeScalar("SELECT last_insert_rowid()");
+            global::DataBaseLib.DB.Command.ExecuteNonQuery("INSERT INTO [ADDRESSEVENTSLIST] ([Id_File], [Title]) VALUES (" + File + ", 'Anniversaire')");
+            object type = global::DataBaseLib.DB.Command.ExeScalar("SELECT last_insert_rowid()");
+            global::DataBaseLib.DB.Command.ExecuteNonQuery("INSERT INTO [ADDRESSEVENTS] ([Id_File], [Id_Address], [Id_Event], [EventDate], [Diary]) VALUES (" + File + ", " + contact + ", " + type + ", '1980-03-08', 0)");
+            Assert.Empty(BradaTra.Agenda.Anniversaries.GetList(new DateTime(2030, 3, 8)));
+
+            Modal.Answer(Modal.On("Anniversaires", f =>
+            {
+                f.Get<DataGridView>("Grid_List").Rows[0].Cells["Diary"].Value = true;
+                f.Press("Btn_Ok");
+            }));
+            Assert.True(BradaTra.Dialog.AgendaAnniversary.Show());
+            Assert.Equal(new[] { "Anne Durand (50 ans)" }, BradaTra.Agenda.Anniversaries.GetList(new DateTime(2030, 3, 8)));
         }
     }
 }

@@ -406,6 +406,7 @@ namespace BradaTra.Components
 			{
 				Raise(ChangeEventRepeat, EventArgs.Empty);
 				SelectEvent(Id);
+				Raise(EventSelectionChanged, EventArgs.Empty);
 			}
 			else if (Items.Find(i => i.Id == Id) == null)
 				Raise(ChangeEventDate, new CtrlEventArgs(Id));
@@ -436,6 +437,7 @@ namespace BradaTra.Components
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			base.OnMouseDown(e);
+			if (Tip != null) Tip.HideEvent();
 			Focus();
 			if (e.Y < BodyRect.Top) return;
 			ClickDate = DateAt(e.Location);
