@@ -718,9 +718,10 @@ namespace BradaTra
 			
 			AgendaDate = BradaTra.Agenda.Event.GetStartDate(aId);
 			
-			// If the event's new date is inside the week shown, only its panel is redrawn; if not,
-			// every page is given new dates around the event.
-			if (commonLib.DatesTimes.IsBetween2Date(AgendaDate, firstDayOfWeek, lastDayOfWeek)) {
+			// If the event's new date is inside the week shown and on a page on screen (the two-day
+			// view shows two days of it), only its panel is redrawn; if not, every page is given new
+			// dates around the event.
+			if (commonLib.DatesTimes.IsBetween2Date(AgendaDate, firstDayOfWeek, lastDayOfWeek) && GetAgendaDaysCtrlName(AgendaDate) != "") {
 				((Components.AgendaDaysCtrl)Controls.Find(GetAgendaDaysCtrlName(AgendaDate), true)[0]).RefreshCtrl();
 			} else {
 				SetAgendaDaysDates(true);

@@ -9,7 +9,7 @@ namespace Tests.MainWindow
     // The main window as Program creates it (the Organizer edition, fMain shown, Load and the start timer run),
     // on a data folder and a settings key of its own; each job is played through its menu item.
     [Collection("DataBase")]
-    public class MainWindowTests : IDisposable
+    public partial class MainWindowTests : IDisposable
     {
         private readonly Tests.DataBaseLib.DataBaseFixture Fixture;
         private readonly string SavedKey = AppLib.AppData.SoftwareRegKey;
