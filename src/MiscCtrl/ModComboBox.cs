@@ -100,6 +100,13 @@ namespace MiscCtrl
             base.OnDrawItem(e);
         }
 
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            // A choice in a DropDownList changes the text: Windows tells it (TextChanged), Mono does not.
+            if (DropDownStyle == ComboBoxStyle.DropDownList) OnTextChanged(EventArgs.Empty);
+        }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             if (_ReadOnly) e.Handled = true;

@@ -173,6 +173,34 @@ namespace Tests.Contacts
         }
 
         [Fact]
+        public void AGroupChosenInTheFiltersFindsItsContacts()
+        {
+            Dossier(9018);
+            Address.Groups.Default.Add(9018);
+            Contact("Curie", "Marie", "Paris");
+            int pasteur = Contact("Pasteur", "Louis", "Dole");
+            Address.Groups.Links.Add(pasteur, global::DataBaseLib.DB.Command.GetId("ADDRESSGROUPSLIST", "[Id_File]=9018 AND [Title]='Famille'"));
+            Address.Search.Data.Refresh();
+
+            bool searchable = false;
+            string found = "";
+            Modal.Answer(Modal.On("Recherche de contacts", f =>
+            {
+                ComboBox group = Get<ComboBox>(Get<Control>(f, "Cb_Group"), "Cb_List");
+                group.SelectedIndex = group.Items.Cast<object>().Select(o => group.GetItemText(o)).ToList().IndexOf("Famille");
+                searchable = Get<Control>(f, "Btn_Search").Enabled;
+                Click(Get<Control>(f, "Btn_Search"));
+                found = Get<Control>(f, "Lab_Count").Text;
+                Click(Get<Control>(f, "Btn_Ok"));
+            }));
+            int chosen = Dialog.AddressQueryList.Show(true, false);
+            Assert.True(searchable);
+            Assert.Equal("1", found);
+            Assert.Equal(pasteur, chosen);
+            Assert.False(Modal.TimedOut);
+        }
+
+        [Fact]
         public void ASavedQueryOffersTheFieldsValuesAndFindsItsContacts()
         {
             Dossier(9017);
