@@ -57,8 +57,10 @@ namespace DataBaseLib
                     DataGridViewCell c = null;
                     foreach (DataGridViewCell cell in r.Cells)
                         if (cell.Visible) { c = cell; break; }
-                    if (c != null) _Grid.CurrentCell = c;
-                    r.Selected = true;
+                    // Comme sous Windows, la cellule courante n'est pas redonnée : sous Mono, cela
+                    // redéclenche SelectionChanged, d'où ce déplacement peut venir.
+                    if (c != null && _Grid.CurrentCell != c) _Grid.CurrentCell = c;
+                    if (!r.Selected) r.Selected = true;
                     return r.Index;
                 }
             }
@@ -77,9 +79,14 @@ namespace DataBaseLib
             for (int i = 0; i < _Columns.Length; i++)
                 if (_Grid.Columns.Contains(names[i]))
                 {
-                    _Grid.Columns[names[i]].DisplayIndex = i;
+                    // Chaque colonne passe en dernier, dans l'ordre de la liste. Sous Mono, une place
+                    // déjà prise ne se donne pas sûrement : la colonne y va au-delà de la dernière,
+                    // ce que Windows refuse.
+                    DataGridViewColumn col = _Grid.Columns[names[i]];
+                    try { col.DisplayIndex = _Grid.Columns.Count; }
+                    catch (ArgumentOutOfRangeException) { col.DisplayIndex = _Grid.Columns.Count - 1; }
                     string[] parts = _Columns[i].Split(':');
-                    if (parts.Length > 1 && int.TryParse(parts[1], out int width)) _Grid.Columns[names[i]].Width = width;
+                    if (parts.Length > 1 && int.TryParse(parts[1], out int width)) col.Width = width;
                 }
         }
 

@@ -57,7 +57,9 @@ namespace GfxLib
 
         public static int GetTextWidth(string _Text, Font _Font)
         {
-            return TextRenderer.MeasureText(_Text ?? "", _Font).Width;
+            // La marge est celle de Windows (un sixième de la hauteur de la police de chaque côté) : celle
+            // que TextRenderer ajoute sous Mono est fixe, quelle que soit la police.
+            return TextRenderer.MeasureText(_Text ?? "", _Font, Size.Empty, TextFormatFlags.NoPadding).Width + 2 * (int)Math.Ceiling(_Font.Height / 6f);
         }
 
         public static int GetTextHeight(string _Text, Font _Font)

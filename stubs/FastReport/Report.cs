@@ -323,6 +323,8 @@ namespace FastReport
             if (page.Picture != null)
             {
                 float scale = Math.Min(bounds.Width / page.Picture.Width, bounds.Height / page.Picture.Height);
+                // Scaled down, the picture keeps its thin lines (the planning grid and its month borders).
+                g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                 g.DrawImage(page.Picture, bounds.X, bounds.Y, page.Picture.Width * scale, page.Picture.Height * scale);
             }
             else

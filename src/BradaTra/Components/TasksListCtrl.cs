@@ -114,6 +114,15 @@ namespace BradaTra.Components
 			if (sender == _SortByPriorityLevelCtrl) _SortByPriorityLevel = _SortByPriorityLevelCtrl.Checked;
 			if (sender == _SortByDateCtrl) _SortByDate = _SortByDateCtrl.Checked;
 			if (sender == _SortByCategoryCtrl) _SortByCategory = _SortByCategoryCtrl.Checked;
+			// Un seul tri à la fois : la case de tri cochée décoche les deux autres.
+			if (((MiscCtrl.CheckImage)sender).Checked && (sender == _SortByPriorityLevelCtrl || sender == _SortByDateCtrl || sender == _SortByCategoryCtrl))
+			{
+				if (sender != _SortByPriorityLevelCtrl) _SortByPriorityLevel = false;
+				if (sender != _SortByDateCtrl) _SortByDate = false;
+				if (sender != _SortByCategoryCtrl) _SortByCategory = false;
+				foreach (MiscCtrl.CheckImage c in new[] { _SortByPriorityLevelCtrl, _SortByDateCtrl, _SortByCategoryCtrl })
+					if (c != null && c != sender) { c.Change -= Check_Change; c.Checked = false; c.Change += Check_Change; }
+			}
 			UpdateList(Id);
 		}
 
@@ -126,7 +135,7 @@ namespace BradaTra.Components
 			return where;
 		}
 
-		/// <summary>Tri de la liste (sans ORDER BY), dans l'ordre priorité, échéance, catégorie.</summary>
+		/// <summary>Tri de la liste (sans ORDER BY) : priorité, échéance ou catégorie, puis l'ordre de saisie.</summary>
 		public string GetOrderBy()
 		{
 			string order = DataBaseLib.Sql.SQLite.OrderBy.FromSortFieldsList(new string[] {
