@@ -61,7 +61,7 @@ namespace AppLib
 		/// </summary>
 		public static string VelviRelTempDir()
 		{
-			string dir = WithSeparator(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "VelviRel"));
+			string dir = WithSeparator(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "VelviRelTempDir"));
 			Directory.CreateDirectory(dir);
 			return dir;
 		}

@@ -271,6 +271,7 @@ namespace BradaTra
                 BankOperation_KeywordSearchCtrl.KeywordTagName = ObneTec.BankOperation.ToString();
                 BankOperation_KeywordSearchCtrl.XmlDataBaseFieldsModelFilename = ObneTec.BankOperation.Data.XmlDataBaseFieldsModelFileName;
                 BankOperation_KeywordSearchCtrl.DefaultFields = CommonLib.DataList.GetDefaultColumnsXml(ObneTec.BankOperation.Data.Keyword.Fields.Default());
+                BankOperationListCtrl.XmlDataBaseFieldsModel = ObneTec.BankOperation.Data.GetXmlDataBaseFieldsModelString();
 
                 Mess += "[32]";
                 AnniversaryBtnCtrl.Date = System.DateTime.Now;

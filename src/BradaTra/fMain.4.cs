@@ -766,9 +766,9 @@ namespace BradaTra
             // No keyword search runs during startup or when no file is open, where Id_File is -1.
             if (!this.Start && AppData.Id_File != -1)
             {
-                // The keyword fields are reloaded on each search before the text is set, so the
-                // list always searches with the current field list.
-                BankOperationListCtrl.KeyWordFieldsList = BankOperation.Data.Keyword.Fields.Load(BankOperation.Data.Function.Filter);
+                // The keyword fields are reloaded on each search before the text is set, from where
+                // the search box's setting dialog keeps them, so the list searches with that choice.
+                BankOperationListCtrl.KeyWordFieldsList = DataBaseLib.BDObject.GetStringValue(AppData.Id_File, BankOperation_KeywordSearchCtrl.KeywordTagName, "KeywordFields", BankOperation_KeywordSearchCtrl.DefaultFields);
                 BankOperationListCtrl.SearchKeyWord = BankOperation_KeywordSearchCtrl.Text;
                 BankOperationListCtrl.RefreshList();
             }

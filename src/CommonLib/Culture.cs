@@ -20,7 +20,15 @@ namespace CommonLib
 			/// </summary>
 			public static string CurrencyString()
 			{
-				return "#,##0.00" + (string.IsNullOrEmpty(CurrencySymbolString) ? "" : " '" + CurrencySymbolString.Replace("'", "") + "'");
+				return CurrencyString(2);
+			}
+
+			/// <summary>
+			/// Le même format avec aDecimals décimales ("#,##0 '€'" pour 0).
+			/// </summary>
+			public static string CurrencyString(int aDecimals)
+			{
+				return "#,##0" + (aDecimals > 0 ? "." + new string('0', aDecimals) : "") + (string.IsNullOrEmpty(CurrencySymbolString) ? "" : " '" + CurrencySymbolString.Replace("'", "") + "'");
 			}
 
 			/// <summary>

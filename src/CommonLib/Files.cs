@@ -23,11 +23,12 @@ namespace CommonLib
 		}
 
 		/// <summary>
-		/// Vide un sous-dossier ("Html\") du dossier temporaire du logiciel.
+		/// Vide (ou crée) un sous-dossier ("Html\") du dossier temporaire du logiciel.
 		/// </summary>
 		public static void DeleteAllFilesInVelviRelTempDirectory(string aSubDirectory)
 		{
 			string dir = AppLib.Path.VelviRelTempDir() + aSubDirectory.Replace('\\', Path.DirectorySeparatorChar);
+			Directory.CreateDirectory(dir);
 			DeleteAllFilesInDir(dir, "*");
 		}
 

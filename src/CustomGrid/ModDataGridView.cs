@@ -65,6 +65,16 @@ namespace CustomGrid
             }
         }
 
+        /// <summary>
+        /// Les listes se cachent pendant qu'elles se remplissent : Mono n'y place ses barres de
+        /// défilement qu'à la mise en page suivante, qu'il faut donc faire quand la grille reparaît.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible) PerformLayout();
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
