@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Tests.CommonForm;
 using Xunit;
 
 namespace Tests.MainWindow
@@ -38,10 +39,11 @@ namespace Tests.MainWindow
 
         /// <summary>
         /// fMain shown, until its start timer has opened the auto-open dossier. The trial's reminder comes 2 s
-        /// later: a test acts before, or answers it.
+        /// later: a test acts before, or answers it. No dossier is open before, as in a new process.
         /// </summary>
         private static BradaTra.fMain Start()
         {
+            AppLib.AppData.Id_File = -1;
             BradaTra.fMain f = new BradaTra.fMain();
             f.Show();
             DateTime until = DateTime.Now.AddSeconds(10);
@@ -101,22 +103,57 @@ namespace Tests.MainWindow
         }
 
         [Fact]
-        public void ADossierCreatedFromTheMenuBecomesTheOpenOne()
+        public void ADossierCreatedFromTheMenuBecomesTheOpenOneAndChosenForAutoOpenOpensAtTheNextStart()
         {
             BradaTra.fMain f = Start();
             try
             {
                 OnDialog("EnterUserFile", d => { d.Controls.Find("Ed_Title", true)[0].Text = "Association"; ((Button)d.Controls.Find("Btn_Ok", true)[0]).PerformClick(); });
                 Click(f, "Menu_File_Create");
-                Assert.NotEqual(1, AppLib.AppData.Id_File);
-                Assert.Equal("Association", CommonLib.UserFile.GetTitle(AppLib.AppData.Id_File));
+                int id = AppLib.AppData.Id_File;
+                Assert.NotEqual(1, id);
+                Assert.Equal("Association", CommonLib.UserFile.GetTitle(id));
                 Assert.Contains("Association", f.Text);
+
+                OnDialog("EnterUserFile", d => { d.Controls.Find("Ed_Title", true)[0].Text = "Club"; ((Button)d.Controls.Find("Btn_Ok", true)[0]).PerformClick(); });
+                Click(f, "Menu_File_Edit");
+                Assert.Contains("Club", f.Text);
+
+                ToolStripMenuItem file = (ToolStripMenuItem)Field(f, "Menu_File");
+                file.ShowDropDown();
+                foreach (ToolStripItem item in ((ToolStripMenuItem)Field(f, "Menu_File_AutoOpen")).DropDownItems)
+                    if (item.Text == "Club") item.PerformClick();
+                file.HideDropDown();
+                f.Dispose();
+
+                f = Start();
+                Assert.Equal(id, AppLib.AppData.Id_File);
+                Assert.Contains("Club", f.Text);
             }
             finally { f.Dispose(); }
         }
 
+        /// <summary>
+        /// Mono's file dialog: its file name box (the editable combo), then _Act.
+        /// </summary>
+        private static void FileDialog(Form _Dlg, string _File, Action<Form> _Act)
+        {
+            foreach (Control c in All(_Dlg))
+                if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = _File;
+            _Act(_Dlg);
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control _Parent)
+        {
+            foreach (Control c in _Parent.Controls)
+            {
+                yield return c;
+                foreach (Control child in All(c)) yield return child;
+            }
+        }
+
         [Fact]
-        public void ARestoredBackupGivesBackADeletedContact()
+        public void ARestoreCancelledChangesNothingAndABackupRestoredGivesBackADeletedContact()
         {
             BradaTra.fMain f = Start();
             try
@@ -124,15 +161,20 @@ namespace Tests.MainWindow
                 Answer(DialogResult.OK);
                 Click(f, "Menu_Tools_Backup_Save");
                 string backup = Directory.GetFiles(global::DataBaseLib.Location.DataBackupPath(), "*.bkp")[0];
-
                 global::DataBaseLib.DB.Command.ExecuteNonQuery("DELETE FROM [ADDRESS] WHERE [Id]=1");
-                // Mono's file dialog can't be played here: the restore of the menu without its dialog, then the
-                // reopening that the menu does.
-                global::DataBaseLib.Backup.Restore(backup);
-                typeof(BradaTra.fMain).GetMethod("CloseFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
-                typeof(BradaTra.fMain).GetMethod("InitializeFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+
+                Modal.Answer(Modal.On("Restaurer une sauvegarde", d => FileDialog(d, backup, x => x.CancelButton.PerformClick())));
+                Click(f, "Menu_Tools_Backup_Restore");
+                Assert.Equal(DBNull.Value, global::DataBaseLib.DB.Direct.GetField("ADDRESS", "Name", 1));
+                Assert.Equal(SmartTabsControls.State.Open, ((SmartTabsControls.TabbedNoteBook)Field(f, "TabbedNoteBookCtrl")).State);
+
+                Modal.Answer(Modal.On("Restaurer une sauvegarde", d => FileDialog(d, backup, x => x.AcceptButton.PerformClick())),
+                             Modal.On("Confirmation", d => d.DialogResult = DialogResult.Yes),
+                             Modal.On("Restauration", d => d.Close()));
+                Click(f, "Menu_Tools_Backup_Restore");
                 Assert.Equal("MARTINEAU", global::DataBaseLib.DB.Direct.GetField("ADDRESS", "Name", 1).ToString());
                 Assert.Equal(1, AppLib.AppData.Id_File);
+                Assert.False(Modal.TimedOut);
             }
             finally { f.Dispose(); }
         }
