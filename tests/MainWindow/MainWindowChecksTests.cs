@@ -7,8 +7,9 @@ using Xunit;
 
 namespace Tests.MainWindow
 {
-    // What the main window checks: a dossier deleted or the demo data erased only once confirmed (the window is
-    // left with no dossier open), the password of the dossier opened at start, the trial's reminder.
+    // What the main window checks: a dossier deleted (then the base compacted) or the demo data erased only once
+    // confirmed (the window is left with no dossier open), the properties applied, the password of the dossier
+    // opened at start, the trial's reminder.
     public partial class MainWindowTests
     {
         private static void Press(BradaTra.fMain _Form, string _Button)
@@ -40,6 +41,11 @@ namespace Tests.MainWindow
                 AssertNoDossierOpen(f);
                 Assert.Equal(0, CommonLib.UserFile.Count());
                 Assert.Equal(0, global::DataBaseLib.DB.Command.GetCount("ADDRESS", "[Id_File]=1"));
+
+                long size = new System.IO.FileInfo(global::DataBaseLib.Location.DataBasePath()).Length;
+                Modal.Answer(Modal.On("Confirmation", d => d.DialogResult = DialogResult.Yes), Modal.On("Information", d => d.Close()));
+                Click(f, "Menu_Tools_Backup_Repare");
+                Assert.True(new System.IO.FileInfo(global::DataBaseLib.Location.DataBasePath()).Length < size);
             }
             finally { f.Dispose(); }
         }
@@ -56,6 +62,30 @@ namespace Tests.MainWindow
                 Assert.False(BradaTra.Data.IsDemoDataBase());
                 Assert.Equal(0, global::DataBaseLib.DB.Command.GetCount("AGENDA", ""));
                 Assert.False(((Control)Field(f, "Btn_Erase_Demo_Data")).Visible);
+            }
+            finally { f.Dispose(); }
+        }
+
+        [Fact]
+        public void PropertiesChosenAreApplied()
+        {
+            BradaTra.fMain f = Start();
+            try
+            {
+                Modal.Answer(Modal.On("Propriétés", d =>
+                {
+                    d.Type("Ed_CurrencySymbol", "CHF");
+                    Control page = d.Controls.Find("Page_Interface", true)[0];
+                    System.Linq.Enumerable.First(System.Linq.Enumerable.OfType<CheckBox>(page.Controls)).Checked = false;
+                    System.Linq.Enumerable.First(System.Linq.Enumerable.OfType<MiscCtrl.ColorComboBoxCtrl>(page.Controls)).Color = System.Drawing.Color.SteelBlue;
+                    d.Press("Btn_Ok");
+                }));
+                Click(f, "Menu_File_Properties");
+                Assert.Equal("CHF", CommonLib.Culture.CurrencySymbolString);
+                TabbedNoteBook book = (TabbedNoteBook)Field(f, "TabbedNoteBookCtrl");
+                Assert.Equal(DrawFillMode.Color, book.BackGroundDrawFillMode);
+                Assert.Equal(System.Drawing.Color.SteelBlue.ToArgb(), book.BackGroundColor.ToArgb());
+                Assert.False(Modal.TimedOut);
             }
             finally { f.Dispose(); }
         }

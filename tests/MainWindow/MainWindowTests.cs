@@ -161,6 +161,10 @@ namespace Tests.MainWindow
                 Answer(DialogResult.OK);
                 Click(f, "Menu_Tools_Backup_Save");
                 string backup = Directory.GetFiles(global::DataBaseLib.Location.DataBackupPath(), "*.bkp")[0];
+                int logged = -1;
+                OnDialog("BackupLog", d => { logged = ((DataGridView)d.Controls.Find("Grid_Log", true)[0]).Rows.Count; d.Close(); });
+                Click(f, "Menu_Tools_Backup_Log");
+                Assert.Equal(1, logged);
                 global::DataBaseLib.DB.Command.ExecuteNonQuery("DELETE FROM [ADDRESS] WHERE [Id]=1");
 
                 Modal.Answer(Modal.On("Restaurer une sauvegarde", d => FileDialog(d, backup, x => x.CancelButton.PerformClick())));
