@@ -292,7 +292,10 @@ namespace BradaTra
 		{
 			if (Img_Select.Image != null)
 			{
-				Img_Select.Image.RotateFlip(RotateFlipType.Rotate270FlipNone);
+				// Sous Mono, une image déjà affichée plante en tournant : c'est sa copie qui tourne.
+				Image Rotated = (Image)Img_Select.Image.Clone();
+				Rotated.RotateFlip(RotateFlipType.Rotate270FlipNone);
+				Img_Select.Image = Rotated;
 				Img_Select.Refresh();
 				ImageChanged = true;
 			}
@@ -302,7 +305,10 @@ namespace BradaTra
 		{
 			if (Img_Select.Image != null)
 			{
-				Img_Select.Image.RotateFlip(RotateFlipType.Rotate90FlipNone);
+				// Sous Mono, une image déjà affichée plante en tournant : c'est sa copie qui tourne.
+				Image Rotated = (Image)Img_Select.Image.Clone();
+				Rotated.RotateFlip(RotateFlipType.Rotate90FlipNone);
+				Img_Select.Image = Rotated;
 				Img_Select.Refresh();
 				ImageChanged = true;
 			}
@@ -321,6 +327,7 @@ namespace BradaTra
 				Img_Select.Image = TwainCtrl.GetImage(0);
 				ImageChanged = true;
 			}
+			ControlsState();
 		}
 
 		private void TwainCtrl_TwainStateChanged(object sender, Saraff.Twain.Twain32.TwainStateEventArgs e)

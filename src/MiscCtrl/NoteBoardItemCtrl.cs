@@ -144,7 +144,8 @@ namespace MiscCtrl
             // Text reads and writes the Rtf markup rather than plain text, so callers and the
             // designer always exchange formatted content through this property.
             get { return this.Rtf; }
-            set { this.Rtf = value; }
+            // Sous Mono, un Rtf vide laisse le texte sans ligne, où la frappe se perd : il est vidé.
+            set { if (string.IsNullOrEmpty(value)) base.Text = ""; else this.Rtf = value; }
         }
 
         /// <summary>

@@ -93,6 +93,7 @@ namespace Tests.Modules
             {
                 Click(d.Get<Control>("Btn_Scan"));
                 Assert.NotNull(((PhotosEnter)d).Img_Select.Image);
+                Assert.True(d.Get<Control>("Btn_Ok").Enabled);
                 Click(d.Get<Control>("Btn_Ok"));
             }));
             int id = -1;
