@@ -330,6 +330,9 @@ namespace BradaTra
 		public static void Delete(int aId)
 		{
 			DB.Command.DeleteRecord("TASKS", aId);
+			// Ses images et fichiers partent avec elle, comme ceux d'un contact ou d'un évènement du planning.
+			MiscCtrl.Ged_Images.Delete(aId, CommonLib.Tags.Tasks.Tag());
+			MiscCtrl.Ged_Files.Delete(aId, CommonLib.Tags.Tasks.Tag());
 		}
 		#endregion
 

@@ -16,7 +16,11 @@ namespace CommonLib
 		{
 			try
 			{
-				Process.Start(new ProcessStartInfo(aFileName, aArguments) {WorkingDirectory = aWorkingDirectory, UseShellExecute = true});
+				// Sous Unix, Mono n'ouvre pas un fichier de données avec son application : xdg-open le fait.
+				if (Environment.OSVersion.Platform == PlatformID.Unix && System.IO.File.Exists(aFileName) && !aFileName.EndsWith(".exe", StringComparison.OrdinalIgnoreCase))
+					Process.Start(new ProcessStartInfo("xdg-open", "\"" + aFileName + "\"") {WorkingDirectory = aWorkingDirectory, UseShellExecute = false});
+				else
+					Process.Start(new ProcessStartInfo(aFileName, aArguments) {WorkingDirectory = aWorkingDirectory, UseShellExecute = true});
 			}
 			catch (Exception ex)
 			{

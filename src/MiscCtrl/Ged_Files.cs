@@ -129,7 +129,8 @@ namespace MiscCtrl
 
         public override int SelectedId
         {
-            get { return Grid.CurrentRow != null && Grid.CurrentRow.Selected ? (int)Grid.CurrentRow.Tag : -1; }
+            // Sous Mono, la ligne ajoutée est choisie avant de recevoir son Id (Tag).
+            get { return Grid.CurrentRow != null && Grid.CurrentRow.Selected && Grid.CurrentRow.Tag is int ? (int)Grid.CurrentRow.Tag : -1; }
         }
 
         public override void RefreshData(int _SelectId)
@@ -170,7 +171,7 @@ namespace MiscCtrl
             Directory.CreateDirectory(dir);
             string f = Path.Combine(dir, SelectedTitle);
             File.Copy(DocumentFileName(Table, id), f, true);
-            System.Diagnostics.Process.Start(f);
+            CommonLib.ProcessExe.ShellExecute(f, dir, "");
         }
 
         /// <summary>Enregistre une copie du fichier sélectionné à l'endroit choisi.</summary>

@@ -1166,7 +1166,7 @@ namespace BradaTra.Components
 				img.Save(fileName);
 
 				// Opens the saved file with its associated program.
-				Process proc = Process.Start(new ProcessStartInfo(fileName));
+				CommonLib.ProcessExe.ShellExecute(fileName, "", "");
 			}
 		}
 		private Image DrawImage(Size _Size)
