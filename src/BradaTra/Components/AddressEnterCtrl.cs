@@ -343,7 +343,7 @@ namespace BradaTra.Components
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
-            int LeftWidth = this.Width - GfxLib.Screen.Scale.Factor.ToInt(5);
+            int LeftWidth = this.Width - this.Padding.Left - this.Padding.Right - GfxLib.Screen.Scale.Factor.ToInt(5);
             int Height = this.Height - this.Padding.Top - this.Padding.Bottom;
             int TwoFieldsWidth = (LeftWidth - GfxLib.Screen.Scale.Factor.ToInt(15)) / 2;
             //-----
@@ -487,6 +487,8 @@ namespace BradaTra.Components
                 // A WHERE line is kept here so that ReplaceWhereLine has a line to swap for the
                 // actual Id filter.
                 Query_Enter.Sql.Lines.Add("WHERE [ADDRESS].[Id]=-1");
+                // The designer's sample texts go, the card being created before the database opens.
+                ClearData();
             }
         }
         public void Set(int aId)
