@@ -16,9 +16,15 @@ namespace Tests.Modules
             File.WriteAllText(src, "contrat");
             using (GedTabsCtrl tabs = new GedTabsCtrl())
             using (Ged_Files files = new Ged_Files { Tag = tag, Id_File = 1, Id_Ref = 501 })
+            using (System.Windows.Forms.Form host = new System.Windows.Forms.Form())
             {
+                host.Controls.Add(files);
+                host.Show();
                 int id = files.AddFile(src);
                 Assert.Equal("contrat", File.ReadAllText(GedListCtrl.DocumentFileName("DOCUMENTFILE", id)));
+                // Listed on the shown page, the file added is the one chosen.
+                files.RefreshData(id);
+                Assert.Equal(id, files.SelectedId);
 
                 // An image is kept as a JPEG, whatever its format.
                 string png = Path.ChangeExtension(Path.GetTempFileName(), ".png");

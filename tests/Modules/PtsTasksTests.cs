@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using BradaTra;
 using BradaTra.Components;
@@ -61,6 +62,48 @@ namespace Tests.Modules
                 Assert.Equal("Déclarer les impôts", global::DataBaseLib.DB.Direct.GetField("TASKS", "Title", list.Id));
                 Assert.False(Modal.TimedOut);
             }
+        }
+
+        private static int Task(string _Title, int _Priority, DateTime _Term, string _Category)
+        {
+            int id = global::DataBaseLib.DB.Tools.AddNewEmptyRecord("TASKS");
+            global::DataBaseLib.DB.Direct.SetField("TASKS", "Id_File", id, 1);
+            global::DataBaseLib.DB.Direct.SetField("TASKS", "Title", id, _Title);
+            global::DataBaseLib.DB.Direct.SetField("TASKS", "PriorityLevel", id, _Priority);
+            global::DataBaseLib.DB.Direct.SetField("TASKS", "TermDate", id, _Term);
+            global::DataBaseLib.DB.Direct.SetField("TASKS", "Category", id, _Category);
+            return id;
+        }
+
+        [Fact]
+        public void TheListSortsByTheOneKeyChosenPriorityDateOrCategory()
+        {
+            DateTime term = new DateTime(2040, 1, 10);
+            int a = Task("Tri A", 2, term.AddDays(9), "Banque"), b = Task("Tri B", -2, term, "Courses"), c = Task("Tri C", 0, term.AddDays(4), "Assurance");
+            using (Form f = new Form { Size = new Size(400, 500) })
+            {
+                CheckImage byPriority = new CheckImage(), byDate = new CheckImage(), byCategory = new CheckImage();
+                TasksListCtrl list = new TasksListCtrl { Dock = DockStyle.Fill, SortByPriorityLevelCtrl = byPriority, SortByDateCtrl = byDate, SortByCategoryCtrl = byCategory };
+                f.Controls.Add(list);
+                f.Show();
+                Func<int[]> order = () =>
+                {
+                    CellList cells = (CellList)typeof(TasksListCtrl).GetField("CellList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(list);
+                    return cells.Items.Select(i => i.Id).Where(i => i == a || i == b || i == c).ToArray();
+                };
+                byPriority.Checked = byDate.Checked = byCategory.Checked = false;
+
+                Click(byDate);
+                Assert.Equal(new[] { b, c, a }, order());
+                // Another key replaces it, it is not added after it.
+                Click(byPriority);
+                Assert.False(byDate.Checked);
+                Assert.Equal(new[] { a, c, b }, order());
+                Click(byCategory);
+                Assert.False(byPriority.Checked);
+                Assert.Equal(new[] { c, a, b }, order());
+            }
+            foreach (int id in new[] { a, b, c }) Tasks.Delete(id);
         }
     }
 }
