@@ -420,12 +420,11 @@ namespace ObneTec
             
             string sExp = "";
 
-            // With a specific bank, Deleted and Id_File are not filtered, so soft-deleted
-            // operations of that bank are included.
+            // With a specific bank, Id_File is not filtered: the bank belongs to one file.
             if(ABankId == -1)
                 sExp += "WHERE [BANKOPERATION].[Deleted]=0 AND [BANKOPERATION].[Id_File]=" + AppLib.AppData.Id_File.ToString();
             else
-                sExp += "WHERE [BANKOPERATION].[Id_Bank]=" + ABankId.ToString();
+                sExp += "WHERE [BANKOPERATION].[Deleted]=0 AND [BANKOPERATION].[Id_Bank]=" + ABankId.ToString();
 
             if (ADay != -1)
                 sExp += " AND strftime('%d', [BANKOPERATION].[OperationDate])='" + ADay.ToString("00") + "'";

@@ -1287,8 +1287,9 @@ namespace ObneTec
                         public static string ToString(bool _Alias, string _AliasName, string _Separator)
                         {
                             // A one-row lookup of this order's own item. The parent title is
-                            // prefixed whenever it is non-empty; a missing item gives NULL.
-                            string retour = "(SELECT (CASE WHEN [BANKSUBITEM].[Title] != '' THEN [BANKSUBITEM].[Title] || '/' ELSE '' END) || [BANKITEM].[Title] FROM [BANKORDER] AS [BANKORDERITEM] LEFT JOIN [BANKITEM] ON [BANKITEM].[Id] = [BANKORDERITEM].[Id_Item] LEFT JOIN [BANKITEM] AS [BANKSUBITEM] ON [BANKITEM].[Id_Item] = [BANKSUBITEM].[Id] WHERE [BANKORDERITEM].[Id]=[BANKORDER].[Id])";
+                            // prefixed for a sub-item (a main item is its own parent); a missing
+                            // item gives NULL.
+                            string retour = "(SELECT (CASE WHEN [BANKSUBITEM].[Title] != '' AND [BANKSUBITEM].[Id]!=[BANKITEM].[Id] THEN [BANKSUBITEM].[Title] || '/' ELSE '' END) || [BANKITEM].[Title] FROM [BANKORDER] AS [BANKORDERITEM] LEFT JOIN [BANKITEM] ON [BANKITEM].[Id] = [BANKORDERITEM].[Id_Item] LEFT JOIN [BANKITEM] AS [BANKSUBITEM] ON [BANKITEM].[Id_Item] = [BANKSUBITEM].[Id] WHERE [BANKORDERITEM].[Id]=[BANKORDER].[Id])";
 
                             return retour + ((_Alias) ? ((_AliasName != string.Empty) ? _AliasName : " as ItemDesc") : "");
                         }
@@ -1467,7 +1468,7 @@ namespace ObneTec
                         public static string ToString(bool _Alias, string _AliasName, string _Separator)
                         {
                             // Same lookup as the order item, for this schedule's own item.
-                            string retour = "(SELECT (CASE WHEN [BANKSUBITEM].[Title] != '' THEN [BANKSUBITEM].[Title] || '/' ELSE '' END) || [BANKITEM].[Title] FROM [BANKSCHEDULE] AS [BANKSCHEDULEITEM] LEFT JOIN [BANKITEM] ON [BANKITEM].[Id] = [BANKSCHEDULEITEM].[Id_Item] LEFT JOIN [BANKITEM] AS [BANKSUBITEM] ON [BANKITEM].[Id_Item] = [BANKSUBITEM].[Id] WHERE [BANKSCHEDULEITEM].[Id]=[BANKSCHEDULE].[Id])";
+                            string retour = "(SELECT (CASE WHEN [BANKSUBITEM].[Title] != '' AND [BANKSUBITEM].[Id]!=[BANKITEM].[Id] THEN [BANKSUBITEM].[Title] || '/' ELSE '' END) || [BANKITEM].[Title] FROM [BANKSCHEDULE] AS [BANKSCHEDULEITEM] LEFT JOIN [BANKITEM] ON [BANKITEM].[Id] = [BANKSCHEDULEITEM].[Id_Item] LEFT JOIN [BANKITEM] AS [BANKSUBITEM] ON [BANKITEM].[Id_Item] = [BANKSUBITEM].[Id] WHERE [BANKSCHEDULEITEM].[Id]=[BANKSCHEDULE].[Id])";
 
                             return retour + ((_Alias) ? ((_AliasName != string.Empty) ? _AliasName : " as ItemDesc") : "");
                         }

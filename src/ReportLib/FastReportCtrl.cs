@@ -162,6 +162,9 @@ namespace ReportLib
 				foreach (XmlElement item in items("XmlDataSet"))
 					if (xmlData.Tables.Contains(item.GetAttribute("Name")))
 						report.RegisterData(xmlData.Tables[item.GetAttribute("Name")], item.GetAttribute("Name"));
+					// Un nom qui n'est pas celui d'une table désigne toutes les tables des données (le tableau
+					// de bord : dépenses, recettes et leurs sous-postes).
+					else report.RegisterData(xmlData);
 			}
 
 			foreach (XmlElement item in items("Parameter")) report.SetParameterValue(item.GetAttribute("Name"), item.GetAttribute("Value"));

@@ -268,6 +268,7 @@ namespace ObneTec.Components
 			string[] Shown = VisibleColumns.Length > 0 ? VisibleColumns : DefaultColumns;
 			for (int i = 0; i < Shown.Length; i++)
 				if (Query_List.DataSet.Tables[0].Columns.Contains(Shown[i])) Query_List.DataSet.Tables[0].Columns[Shown[i]].SetOrdinal(i);
+			Grid_List.RowTemplate.Height = RowsHeight;
 			Grid_List.DataSource = Query_List.DataSet.Tables[0];
 			Grid_List.ColumnHeadersDefaultCellStyle.Font = RowHeaderFont;
 			DataBaseLib.DataGrid.ColumnsFont(Grid_List, RowsFont);
@@ -280,7 +281,6 @@ namespace ObneTec.Components
 					if (Column.Name != "Tag") Column.SortMode = DataGridViewColumnSortMode.Automatic;
 			DataBaseLib.DataGrid.VisibleColumns(Grid_List, Shown);
 			Grid_List.ColumnHeadersHeight = RowHeaderHeight;
-			Grid_List.RowTemplate.Height = RowsHeight;
 		}
 
 		protected void SetColumn(string _Name, string _HeaderText, int _Width)
