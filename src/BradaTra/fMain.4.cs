@@ -754,11 +754,12 @@ namespace BradaTra
 
         /// <summary>
         /// The year shown is stored per account, and RefreshBankOperationList reads it back the
-        /// next time this account is shown.
+        /// next time this account is shown; the evolution chart follows the year shown.
         /// </summary>
         private void BankOperationList_YearChanged(Object sender, EventArgs e)
         {
             BankAccount.Properties.Year.Set(BankAccountListCtrl.Id, BankOperationListCtrl.Year);
+            RefreshEvolutionChart();
         }
 
         private void BankOperation_KeywordSearchCtrl_Search(Object sender, EventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DataBaseLib;
@@ -83,6 +84,43 @@ namespace Tests.Bank
                 Assert.Equal("Pharmacie", DB.Direct.GetField("BANKOPERATION", "OperationTitle", list.Id));
                 Assert.Equal(-12.5m, Convert.ToDecimal(DB.Direct.GetField("BANKOPERATION", "OperationAmount", list.Id)));
                 Assert.Equal(4, list.GetRowCount());
+            }
+        }
+
+        [Fact]
+        public void KeywordSearchOverEveryFieldItsSettingOffersFindsTheOperation()
+        {
+            int bank = NewAccount();
+            int year = DateTime.Now.Year;
+            Add(bank, new DateTime(year, 2, 1), -20, false);
+            int id = BankOperation.Add(bank, -1, -1, -1, false, new DateTime(year, 3, 1), "Pharmacie du centre", "", "Carte", -8m, false, DBNull.Value, "");
+
+            // Every field that the search box's setting dialog offers is ticked, as a user may
+            using (new BankUi().On<global::CommonForm.KeywordSearchSetting>(d =>
+            {
+                CheckedListBox fields = BankUi.Ctl<CheckedListBox>(d, "Lb_FieldsList");
+                for (int i = 0; i < fields.Items.Count; i++) fields.SetItemChecked(i, true);
+                BankUi.Click(d, "Btn_Ok");
+            }))
+            {
+                string selected = "";
+                Assert.True(global::CommonForm.Dialog.KeywordSearchSetting.Show(BankOperation.Data.GetXmlDataBaseFieldsModelString(), "KeywordTest", "", ref selected));
+            }
+
+            using (Form f = new Form { Size = new System.Drawing.Size(900, 500) })
+            {
+                BankAccountOperationListCtrl list = new BankAccountOperationListCtrl { Dock = DockStyle.Fill };
+                f.Controls.Add(list);
+                f.Show();
+                list.BankId = bank;
+                list.Year = year;
+                list.XmlDataBaseFieldsModel = BankOperation.Data.GetXmlDataBaseFieldsModelString();
+                list.KeyWordFieldsList = BDObject.GetStringValue(AppLib.AppData.Id_File, "KeywordTest", "KeywordFields", "");
+                list.SearchKeyWord = "pharmacie";
+                list.RefreshList(id);
+                DataGridView grid = (DataGridView)Field(list, "Grid_List");
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToInt32(r.Cells["Id"].Value) == id);
+                Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["OperationTitle"].Value) == "Op -20");
             }
         }
 

@@ -251,6 +251,7 @@ namespace ObneTec.Components
       if (Dialog.BankMultiAddOperations.Show(BankId))
       {
         RefreshList(CurrentId, CurrentId);
+        OnBalanceChanged(System.EventArgs.Empty);
       }
     }
 
