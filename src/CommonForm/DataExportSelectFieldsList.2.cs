@@ -79,7 +79,8 @@ namespace CommonForm
 				sql += ", " + XmlLib.DataBaseModel.GetData(XmlDataBaseFieldsModelString, "Name", "Sql", field.Name);
 				titles.Add(field.Title);
 			}
-			sql += " FROM " + SqlFrom + (SqlWhere != string.Empty ? " WHERE " + SqlWhere : "") + (SqlOrderBy != string.Empty ? " ORDER BY " + SqlOrderBy : "");
+			// Les appelants donnent la clause FROM avec ou sans son mot-clé (celle des opérations bancaires l'a).
+			sql += (SqlFrom.TrimStart().StartsWith("FROM ", StringComparison.OrdinalIgnoreCase) ? " " : " FROM ") + SqlFrom + (SqlWhere != string.Empty ? " WHERE " + SqlWhere : "") + (SqlOrderBy != string.Empty ? " ORDER BY " + SqlOrderBy : "");
 
 			List<string> lines = new List<string>();
 			lines.Add(string.Join(aSeparator, titles.ToArray()));

@@ -339,7 +339,7 @@ namespace ObneTec
 		{
 			public static void CheckStatement(int AId)
 			{
-				string rbTitle = "Relevé d'identité bancaire";
+				string rbTitle = "Bordereau de remise de chèque";
 				string rbReport = "CheckStatement";
 				ReportLib.MemoryDataExchange rbData = new ReportLib.MemoryDataExchange();
 				rbData.AddReport(rbReport);

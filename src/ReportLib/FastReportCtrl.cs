@@ -159,9 +159,12 @@ namespace ReportLib
 			{
 				DataSet xmlData = new DataSet();
 				xmlData.ReadXml(new StringReader(_XmlDataString));
+				// Une table des données porte le nom donné ; sinon le nom est celui de tout le jeu de données
+				// (le tableau de bord : ses tables Expense, ExpenseSub, Receipt et ReceiptSub).
 				foreach (XmlElement item in items("XmlDataSet"))
 					if (xmlData.Tables.Contains(item.GetAttribute("Name")))
 						report.RegisterData(xmlData.Tables[item.GetAttribute("Name")], item.GetAttribute("Name"));
+					else report.RegisterData(xmlData);
 			}
 
 			foreach (XmlElement item in items("Parameter")) report.SetParameterValue(item.GetAttribute("Name"), item.GetAttribute("Value"));

@@ -114,7 +114,10 @@ namespace FastReport
                 switch (e.LocalName)
                 {
                     case "TableDataSource":
-                        Dictionary.DataSources.Add(new TableDataSource { Name = e.GetAttribute("Name"), SelectCommand = e.GetAttribute("SelectCommand") });
+                        TableDataSource source = new TableDataSource { Name = e.GetAttribute("Name"), SelectCommand = e.GetAttribute("SelectCommand") };
+                        foreach (XmlElement c in e.GetElementsByTagName("Column"))
+                            source.Columns.Add(new[] { c.GetAttribute("Name"), c.HasAttribute("Alias") ? c.GetAttribute("Alias") : c.GetAttribute("Name") });
+                        Dictionary.DataSources.Add(source);
                         break;
                     case "Relation":
                         Dictionary.Relations.Add(new Relation
@@ -193,8 +196,9 @@ namespace FastReport
             foreach (TableDataSource source in Dictionary.DataSources.Where(d => d.Table != null))
             {
                 DataTable t = source.Table;
-                string[] header = t.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
-                List<string[]> rows = t.Rows.Cast<DataRow>().Select(r => r.ItemArray.Select(Format).ToArray()).ToList();
+                string[][] columns = source.Columns.Count > 0 ? source.Columns.Where(c => t.Columns.Contains(c[0])).ToArray() : t.Columns.Cast<DataColumn>().Select(c => new[] { c.ColumnName, c.ColumnName }).ToArray();
+                string[] header = columns.Select(c => c[1]).ToArray();
+                List<string[]> rows = t.Rows.Cast<DataRow>().Select(r => columns.Select(c => Format(r[c[0]])).ToArray()).ToList();
                 int[] widths = header.Select((h, i) => Math.Min(MaxCellWidth, rows.Select(r => r[i].Length).Concat(new[] { h.Length }).Max())).ToArray();
                 add(new string[0]);
                 add(new[] { source.Name + " (" + rows.Count + ")" });

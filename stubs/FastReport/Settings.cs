@@ -102,6 +102,8 @@ namespace FastReport.Data
         public string Name { get; set; } = "";
         public string SelectCommand { get; set; } = "";
         public DataTable Table { get; set; }
+        /// <summary>The columns the template lists (name, alias): only these are laid out, under their alias.</summary>
+        public List<string[]> Columns { get; } = new List<string[]>();
     }
 
     /// <summary>A master-detail link: the child's rows belong to the parent row whose columns match.</summary>
