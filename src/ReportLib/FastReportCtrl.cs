@@ -159,11 +159,11 @@ namespace ReportLib
 			{
 				DataSet xmlData = new DataSet();
 				xmlData.ReadXml(new StringReader(_XmlDataString));
+				// Une table des données porte le nom donné ; sinon le nom est celui de tout le jeu de données
+				// (le tableau de bord : ses tables Expense, ExpenseSub, Receipt et ReceiptSub).
 				foreach (XmlElement item in items("XmlDataSet"))
 					if (xmlData.Tables.Contains(item.GetAttribute("Name")))
 						report.RegisterData(xmlData.Tables[item.GetAttribute("Name")], item.GetAttribute("Name"));
-					// Un nom qui n'est pas celui d'une table désigne toutes les tables des données (le tableau
-					// de bord : dépenses, recettes et leurs sous-postes).
 					else report.RegisterData(xmlData);
 			}
 
