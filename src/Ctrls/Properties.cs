@@ -6,18 +6,10 @@ using System.Drawing.Drawing2D;
 namespace Ctrls.Properties
 {
     /// <summary>
-    /// Etat (visibilité, activité) d'un bouton lié à un composant.
+    /// Etat (visibilité, activité) d'un bouton lié à un composant : celui de CommonLib.WinForm.
     /// </summary>
     [Serializable]
-    [TypeConverter(typeof(ExpandableObjectConverter))]
-    public class ControlState
-    {
-        [Description("Visibilité")]
-        public bool Visible { get; set; } = true;
-
-        [Description("Activité")]
-        public bool Enabled { get; set; } = true;
-    }
+    public class ControlState : CommonLib.WinForm.ControlState { }
 
     /// <summary>
     /// Fond dégradé d'un contrôle.

@@ -94,9 +94,8 @@ namespace MiscCtrl
                 if (File.Exists(_FileName))
                     using (Image img = Image.FromStream(new MemoryStream(File.ReadAllBytes(_FileName))))
                     {
-                        double r = Math.Min((double)b.Width / img.Width, (double)b.Height / img.Height);
-                        int w = (int)(img.Width * r), h = (int)(img.Height * r);
-                        g.DrawImage(img, (b.Width - w) / 2, (b.Height - h) / 2, w, h);
+                        Size s = GfxLib.FormatImage.GetRatioSize_(b.Width, b.Height, img.Width, img.Height);
+                        g.DrawImage(img, (b.Width - s.Width) / 2, (b.Height - s.Height) / 2, s.Width, s.Height);
                     }
             }
             return b;

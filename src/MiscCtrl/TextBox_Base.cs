@@ -102,21 +102,6 @@ namespace MiscCtrl
             if (Ed_Text.Text.Trim() != string.Empty) DoAction(Ed_Text.Text.Trim());
         }
 
-        /// <summary>
-        /// Hands a mailto: or http: address to the system, which opens the user's program for it.
-        /// </summary>
-        protected static void Open(string _Address)
-        {
-            try
-            {
-                System.Diagnostics.Process.Start(_Address);
-            }
-            catch (Exception E)
-            {
-                MessageBox.Show("Impossible d'ouvrir " + _Address + "\r\n" + E.Message, "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
         private void Ed_Text_TextChanged(object sender, EventArgs e)
         {
             OnTextChange(e);

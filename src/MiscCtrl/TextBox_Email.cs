@@ -17,7 +17,7 @@ namespace MiscCtrl
 
         protected override void DoAction(string _Text)
         {
-            Open("mailto:" + _Text);
+            CommonLib.ProcessExe.Email(_Text);
         }
     }
 }

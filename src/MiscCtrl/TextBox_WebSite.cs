@@ -17,7 +17,7 @@ namespace MiscCtrl
 
         protected override void DoAction(string _Text)
         {
-            Open(_Text.IndexOf("://", StringComparison.Ordinal) == -1 ? "http://" + _Text : _Text);
+            CommonLib.ProcessExe.Web(_Text.IndexOf("://", StringComparison.Ordinal) == -1 ? "http://" + _Text : _Text);
         }
     }
 }

@@ -90,12 +90,6 @@ namespace MiscCtrl
             }
         }
 
-        /// <summary>
-        /// The text without its formatting.
-        /// </summary>
-        [Browsable(false)]
-        public string PlainText { get { return Ed_Rtf.Text; } }
-
         #endregion
 
         #region Constructeur
