@@ -1,6 +1,6 @@
 // Stand-in for FastReport .NET (see Report.cs): the exports. Each writes the prepared report plainly in
-// its format: PDF (the text lines and the pictures of the pages), RTF, HTML, an Excel 2007 sheet of the
-// rows, a JPEG image of the pages; and the e-mail settings.
+// its format: PDF (the text lines and the pictures of the pages), an Excel 2007 sheet of the rows, a JPEG
+// image of the pages.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -16,9 +16,6 @@ namespace FastReport.Export
 {
     public abstract class ExportBase : IDisposable
     {
-        /// <summary>The export's options dialog: the stand-in has no options, so it is always accepted.</summary>
-        public bool ShowDialog() { return true; }
-
         public void Export(Report report, string fileName)
         {
             using (FileStream stream = File.Create(fileName)) Write(report, stream);
@@ -112,46 +109,6 @@ namespace FastReport.Export.Pdf
     }
 }
 
-namespace FastReport.Export.RichText
-{
-    public class RTFExport : ExportBase
-    {
-        protected override void Write(Report report, Stream stream)
-        {
-            StringBuilder rtf = new StringBuilder(@"{\rtf1\ansi\deff0{\fonttbl{\f0\fmodern Courier New;}}\f0\fs16" + "\n");
-            foreach (PreparedPage page in report.PreparedPages.Where(p => p.Picture == null))
-            {
-                foreach (string line in page.Lines)
-                {
-                    foreach (char c in line)
-                        rtf.Append(c == '\\' || c == '{' || c == '}' ? "\\" + c : c > 127 ? @"\u" + (int)c + "?" : c.ToString());
-                    rtf.Append("\\par\n");
-                }
-                rtf.Append("\\page\n");
-            }
-            byte[] bytes = Encoding.ASCII.GetBytes(rtf.Append("}").ToString());
-            stream.Write(bytes, 0, bytes.Length);
-        }
-    }
-}
-
-namespace FastReport.Export.Html
-{
-    public class HTMLExport : ExportBase
-    {
-        protected override void Write(Report report, Stream stream)
-        {
-            StringBuilder html = new StringBuilder("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"><title>" + WebUtility.HtmlEncode(report.ReportInfo.Name) + "</title></head><body>\n");
-            foreach (PreparedPage page in report.PreparedPages)
-                html.Append(page.Picture != null
-                    ? "<img src=\"data:image/jpeg;base64," + Convert.ToBase64String(Jpeg(page.Picture)) + "\"><hr>\n"
-                    : "<pre>" + WebUtility.HtmlEncode(string.Join("\n", page.Lines)) + "</pre><hr>\n");
-            byte[] bytes = Encoding.UTF8.GetBytes(html.Append("</body></html>").ToString());
-            stream.Write(bytes, 0, bytes.Length);
-        }
-    }
-}
-
 namespace FastReport.Export.OoXML
 {
     /// <summary>One sheet, one row for each row of the report, a cell for each of its values.</summary>
@@ -208,18 +165,5 @@ namespace FastReport.Export.Image
                 bitmap.Save(stream, ImageFormat.Jpeg);
             }
         }
-    }
-}
-
-namespace FastReport.Export.Email
-{
-    public class EmailSettings
-    {
-        public string Address { get; set; } = "";
-        public string Host { get; set; } = "";
-        public string MessageTemplate { get; set; } = "";
-        public string Name { get; set; } = "";
-        public string Password { get; set; } = "";
-        public string UserName { get; set; } = "";
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for FastReport .NET (see Report.cs): the preview control. It shows the prepared pages of a
 // report one at a time, with a plain toolbar (print, save as PDF, find, zoom, page setup, watermark,
-// page navigation) whose buttons the program's forms may hide and call themselves.
+// page navigation).
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -14,7 +14,6 @@ namespace FastReport.Preview
         readonly ToolStrip _tools = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
         readonly Panel _view = new Panel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = SystemColors.AppWorkspace };
         readonly ToolStripLabel _pageLabel = new ToolStripLabel();
-        PreviewButtons _buttons = PreviewButtons.All;
         Report _report;
         int _pageNo = 1;
         bool _wholePage = true;
@@ -31,22 +30,6 @@ namespace FastReport.Preview
             BuildToolbar();
         }
 
-        public PreviewButtons Buttons
-        {
-            get { return _buttons; }
-            set { _buttons = value; BuildToolbar(); }
-        }
-
-        public bool ToolbarVisible
-        {
-            get { return _tools.Visible; }
-            set { _tools.Visible = value; }
-        }
-
-        public Utils.UIStyle UIStyle { get; set; }
-
-        public event EventHandler PageChanged;
-
         public int PageCount { get { return _report == null ? 0 : _report.PreparedPages.Count; } }
 
         /// <summary>The page shown, from 1.</summary>
@@ -59,7 +42,6 @@ namespace FastReport.Preview
                 if (page == _pageNo) return;
                 _pageNo = page;
                 Refresh();
-                PageChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -69,7 +51,6 @@ namespace FastReport.Preview
             _report = report;
             _pageNo = 1;
             Refresh();
-            PageChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public override void Refresh()
@@ -140,22 +121,18 @@ namespace FastReport.Preview
 
         void BuildToolbar()
         {
-            _tools.Items.Clear();
-            Action<PreviewButtons, string, Action> add = (button, text, action) =>
-            {
-                if ((_buttons & button) != 0) _tools.Items.Add(new ToolStripButton(text, null, (s, e) => action()));
-            };
-            add(PreviewButtons.Print, "Imprimer", Print);
-            add(PreviewButtons.Save, "Enregistrer", Save);
-            add(PreviewButtons.Find, "Rechercher", Find);
-            add(PreviewButtons.Zoom, "Zoom", () => { _wholePage = !_wholePage; _view.Invalidate(); });
-            add(PreviewButtons.PageSetup, "Mise en page", PageSetup);
-            add(PreviewButtons.Watermark, "Filigrane", EditWatermark);
-            add(PreviewButtons.Navigator, "|<", First);
-            add(PreviewButtons.Navigator, "<", Prior);
-            if ((_buttons & PreviewButtons.Navigator) != 0) _tools.Items.Add(_pageLabel);
-            add(PreviewButtons.Navigator, ">", Next);
-            add(PreviewButtons.Navigator, ">|", Last);
+            Action<string, Action> add = (text, action) => _tools.Items.Add(new ToolStripButton(text, null, (s, e) => action()));
+            add("Imprimer", Print);
+            add("Enregistrer", Save);
+            add("Rechercher", Find);
+            add("Zoom", () => { _wholePage = !_wholePage; _view.Invalidate(); });
+            add("Mise en page", PageSetup);
+            add("Filigrane", EditWatermark);
+            add("|<", First);
+            add("<", Prior);
+            _tools.Items.Add(_pageLabel);
+            add(">", Next);
+            add(">|", Last);
         }
 
         /// <summary>The page on a white sheet of the paper's proportions, fitted in the view or as wide as it.</summary>

@@ -18,8 +18,6 @@ using FastReport.Data;
 
 namespace FastReport
 {
-    public enum TextQuality { Default, Regular, ClearType, AntiAlias }
-
     public class ReportInfo
     {
         public string Name { get; set; } = "";
@@ -62,7 +60,7 @@ namespace FastReport
         public Image Picture { get; set; }
     }
 
-    public class Report : Component, ISupportInitialize
+    public class Report : Component
     {
         const int PortraitLines = 60, LandscapeLines = 40, MaxCellWidth = 40;
 
@@ -72,7 +70,6 @@ namespace FastReport
         public string FileName { get; private set; } = "";
         public ReportInfo ReportInfo { get; } = new ReportInfo();
         public Dictionary Dictionary { get; private set; } = new Dictionary();
-        public TextQuality TextQuality { get; set; }
         public PrintSettings PrintSettings { get; } = new PrintSettings();
         public Preview.PreviewControl Preview { get; set; }
         public bool Landscape { get; set; }
@@ -81,16 +78,6 @@ namespace FastReport
         /// <summary>The content rows (cells) of the prepared report, for the exports that keep cells.</summary>
         public List<string[]> PreparedRows { get; } = new List<string[]>();
         public List<PreparedPage> PreparedPages { get; } = new List<PreparedPage>();
-
-        /// <summary>The template itself, as the designer stores it in a form's resources.</summary>
-        public string ReportResourceString
-        {
-            get { return ""; }
-            set { if (!string.IsNullOrEmpty(value)) LoadFromString(value); }
-        }
-
-        public void BeginInit() { }
-        public void EndInit() { }
 
         public void Load(string fileName)
         {
@@ -263,10 +250,7 @@ namespace FastReport
             }
             using (Form window = new Form())
             {
-                PreviewSettings settings = EnvironmentSettings.CurrentPreviewSettings;
-                window.Text = settings.Text != "" ? settings.Text + ReportInfo.Name : ReportInfo.Name;
-                if (settings.Icon != null) window.Icon = settings.Icon;
-                window.ShowInTaskbar = settings.ShowInTaskbar;
+                window.Text = ReportInfo.Name;
                 window.StartPosition = FormStartPosition.CenterScreen;
                 window.Size = new Size(900, 700);
                 Preview.PreviewControl preview = new Preview.PreviewControl { Dock = DockStyle.Fill };
@@ -308,7 +292,7 @@ namespace FastReport
         /// <summary>A stand-in designer: the template's text, to edit and save back to its file.</summary>
         public void Design()
         {
-            using (Form window = new Form { Text = FastReport.Design.DesignerSettings.Current.Text + ReportInfo.Name, Size = new Size(800, 600), StartPosition = FormStartPosition.CenterScreen })
+            using (Form window = new Form { Text = ReportInfo.Name, Size = new Size(800, 600), StartPosition = FormStartPosition.CenterScreen })
             {
                 TextBox text = new TextBox { Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9f), Text = File.ReadAllText(FileName) };
                 Button ok = new Button { Text = "Enregistrer", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
