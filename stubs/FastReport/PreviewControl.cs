@@ -65,12 +65,6 @@ namespace FastReport.Preview
         public void Next() { PageNo = _pageNo + 1; }
         public void Last() { PageNo = PageCount; }
 
-        public void ZoomWholePage()
-        {
-            _wholePage = true;
-            _view.Invalidate();
-        }
-
         public void Print()
         {
             if (_report != null) _report.Print();
