@@ -39,31 +39,11 @@ namespace BradaTra
 		#endregion
 
 		#region Requêtes
-		// Commande SQL dont les valeurs sont passées en paramètres @p0, @p1...
-		internal static SQLiteCommand Command(string aSql, params object[] aValues)
-		{
-			SQLiteCommand cmd = new SQLiteCommand(aSql, DB.Connection.DBConnection);
-			for (int i = 0; i < aValues.Length; i++)
-				cmd.Parameters.AddWithValue("@p" + i.ToString(), aValues[i] ?? DBNull.Value);
-			return cmd;
-		}
-
-		internal static object Scalar(string aSql, params object[] aValues)
-		{
-			using (SQLiteCommand cmd = Command(aSql, aValues))
-				return cmd.ExecuteScalar();
-		}
-
-		internal static int Execute(string aSql, params object[] aValues)
-		{
-			using (SQLiteCommand cmd = Command(aSql, aValues))
-				return cmd.ExecuteNonQuery();
-		}
-
+		// Table que rend une requête dont les valeurs sont passées en paramètres @p0, @p1...
 		internal static DataTable Table(string aSql, params object[] aValues)
 		{
 			DataTable table = new DataTable();
-			using (SQLiteCommand cmd = Command(aSql, aValues))
+			using (SQLiteCommand cmd = DB.NewCommand(aSql, aValues))
 			using (SQLiteDataAdapter adapter = new SQLiteDataAdapter(cmd))
 				adapter.Fill(table);
 			return table;
@@ -85,7 +65,7 @@ namespace BradaTra
 		/// </summary>
 		public static bool Exist(int aId)
 		{
-			return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [AGENDA] WHERE [Id]=@p0 AND [Id_File]=@p1", aId, AppData.Id_File)) > 0;
+			return Convert.ToInt32(DB.Scalar("SELECT COUNT(*) FROM [AGENDA] WHERE [Id]=@p0 AND [Id_File]=@p1", aId, AppData.Id_File)) > 0;
 		}
 		#endregion
 
@@ -116,8 +96,6 @@ namespace BradaTra
 					Month = 4,
 					Year = 5
 				}
-
-				public static string[] Titles = { "minute(s)", "heure(s)", "jour(s)", "semaine(s)", "mois", "année(s)" };
 
 				public static DateTime Add(DateTime aDate, int aValue, Item aUnit)
 				{
@@ -295,10 +273,10 @@ namespace BradaTra
 				/// </summary>
 				public static bool Add(int aFileId)
 				{
-					if (aFileId == -1 || Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [AGENDACATEGORIESLIST] WHERE [Id_File]=@p0", aFileId)) > 0)
+					if (aFileId == -1 || Convert.ToInt32(DB.Scalar("SELECT COUNT(*) FROM [AGENDACATEGORIESLIST] WHERE [Id_File]=@p0", aFileId)) > 0)
 						return false;
 					for (int i = 0; i <= List.GetUpperBound(0); i++)
-						Execute("INSERT INTO [AGENDACATEGORIESLIST] ([Id_File], [Add_Date], [Mod_Date], [Title], [TextColor], [BackGroundColor]) VALUES (@p0, @p1, @p1, @p2, @p3, @p4)",
+						DB.NonQuery("INSERT INTO [AGENDACATEGORIESLIST] ([Id_File], [Add_Date], [Mod_Date], [Title], [TextColor], [BackGroundColor]) VALUES (@p0, @p1, @p1, @p2, @p3, @p4)",
 							aFileId, DateTime.Now, List[i, 0], List[i, 1], List[i, 2]);
 					return true;
 				}
@@ -343,7 +321,7 @@ namespace BradaTra
 			/// </summary>
 			public static int RepeatCount(int aId)
 			{
-				return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [AGENDA] WHERE [Id_Event]=@p0 AND [Id]<>@p0", aId));
+				return Convert.ToInt32(DB.Scalar("SELECT COUNT(*) FROM [AGENDA] WHERE [Id_Event]=@p0 AND [Id]<>@p0", aId));
 			}
 
 			/// <summary>
@@ -351,7 +329,7 @@ namespace BradaTra
 			/// </summary>
 			public static void Delete(int aId)
 			{
-				Execute("DELETE FROM [AGENDA] WHERE [Id]=@p0 OR [Id_Event]=@p0", aId);
+				DB.NonQuery("DELETE FROM [AGENDA] WHERE [Id]=@p0 OR [Id_Event]=@p0", aId);
 			}
 
 			/// <summary>
@@ -374,7 +352,7 @@ namespace BradaTra
 			{
 				int NewId = DB.Tools.DuplicateRecord("AGENDA", aId);
 				if (NewId != -1)
-					Execute("UPDATE [AGENDA] SET [Id_Event]=-1, [Repeat_Active]=0, [Add_Date]=@p1, [Mod_Date]=@p1 WHERE [Id]=@p0", NewId, DateTime.Now);
+					DB.NonQuery("UPDATE [AGENDA] SET [Id_Event]=-1, [Repeat_Active]=0, [Add_Date]=@p1, [Mod_Date]=@p1 WHERE [Id]=@p0", NewId, DateTime.Now);
 				return NewId;
 			}
 
@@ -393,14 +371,14 @@ namespace BradaTra
 			/// </summary>
 			public static int Repeat(int aId)
 			{
-				Execute("DELETE FROM [AGENDA] WHERE [Id_Event]=@p0 AND [Id]<>@p0", aId);
+				DB.NonQuery("DELETE FROM [AGENDA] WHERE [Id_Event]=@p0 AND [Id]<>@p0", aId);
 				DataTable t = Table("SELECT * FROM [AGENDA] WHERE [Id]=@p0", aId);
 				if (t.Rows.Count == 0) return 0;
 				DataRow r = t.Rows[0];
 				int count = 0;
 				if (Convert.ToBoolean(r["Repeat_Active"]) && r["Repeat_Date"] != DBNull.Value && r["StartDate"] != DBNull.Value && Convert.ToInt32(r["Repeat_Value"]) > 0)
 				{
-					Execute("UPDATE [AGENDA] SET [Id_Event]=@p0 WHERE [Id]=@p0", aId);
+					DB.NonQuery("UPDATE [AGENDA] SET [Id_Event]=@p0 WHERE [Id]=@p0", aId);
 					DateTime start = Convert.ToDateTime(r["StartDate"]);
 					DateTime end = r["EndDate"] == DBNull.Value ? start : Convert.ToDateTime(r["EndDate"]);
 					DateTime alarm = r["Alarm_Date"] == DBNull.Value ? start : Convert.ToDateTime(r["Alarm_Date"]);
@@ -411,13 +389,13 @@ namespace BradaTra
 					{
 						DateTime s = Types.Unit.Add(start, n, unit);
 						int NewId = DB.Tools.DuplicateRecord("AGENDA", aId);
-						Execute("UPDATE [AGENDA] SET [StartDate]=@p1, [EndDate]=@p2, [Alarm_Date]=@p3, [Repeat_Active]=0 WHERE [Id]=@p0",
+						DB.NonQuery("UPDATE [AGENDA] SET [StartDate]=@p1, [EndDate]=@p2, [Alarm_Date]=@p3, [Repeat_Active]=0 WHERE [Id]=@p0",
 							NewId, s, s + (end - start), s + (alarm - start));
 						count++;
 					}
 				}
 				else
-					Execute("UPDATE [AGENDA] SET [Id_Event]=-1 WHERE [Id]=@p0", aId);
+					DB.NonQuery("UPDATE [AGENDA] SET [Id_Event]=-1 WHERE [Id]=@p0", aId);
 				return count;
 			}
 
@@ -485,7 +463,7 @@ namespace BradaTra
 				/// </summary>
 				public static bool Add(int aFileId, string aTableName, string aXmlFileName)
 				{
-					if (aFileId == -1 || Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [" + aTableName + "] WHERE [Id_File]=@p0", aFileId)) > 0)
+					if (aFileId == -1 || Convert.ToInt32(DB.Scalar("SELECT COUNT(*) FROM [" + aTableName + "] WHERE [Id_File]=@p0", aFileId)) > 0)
 						return false;
 					string file = AppLib.Path.DataModel() + aXmlFileName;
 					if (!File.Exists(file)) return false;
@@ -494,7 +472,7 @@ namespace BradaTra
 					using (SQLiteTransaction t = DB.Connection.DBConnection.BeginTransaction())
 					{
 						foreach (XmlElement e in xml.DocumentElement.SelectNodes("Item"))
-							Execute("INSERT INTO [" + aTableName + "] ([Id_File], [Add_Date], [Mod_Date], [Day], [Month], [Year], [Title]) VALUES (@p0, @p1, @p1, @p2, @p3, 0, @p4)",
+							DB.NonQuery("INSERT INTO [" + aTableName + "] ([Id_File], [Add_Date], [Mod_Date], [Day], [Month], [Year], [Title]) VALUES (@p0, @p1, @p1, @p2, @p3, 0, @p4)",
 								aFileId, DateTime.Now, Convert.ToInt32(e.GetAttribute("Day")), Convert.ToInt32(e.GetAttribute("Month")), e.GetAttribute("Title"));
 						t.Commit();
 					}
@@ -506,7 +484,7 @@ namespace BradaTra
 				/// </summary>
 				public static void Restore(int aFileId, string aTableName)
 				{
-					Execute("DELETE FROM [" + aTableName + "] WHERE [Id_File]=@p0", aFileId);
+					DB.NonQuery("DELETE FROM [" + aTableName + "] WHERE [Id_File]=@p0", aFileId);
 					Add(aFileId, aTableName, XmlFileNames[aTableName]);
 				}
 			}
@@ -573,7 +551,7 @@ namespace BradaTra
 			{
 				string zone = GetZone();
 				if (zone == "") return "";
-				object o = Scalar("SELECT [Title] FROM [AGENDAFRENCHSCOOLHOLIDAYS] WHERE [Id_File]=@p0 AND ([Zone]='' OR [Zone]=@p1) AND date([StartDate])<=@p2 AND date([EndDate])>=@p2 ORDER BY [StartDate]",
+				object o = DB.Scalar("SELECT [Title] FROM [AGENDAFRENCHSCOOLHOLIDAYS] WHERE [Id_File]=@p0 AND ([Zone]='' OR [Zone]=@p1) AND date([StartDate])<=@p2 AND date([EndDate])>=@p2 ORDER BY [StartDate]",
 					AppData.Id_File, zone, DataBaseLib.Sql.SQLite.Date.ConvertToString(aDate, false));
 				return o == null || o == DBNull.Value ? "" : o.ToString();
 			}
@@ -598,7 +576,7 @@ namespace BradaTra
 				DateTime today = DateTime.Today;
 				string schoolYear = (today.Month >= 9 ? today.Year : today.Year - 1).ToString();
 				if (BDObject.GetStringValue(AppData.Id_File, "Agenda", "FrenchScoolHolidaysCheck", "") == schoolYear) return;
-				if (Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [AGENDAFRENCHSCOOLHOLIDAYS] WHERE [Id_File]=@p0 AND date([EndDate])>=@p1",
+				if (Convert.ToInt32(DB.Scalar("SELECT COUNT(*) FROM [AGENDAFRENCHSCOOLHOLIDAYS] WHERE [Id_File]=@p0 AND date([EndDate])>=@p1",
 					AppData.Id_File, DataBaseLib.Sql.SQLite.Date.ConvertToString(today, false))) > 0) return;
 				BDObject.SetStringValue(AppData.Id_File, "Agenda", "FrenchScoolHolidaysCheck", schoolYear);
 				MessageBox.Show(aOwner, "Les prochaines vacances scolaires ne sont pas encore saisies.\r\n\r\nVous pouvez les ajouter par le menu Paramètres, Agenda, Vacances scolaires.", "Vacances scolaires", MessageBoxButtons.OK, MessageBoxIcon.Information);
