@@ -80,7 +80,7 @@ namespace CommonForm
 				titles.Add(field.Title);
 			}
 			// Les appelants donnent la clause FROM avec ou sans son mot-clé (celle des opérations bancaires l'a).
-			sql += (SqlFrom.TrimStart().StartsWith("FROM ", StringComparison.OrdinalIgnoreCase) ? " " : " FROM ") + SqlFrom + (SqlWhere != string.Empty ? " WHERE " + SqlWhere : "") + (SqlOrderBy != string.Empty ? " ORDER BY " + SqlOrderBy : "");
+			sql += DataBaseLib.DB.Keyword("FROM", SqlFrom) + DataBaseLib.DB.Keyword("WHERE", SqlWhere) + DataBaseLib.DB.Keyword("ORDER BY", SqlOrderBy);
 
 			List<string> lines = new List<string>();
 			lines.Add(string.Join(aSeparator, titles.ToArray()));

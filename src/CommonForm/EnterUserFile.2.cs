@@ -23,7 +23,7 @@ namespace CommonForm
 			if (Id_UserFile != -1)
 			{
 				Text = "Modifier le dossier";
-				Ed_Title.Text = DataBaseLib.DB.Tools.GetObject(DataBaseLib.DB.Direct.GetField(TableName, "Title", Id_UserFile), "").ToString();
+				Ed_Title.Text = CommonLib.UserFile.GetTitle(Id_UserFile);
 				Ed_Comment.Text = DataBaseLib.DB.Tools.GetObject(DataBaseLib.DB.Direct.GetField(TableName, "Comment", Id_UserFile), "").ToString();
 				Ed_Password.Text = CommonLib.UserFile.GetUnCryptPassword(Id_UserFile);
 				Ed_PasswordConfirm.Text = Ed_Password.Text;

@@ -17,7 +17,7 @@ namespace CommonForm
 
 		void Enter_Load(object sender, EventArgs e)
 		{
-			Lab_File.Text = "Dossier : " + DataBaseLib.DB.Tools.GetObject(DataBaseLib.DB.Direct.GetField("USERFILE", "Title", Id_UserFile), "").ToString();
+			Lab_File.Text = "Dossier : " + CommonLib.UserFile.GetTitle(Id_UserFile);
 		}
 	}
 }

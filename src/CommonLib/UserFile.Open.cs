@@ -11,7 +11,7 @@ namespace CommonLib
 		/// </summary>
 		public static bool Open(int aId)
 		{
-			if (DataBaseLib.DB.Command.GetCount(Table, "[Delete]=0 AND [Id]=" + aId.ToString()) == 0) return false;
+			if (DataBaseLib.DB.ToInt(DataBaseLib.DB.Scalar("SELECT COUNT(*) FROM [USERFILE] WHERE [Delete]=0 AND [Id]=@p0", aId), 0) == 0) return false;
 
 			string password = GetUnCryptPassword(aId);
 			if (password != "" && password != CommonForm.Dialog.EnterUserFilePassword.Show(aId))

@@ -59,7 +59,7 @@ namespace CommonLib
 		{
 			foreach (string table in DataBaseLib.DB.Tools.GetTableList())
 			{
-				if (!HasColumn(table, "Id_File")) continue;
+				if (DataBaseLib.DB.Tools.GetColumnType(table, "Id_File") == null) continue;
 				using (SQLiteCommand cmd = new SQLiteCommand("DELETE FROM [" + table + "] WHERE [Id_File]=@Id", DataBaseLib.DB.Connection.DBConnection))
 				{
 					cmd.Parameters.AddWithValue("@Id", aId);
@@ -68,15 +68,6 @@ namespace CommonLib
 			}
 			DataBaseLib.DB.Command.DeleteRecord(Table, aId);
 			if (AppLib.AppData.Id_File == aId) AppLib.AppData.Id_File = -1;
-		}
-
-		private static bool HasColumn(string aTable, string aColumn)
-		{
-			using (SQLiteCommand cmd = new SQLiteCommand("PRAGMA table_info([" + aTable + "])", DataBaseLib.DB.Connection.DBConnection))
-			using (SQLiteDataReader r = cmd.ExecuteReader())
-				while (r.Read())
-					if (string.Equals(r["name"].ToString(), aColumn, StringComparison.OrdinalIgnoreCase)) return true;
-			return false;
 		}
 
 		/// <summary>

@@ -112,7 +112,7 @@ namespace SharewareLib
 			if (!Key.IsShareware() || aIndex < 0 || aIndex >= Data.Limitation.Length) return true;
 			LimitationStruct l = Data.Limitation[aIndex];
 			if (!DataBaseLib.DB.Tools.TableExistInDataBase(l.TableName)) return true;
-			return DataBaseLib.DB.Command.GetCount(l.TableName, "[Id_File]=" + AppLib.AppData.Id_File.ToString()) < l.MaxRecord;
+			return DataBaseLib.DB.ToInt(DataBaseLib.DB.Scalar("SELECT COUNT(*) FROM " + DataBaseLib.DB.Bracket(l.TableName) + " WHERE [Id_File]=@p0", AppLib.AppData.Id_File), 0) < l.MaxRecord;
 		}
 
 		public static void NotCanAddMsg(Datas aData)
