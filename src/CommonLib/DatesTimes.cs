@@ -139,13 +139,6 @@ namespace CommonLib
 		public partial class Time
 		{
 			public int Minutes;
-
-			public Time() {}
-
-			public Time(int aMinutes)
-			{
-				Minutes = aMinutes;
-			}
 		}
 	}
 }
