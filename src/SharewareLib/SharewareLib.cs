@@ -54,6 +54,15 @@ namespace SharewareLib
 		}
 
 		/// <summary>
+		/// Range la clé, qui devient celle de la copie.
+		/// </summary>
+		public static void Save(string aKey)
+		{
+			RegistryLib.Value.Write(RegKey, "SerialKey", aKey);
+			Data.SerialKey = aKey;
+		}
+
+		/// <summary>
 		/// Retire la clé rangée.
 		/// </summary>
 		public static void Delete()
