@@ -717,9 +717,9 @@ namespace BradaTra
                 if (Software.App.Type == Software.App.Types.Organizer || Software.App.Type == Software.App.Types.Address)
                 {
                     EnterAddressCtrl.RefreshCustomFieldsPanel();
-                    EnterAddressCtrl.RefreshGroupsList();
 
                     BradaTra.Address.Groups.Default.Add(AppLib.AppData.Id_File);
+                    EnterAddressCtrl.RefreshGroupsList();
                     BradaTra.Address.Events.Default.Add(AppLib.AppData.Id_File);
                     BradaTra.Address.Label.SetDefaultConfig();
                 }

@@ -476,7 +476,7 @@ namespace BradaTra
             Btn_Agenda_Report_Week.Checked = false;
             Btn_Agenda_Report_Week.CheckedImage = null;
             Btn_Agenda_Report_Week.CheckedToolTip = "";
-            Btn_Agenda_Report_Week.ContextMenuStrip = MenuStrip_Address_Reports;
+            Btn_Agenda_Report_Week.ContextMenuStrip = MenuStrip_Agenda_Reports;
             Btn_Agenda_Report_Week.Cursor = Cursors.Hand;
             Btn_Agenda_Report_Week.DisableImageAlpha = -100;
             Btn_Agenda_Report_Week.Dock = DockStyle.Top;

@@ -612,6 +612,17 @@ namespace BradaTra
 		}
 		#endregion
 		
+		#region Menu_Parameters_Agenda_Config_Click
+		
+		private void Menu_Parameters_Agenda_Config_Click(object sender, System.EventArgs e)
+		{
+			if (Dialog.AgendaConfig.Show()) {
+				SetAgendaDaysCtrlProperties();
+				SetAgendaDaysDates(true);
+			}
+		}
+		#endregion
+		
 		#region SetAgendaDaysDates
 		
 		private void SetAgendaDaysDates(bool aSetFirstVisibleTimeSlot)

@@ -47,6 +47,7 @@ namespace BradaTra
             this.Menu_Parameters_Agenda_PublicHolidays = new System.Windows.Forms.ToolStripMenuItem();
             this.Menu_Parameters_Agenda_FrenchScoolHolidays = new System.Windows.Forms.ToolStripMenuItem();
             this.Menu_Parameters_Agenda_InfosDays = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Parameters_Agenda_Config = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
             this.Menu_Agenda_Reports = new System.Windows.Forms.ToolStripMenuItem();
             this.Menu_Parameters_Address = new System.Windows.Forms.ToolStripMenuItem();
@@ -578,7 +579,7 @@ namespace BradaTra
 			// 
             // Menu_Parameters_Agenda
 			// 
-            this.Menu_Parameters_Agenda.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.Menu_Parameters_Agenda_Category, this.Menu_Parameters_Agenda_Anniversary, this.Menu_Parameters_Agenda_SaintsDays, this.Menu_Parameters_Agenda_PublicHolidays, this.Menu_Parameters_Agenda_FrenchScoolHolidays, this.Menu_Parameters_Agenda_InfosDays, this.toolStripMenuItem2, this.Menu_Agenda_Reports });
+            this.Menu_Parameters_Agenda.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.Menu_Parameters_Agenda_Category, this.Menu_Parameters_Agenda_Anniversary, this.Menu_Parameters_Agenda_SaintsDays, this.Menu_Parameters_Agenda_PublicHolidays, this.Menu_Parameters_Agenda_FrenchScoolHolidays, this.Menu_Parameters_Agenda_InfosDays, this.Menu_Parameters_Agenda_Config, this.toolStripMenuItem2, this.Menu_Agenda_Reports });
             this.Menu_Parameters_Agenda.Image = ((System.Drawing.Image)(resources.GetObject("Menu_Parameters_Agenda.Image")));
             this.Menu_Parameters_Agenda.Name = "Menu_Parameters_Agenda";
             this.Menu_Parameters_Agenda.Size = new System.Drawing.Size(122, 22);
@@ -637,6 +638,14 @@ namespace BradaTra
             this.Menu_Parameters_Agenda_InfosDays.Tag = "1";
             this.Menu_Parameters_Agenda_InfosDays.Text = "&Informations du jour";
             this.Menu_Parameters_Agenda_InfosDays.Click += new System.EventHandler(this.Menu_Parameters_Agenda_InfosDays_Click);
+			// 
+            // Menu_Parameters_Agenda_Config
+			// 
+            this.Menu_Parameters_Agenda_Config.Name = "Menu_Parameters_Agenda_Config";
+            this.Menu_Parameters_Agenda_Config.Size = new System.Drawing.Size(183, 22);
+            this.Menu_Parameters_Agenda_Config.Tag = "1";
+            this.Menu_Parameters_Agenda_Config.Text = "&Options d'affichage";
+            this.Menu_Parameters_Agenda_Config.Click += new System.EventHandler(this.Menu_Parameters_Agenda_Config_Click);
 			// 
             // toolStripMenuItem2
 			// 

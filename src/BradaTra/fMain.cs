@@ -204,6 +204,7 @@ namespace BradaTra
 		private BradaTra.Components.AgendaDaysCtrl AgendaDaysCtrl2;
 		private BradaTra.Components.AlarmBtnCtrl AlarmBtnCtrl;
 		private System.Windows.Forms.ToolStripMenuItem Menu_Parameters_Agenda_Anniversary;
+		private System.Windows.Forms.ToolStripMenuItem Menu_Parameters_Agenda_Config;
 		private System.Windows.Forms.Button button1;
 		private System.Windows.Forms.Panel Pan_AgendaLeftBtnBar;
 		private MiscCtrl.ImageBtn Btn_Agenda_Report_Week;

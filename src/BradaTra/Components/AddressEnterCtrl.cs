@@ -591,6 +591,7 @@ namespace BradaTra.Components
                 Ed_Comment.Text = "";
                 // Id -1 detaches the group and event lists from any record, so they show nothing.
                 this.AddressGroupsListCtrl.AddressId = -1;
+                this.AddressGroupsListCtrl.LoadData();
                 //---
                 Cb_Title.Text = "";
                 Cb_Department.Text = "";
