@@ -118,11 +118,11 @@ namespace BradaTra
 					public static string ToString( DateTime _StartDate, DateTime _Date )
 					{
 						string Text = @"Evènement dépassé";
-						// Text keeps "Evènement dépassé" as a prefix, so an event 2 days and 3
-						// hours ahead reads "Evènement dépassé2 jours" then "3 heures" on a new
-						// line; a past date returns the prefix alone.
+						// A past date reads "Evènement dépassé"; an event 2 days and 3 hours ahead
+						// reads "2 jours" then "3 heures" on a new line.
 						if( _Date <= _StartDate )
 						{
+							Text = string.Empty;
 							// TERM
 							TimeSpan T = _StartDate - _Date;
 							if( T.Days > 0 )
@@ -202,8 +202,8 @@ namespace BradaTra
 
 						Text += @"Evènement dépassé";
 
-						// Only whole days are shown: a term 1.5 days ahead gives "Dans 1 jour",
-						// and a term less than a day ahead gives "Dans " with no number.
+						// Only whole days are shown: both are dates (the alarm list hands today's),
+						// so a term 3 days ahead gives "Dans 3 jours" and today's "Aujourd'hui".
 						TimeSpan T = _TermDate - _Date;
 						if( _Date < _TermDate )
 						{

@@ -48,7 +48,16 @@ namespace BradaTra
 			Grid_List.Columns["Title"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 			Grid_List.Columns["Term"].HeaderText = "Echéance";
 			Grid_List.Columns["Term"].Width = 140;
+			Grid_List.Columns["Term"].DefaultCellStyle.WrapMode = DataGridViewTriState.True;
 			RefreshList();
+		}
+
+		// Each row is as high as its due text, one line a unit of time, again after a sort (which
+		// makes the rows anew).
+		void Grid_List_Sorted(object sender, EventArgs e)
+		{
+			foreach (DataGridViewRow row in Grid_List.Rows)
+				row.Height = Math.Max(Grid_List.RowTemplate.Height, TextRenderer.MeasureText(row.Cells["Term"].Value.ToString(), Grid_List.Font).Height + 6);
 		}
 
 		void Btn_Show_Click(object sender, EventArgs e)
@@ -100,8 +109,9 @@ namespace BradaTra
 			foreach (DataRow r in Agenda.Table("SELECT [TASKS].[Id], [TASKS].[TermDate], [TASKS].[Title] FROM [TASKS] WHERE " + Alarm.Tasks.GetWhereLine(Date) + " ORDER BY [TASKS].[TermDate]").Rows)
 			{
 				DateTime term = r["TermDate"] == DBNull.Value ? Date : Convert.ToDateTime(r["TermDate"]);
-				Alarms.Rows.Add(r["Id"], (int)Alarm.Source.Item.Tasks, Alarm.Source.ToString(Alarm.Source.Item.Tasks), term, r["Title"], Alarm.Tasks.Information.Term.ToString(term, Date));
+				Alarms.Rows.Add(r["Id"], (int)Alarm.Source.Item.Tasks, Alarm.Source.ToString(Alarm.Source.Item.Tasks), term, r["Title"], Alarm.Tasks.Information.Term.ToString(term, Date.Date));
 			}
+			Grid_List_Sorted(Grid_List, EventArgs.Empty);
 			if (Alarms.Rows.Count > 0) Grid_List.CurrentCell = Grid_List.Rows[0].Cells["SourceTitle"];
 			Lab_Count.Text = Alarms.Rows.Count.ToString() + " alarme" + (Alarms.Rows.Count > 1 ? "s" : "");
 			Btn_Show.Enabled = Btn_Delete.Enabled = Btn_DeleteAll.Enabled = Alarms.Rows.Count > 0;
@@ -152,6 +162,7 @@ namespace BradaTra
 			this.Grid_List.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 			this.Grid_List.TabIndex = 0;
 			this.Grid_List.DoubleClick += new EventHandler(this.Btn_Show_Click);
+			this.Grid_List.Sorted += new EventHandler(this.Grid_List_Sorted);
 			// 
 			// Lab_Count
 			// 
