@@ -357,8 +357,8 @@ CREATE TABLE [PLANNINGPROJECTSLIST] (
   [Comment] MEMO DEFAULT '',
   [Color] TEXT(255) DEFAULT '',
   [Years] MEMO DEFAULT '',
-  [TextColor] TEXT(255) DEFAULT '',
-  [BackgroundColor] TEXT(255) DEFAULT ''
+  [TextColor] TEXT(255) DEFAULT '255;0;0;0',
+  [BackgroundColor] TEXT(255) DEFAULT '255;255;255;255'
 );
 
 CREATE TABLE [PLANNINGANNUAL] (

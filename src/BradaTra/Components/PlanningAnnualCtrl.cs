@@ -893,7 +893,11 @@ namespace BradaTra.Components
 		{
 			if (!DesignMode)
             {
-				BradaTra.Dialog.EnterPlanning.Show(-1);
+				// The event of the open dossier that covers the double-clicked day opens; elsewhere
+				// (-1) a new one.
+				int Id = DataBaseLib.DB.ToInt(DataBaseLib.DB.Scalar("SELECT [Id] FROM [PLANNING] WHERE [Id_File]=@p0 AND date([StartDate])<=@p1 AND date([EndDate])>=@p1 ORDER BY [StartDate]",
+					AppLib.AppData.Id_File, DataBaseLib.Sql.SQLite.Date.ConvertToString(MouseButtonDownCursor.Date, false)), -1);
+				BradaTra.Dialog.EnterPlanning.Show(Id);
 			}
 		}
 
