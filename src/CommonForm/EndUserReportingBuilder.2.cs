@@ -10,9 +10,10 @@ namespace CommonForm
     /// <summary>
     /// La définition d'un état de l'utilisateur (Dialog.EndUserReportingBuilder) : une ligne de
     /// REPORTING_CHART_DATA (type de graphique, champs et titres des axes X et Y) ou de
-    /// REPORTING_QUERY_DATA (colonnes et tri), les champs pris dans le modèle des champs
-    /// (ReportingLib.DataModel). Sur Ok la ligne Id_Data est écrite, ou ajoutée quand Id_Data vaut
-    /// -1 ou que Copy est demandé ; Id_Data est alors le nouvel identifiant.
+    /// REPORTING_QUERY_DATA (colonnes et tri), les champs pris dans le modèle des champs du
+    /// visualiseur (XmlDataBaseFieldsModel), à défaut dans ReportingLib.DataModel. Sur Ok la ligne
+    /// Id_Data est écrite, ou ajoutée quand Id_Data vaut -1 ou que Copy est demandé ; Id_Data est
+    /// alors le nouvel identifiant.
     /// </summary>
     public partial class EndUserReportingBuilder : Form
     {
@@ -20,6 +21,7 @@ namespace CommonForm
         public ReportingLib.ReportingType ReportingType = ReportingLib.ReportingType.Chart;
         public bool Copy = false;
         public string SqlFromCommand = "";
+        public string XmlDataBaseFieldsModel = "";
         private string Model = "";
 
         public EndUserReportingBuilder()
@@ -34,7 +36,8 @@ namespace CommonForm
 
         private void Enter_Load(object sender, EventArgs e)
         {
-            if (File.Exists(ReportingLib.DataModel.XmlDataBaseFieldsModelFileName)) Model = File.ReadAllText(ReportingLib.DataModel.XmlDataBaseFieldsModelFileName);
+            Model = XmlDataBaseFieldsModel;
+            if (Model == "" && File.Exists(ReportingLib.DataModel.XmlDataBaseFieldsModelFileName)) Model = File.ReadAllText(ReportingLib.DataModel.XmlDataBaseFieldsModelFileName);
             bool chart = ReportingType == ReportingLib.ReportingType.Chart;
             Pan_Chart.Visible = chart;
             Pan_Query.Visible = !chart;

@@ -9,13 +9,13 @@ namespace CommonForm
 		/// </summary>
 		public class EndUserReportingBuilder
 		{
-			public static bool Show(ref int _DataId, ref string _Title, ReportingLib.ReportingType _ReportingType, string _SqlFromCommand)
+			public static bool Show(ref int _DataId, ref string _Title, ReportingLib.ReportingType _ReportingType, string _SqlFromCommand, string _XmlDataBaseFieldsModel = "")
 			{
 				// Same call with _Copy set to false.
-				return Show(ref _DataId, ref _Title, _ReportingType, _SqlFromCommand, false);
+				return Show(ref _DataId, ref _Title, _ReportingType, _SqlFromCommand, false, _XmlDataBaseFieldsModel);
 			}
 
-			public static bool Show(ref int _DataId, ref string _Title, ReportingLib.ReportingType _ReportingType, string _SqlFromCommand, bool _Copy)
+			public static bool Show(ref int _DataId, ref string _Title, ReportingLib.ReportingType _ReportingType, string _SqlFromCommand, bool _Copy, string _XmlDataBaseFieldsModel = "")
 			{
 				bool Retour = false;
 
@@ -25,6 +25,7 @@ namespace CommonForm
 				dlg.ReportingType = _ReportingType;
 				dlg.Copy = _Copy;
 				dlg.SqlFromCommand = _SqlFromCommand;
+				dlg.XmlDataBaseFieldsModel = _XmlDataBaseFieldsModel;
 
 				// On OK the title and id are read back, and the id may be newly assigned by the
 				// form.

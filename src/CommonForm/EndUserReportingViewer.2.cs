@@ -304,7 +304,7 @@ namespace CommonForm
 			string StrText = "";
 			int Id_Chart = -1;
 
-			if (Dialog.EndUserReportingBuilder.Show(ref Id_Chart, ref StrText, this.ReportingType, this.SqlFromCommand))
+			if (Dialog.EndUserReportingBuilder.Show(ref Id_Chart, ref StrText, this.ReportingType, this.SqlFromCommand, this.XmlDataBaseFieldsModel))
 			{
 				int Idx = ImgList_Icon.Images.IndexOfKey("data");
 
@@ -333,7 +333,7 @@ namespace CommonForm
 				{
 					string StrText = this.TreeView.SelectedNode.Text;
 					int Id_Chart = ReportingLib.Tree.DataIdFromTreeId(Convert.ToInt32(this.TreeView.SelectedNode.Name), this.TreeView.SelectedNode.Tag.ToString(), ReportingType);
-					if (Dialog.EndUserReportingBuilder.Show(ref Id_Chart, ref StrText, this.ReportingType,this.SqlFromCommand))
+					if (Dialog.EndUserReportingBuilder.Show(ref Id_Chart, ref StrText, this.ReportingType,this.SqlFromCommand,this.XmlDataBaseFieldsModel))
 					{
 						this.TreeView.SelectedNode.Text = StrText;
 						// Only the unchanged marker "-" becomes "edit". A new node keeps its
@@ -362,7 +362,7 @@ namespace CommonForm
 			// original entry is not changed.
 			int Id_Chart = DataBaseLib.DB.Tools.DuplicateRecord((this.ReportingType == ReportingLib.ReportingType.Chart) ? "REPORTING_CHART_DATA" : "REPORTING_QUERY_DATA", DataId);
 
-			if (Dialog.EndUserReportingBuilder.Show(ref Id_Chart, ref StrText, this.ReportingType,this.SqlFromCommand))
+			if (Dialog.EndUserReportingBuilder.Show(ref Id_Chart, ref StrText, this.ReportingType,this.SqlFromCommand,this.XmlDataBaseFieldsModel))
 			{
 				int Idx = ImgList_Icon.Images.IndexOfKey("data");
 
