@@ -145,12 +145,13 @@ namespace ObneTec
             HtmlString.SaveToFile(AppLib.Path.VelviRelTempDir() + "Html\\index.html");
 
             // Document.Write needs a document, and the browser has none before its first
-            // navigation.
+            // navigation; Mono's, with no engine, has none after it either (the page stays blank).
             if (webBrowser.Document == null)
                 webBrowser.Navigate("about:blank");
 
             string strBody = File.ReadAllText(AppLib.Path.VelviRelTempDir() + "Html\\index.html");
-            this.webBrowser.Document.Write(strBody);
+            if (this.webBrowser.Document != null)
+                this.webBrowser.Document.Write(strBody);
             this.webBrowser.Refresh(System.Windows.Forms.WebBrowserRefreshOption.Completely);
 
             HtmlString.Dispose();
@@ -166,8 +167,8 @@ namespace ObneTec
 
         private void Btn_Save_Click(object sender, EventArgs e)
         {
-            // This copies the file at this temp path, not the browser's live document.
-            string src = Path.GetTempPath() + "VelviRelTempDir\\Html\\index.html";
+            // This copies the file that RefreshData wrote, not the browser's live document.
+            string src = AppLib.Path.VelviRelTempDir() + "Html\\index.html";
 
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Title = "Enregistrer le fichier sous ...";
@@ -291,7 +292,6 @@ namespace ObneTec
             this.Btn_Save.TextShapeShadowDepth = 1;
             this.Btn_Save.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
             this.ToolTip_Std.SetToolTip(this.Btn_Save, "Enregistrer sous ...");
-            this.Btn_Save.Visible = false;
             this.Btn_Save.Click += new System.EventHandler(this.Btn_Save_Click);
             // 
             // Btn_Print

@@ -62,8 +62,8 @@ namespace SLib
 				string lNewTableName = TableFirstName + Crypt(GetSoftwareVersion());
 
 				// Renaming a table to its own name would fail, so this is skipped when the names
-				// already match.
-				if(lTableName != lNewTableName)
+				// already match, and when the table was never made (no name).
+				if(lTableName != "" && lTableName != lNewTableName)
 				{
 					DB.Command.ExecuteNonQuery(
 						"ALTER TABLE " + lTableName +
