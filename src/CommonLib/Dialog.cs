@@ -85,7 +85,9 @@ namespace CommonLib
 			DateTime result = aDate;
 			using (Form form = new Form())
 			{
-				MonthCalendar calendar = new MonthCalendar {MaxSelectionCount = 1};
+				// Mono makes the day cells as high as Font.Height and draws no text that a cell can't
+				// hold: in its default font (DejaVu Sans) the days don't fit, in Arial they do.
+				MonthCalendar calendar = new MonthCalendar {MaxSelectionCount = 1, Font = new Font("Arial", 8.25F)};
 				if (aDate >= calendar.MinDate && aDate <= calendar.MaxDate) calendar.SetDate(aDate);
 				form.FormBorderStyle = FormBorderStyle.FixedToolWindow;
 				form.StartPosition = FormStartPosition.Manual;

@@ -607,11 +607,12 @@ namespace ObneTec.Components
         }
         /// <summary>
         /// Moving focus between the amount box and the category picker keeps the editor open. Only
-        /// leaving both closes it.
+        /// leaving both closes it. The box itself is not asked: Mono raises Leave before the focus
+        /// moves, so the box still reads as focused then.
         /// </summary>
         private void Ed_Amount_Leave(object sender, EventArgs e)
         {
-            if (!(Ed_Amount.Focused || SelectItemCtrl.IsFocused()))
+            if (!SelectItemCtrl.IsFocused())
             {
                 HideEdit(CurrentId);
             }
