@@ -728,8 +728,9 @@ namespace ObneTec.Components {
 					aIndex = 0;
 
 				// The saved offset is applied as the first displayed row so the selected row keeps
-				// its place on screen.
-				if (aIndex > Grid_List.Rows.Count)
+				// its place on screen. An index past the last row (Mono keeps the value last set, not the
+				// row shown) takes the last screenful.
+				if (aIndex >= Grid_List.Rows.Count)
 					aIndex = Grid_List.Rows.Count - Grid_List.DisplayedRowCount(true);
 
 				Grid_List.FirstDisplayedScrollingRowIndex = aIndex;
