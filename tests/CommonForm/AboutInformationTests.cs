@@ -6,7 +6,7 @@ namespace Tests.CommonForm
 {
     // ? > A propos, as the main window opens it (CommonForm.Dialog.AboutBox).
     [Collection("DataBase")]
-    public class AboutAndTotalsTests
+    public class AboutInformationTests
     {
         // With no connection the main window never makes SLib's version table (DownTable.Create):
         // the Information button shows its message and the program goes on.
