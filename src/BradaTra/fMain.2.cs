@@ -702,13 +702,13 @@ namespace BradaTra
                     AgendaControlsState();
                     SetAgendaDaysCtrlProperties();
 
-                    SetAgendaDaysDates(true);
-                    AlarmBtnCtrl.RefreshCtrl();
-
                     BradaTra.Agenda.DaysString.Default.Add(AppData.Id_File, "AGENDASAINTSDAYS", "AgendaSaintsDays.xml");
                     BradaTra.Agenda.DaysString.Default.Add(AppData.Id_File, "AGENDAINFOSDAYS", "AgendaInfosDays.xml");
                     BradaTra.Agenda.DaysString.Default.Add(AppData.Id_File, "AGENDAPUBLICHOLIDAYS", "AgendaPublicHolidays.xml");
                     BradaTra.Agenda.Category.Default.Add(AppData.Id_File);
+
+                    SetAgendaDaysDates(true);
+                    AlarmBtnCtrl.RefreshCtrl();
 
                     if (Software.App.Type == Software.App.Types.Agenda)
                         BradaTra.Address.Events.Default.Add(AppData.Id_File);

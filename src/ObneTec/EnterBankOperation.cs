@@ -492,7 +492,7 @@ namespace ObneTec
                 try
                 {
                     cmd.CommandText = "SELECT [BANKOPERATIONITEM].[Amount], [ITEM].[Title], " +
-                        "COALESCE((SELECT [BANKITEM].[Title] FROM [BANKITEM] WHERE [BANKITEM].[Id] = [ITEM].[Id_Item]), '') as MainItem " +
+                        "COALESCE((SELECT [BANKITEM].[Title] FROM [BANKITEM] WHERE [BANKITEM].[Id] = [ITEM].[Id_Item] AND [BANKITEM].[Id] != [ITEM].[Id]), '') as MainItem " +
                         "FROM [BANKOPERATIONITEM] " +
                         "LEFT JOIN [BANKITEM] AS ITEM ON [BANKOPERATIONITEM].[Id_Item] = [ITEM].[Id] " +
                         "WHERE [BANKOPERATIONITEM].[Deleted]=0 AND [BANKOPERATIONITEM].[Id_Operation]=@Id_Operation" +

@@ -139,7 +139,7 @@ namespace ObneTec
 
 				try
 				{
-					SQLEcritures.CommandText = "SELECT [BANKOPERATIONITEM].[Amount], [ITEM].[Title], COALESCE((SELECT [BANKITEM].[Title] FROM [BANKITEM] WHERE [BANKITEM].[Id] = [ITEM].[Id_Item]), '') as MainItem FROM [BANKOPERATIONITEM] LEFT JOIN [BANKITEM] AS ITEM ON [BANKOPERATIONITEM].[Id_Item] = [ITEM].[Id] WHERE [BANKOPERATIONITEM].[Id_Operation]=@Id_Operation ORDER BY [BANKOPERATIONITEM].[Id]";
+					SQLEcritures.CommandText = "SELECT [BANKOPERATIONITEM].[Amount], [ITEM].[Title], COALESCE((SELECT [BANKITEM].[Title] FROM [BANKITEM] WHERE [BANKITEM].[Id] = [ITEM].[Id_Item] AND [BANKITEM].[Id] != [ITEM].[Id]), '') as MainItem FROM [BANKOPERATIONITEM] LEFT JOIN [BANKITEM] AS ITEM ON [BANKOPERATIONITEM].[Id_Item] = [ITEM].[Id] WHERE [BANKOPERATIONITEM].[Id_Operation]=@Id_Operation ORDER BY [BANKOPERATIONITEM].[Id]";
 					SQLEcritures.Parameters.AddWithValue( "@Id_Operation", Id_BankOperation );
 
 					SQLiteDataReader SQLRequest_Ecritures = SQLEcritures.ExecuteReader();

@@ -366,7 +366,7 @@ namespace ObneTec.Components
                 Grid_List.Visible = false;
 
                 Query_List.Sql.Lines.Clear();
-                Query_List.Sql.Lines.Add("SELECT [BANKOPERATIONITEM].[Id], [BANKOPERATIONITEM].[Id_Item], [BANKOPERATIONITEM].[Amount], COALESCE((SELECT [BANKITEM].[Title] FROM [BANKITEM] WHERE [BANKITEM].[Id] = [ITEM].[Id_Item]), '') as MainItem, [ITEM].[Title]");
+                Query_List.Sql.Lines.Add("SELECT [BANKOPERATIONITEM].[Id], [BANKOPERATIONITEM].[Id_Item], [BANKOPERATIONITEM].[Amount], COALESCE((SELECT [BANKITEM].[Title] FROM [BANKITEM] WHERE [BANKITEM].[Id] = [ITEM].[Id_Item] AND [BANKITEM].[Id] != [ITEM].[Id]), '') as MainItem, [ITEM].[Title]");
                 Query_List.Sql.Lines.Add("FROM [BANKOPERATIONITEM] LEFT JOIN [BANKITEM] AS ITEM ON [BANKOPERATIONITEM].[Id_Item] = [ITEM].[Id]");
                 // Placeholder filter: the first Open returns only the schema. RefreshList swaps
                 // this WHERE line for one that filters on OperationId and Deleted=0, so the WHERE
