@@ -1444,7 +1444,7 @@ namespace BradaTra
                             Address.Reports.Label(vXmlString);
 
                             // The next starting slot is stored so a partly used sheet can be fed
-                            // again. Worked numbers: 3 + 20 = 23, which is more than 14; 23 / 14
+                            // again. Worked numbers: 3 + 20 = 23, which is more than 14; (23 - 1) / 14
                             // is integer division giving 1; 23 - 14 = 9 is saved. When the total
                             // does not exceed one sheet (for example 3 + 5 = 8), the sum is saved
                             // unchanged.
@@ -1453,7 +1453,7 @@ namespace BradaTra
                             {
                                 // Both operands are int, so this is integer division before the
                                 // value is stored in the decimal.
-                                vSheetCount = vFirstLabelCounter / vLabelPerSheetCounter;
+                                vSheetCount = (vFirstLabelCounter - 1) / vLabelPerSheetCounter;
                                 vFirstLabelCounter -= (int)vSheetCount * vLabelPerSheetCounter;
                             }
                             SetFirstLabelPosition(vFirstLabelCounter);
