@@ -1712,6 +1712,7 @@ namespace BradaTra
             this.Cb_Code.SqlCommandText = "";
             this.Cb_Code.TabIndex = 0;
             this.Cb_Code.Title = "Code";
+            this.Cb_Code.Change += new MiscCtrl.DBComboBox.ChangeHandler(this.CtrlChanged);
             // 
             // Cb_Group
             // 
