@@ -158,11 +158,9 @@ namespace BradaTra {
             DateTime_Start.Value = Agenda.Search.Data.StartDateTime;
             DateTime_End.Value = Agenda.Search.Data.EndDateTime;
 
-            Time_Start.Hour = Agenda.Search.Data.StartDateTime.Hour;
-            Time_Start.Minute = Agenda.Search.Data.StartDateTime.Minute;
+            Time_Start.Value = Agenda.Search.Data.StartDateTime.Hour * 60 + Agenda.Search.Data.StartDateTime.Minute;
 
-            Time_End.Hour = Agenda.Search.Data.EndDateTime.Hour;
-            Time_End.Minute = Agenda.Search.Data.EndDateTime.Minute;
+            Time_End.Value = Agenda.Search.Data.EndDateTime.Hour * 60 + Agenda.Search.Data.EndDateTime.Minute;
 
             Ed_KeyWord.Text = Agenda.Search.Data.Keyword;
 
