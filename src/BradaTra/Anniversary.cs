@@ -59,9 +59,10 @@ namespace BradaTra
 				if( aMinDate != DateTime.MinValue )
 				{
 					// Dif Day
+					bool LocYearWrap = ( aMinDate.Month * 100 + aMinDate.Day ) > ( aMaxDate.Month * 100 + aMaxDate.Day );
 					LocWhereSQL = LocWhereSQL
-						+ @" AND strftime('%m%d', [ADDRESSEVENTS].[EventDate])+0 >= " + aMinDate.Month.ToString( "00" ) + aMinDate.Day.ToString( "00" )
-						+ @" AND strftime('%m%d', [ADDRESSEVENTS].[EventDate])+0 <= " + aMaxDate.Month.ToString( "00" ) + aMaxDate.Day.ToString( "00" );
+						+ @" AND (strftime('%m%d', [ADDRESSEVENTS].[EventDate])+0 >= " + aMinDate.Month.ToString( "00" ) + aMinDate.Day.ToString( "00" )
+						+ ( LocYearWrap ? @" OR " : @" AND " ) + @"strftime('%m%d', [ADDRESSEVENTS].[EventDate])+0 <= " + aMaxDate.Month.ToString( "00" ) + aMaxDate.Day.ToString( "00" ) + @")";
 				}
 				// Title
 				LocWhereSQL = LocWhereSQL + @" AND [ADDRESSEVENTSLIST].[Title]='Anniversaire'";
