@@ -748,7 +748,7 @@ namespace BradaTra.Components
 
             // Prends la première ligne de la requête
             for (int i = 0; i < Query_.DataSet.Tables[0].Columns.Count; i++)
-                Query_List.DataSet.Tables[0].Rows[Grid_List.SelectedRows[0].Index][i] = Query_.DataSet.Tables[0].Rows[0][i];
+                ((DataRowView)Grid_List.SelectedRows[0].DataBoundItem).Row[i] = Query_.DataSet.Tables[0].Rows[0][i];
 
             Query_.Close();
             Query_.Dispose();
@@ -759,11 +759,13 @@ namespace BradaTra.Components
         public void DeleteLine()
         {
             // A selected row is required, because SelectedRows[0] throws when nothing is selected.
-            // The same index is used for both the grid and the DataTable.
+            // The DataTable row is taken from the grid row's bound item, not from the grid index.
             int Ind = Grid_List.SelectedRows[0].Index;
+            DataRow Row = ((DataRowView)Grid_List.SelectedRows[0].DataBoundItem).Row;
 
             Grid_List.Rows.RemoveAt(Ind);
-            Query_List.DataSet.Tables[0].Rows[Ind].Delete();
+            if (Row.RowState != DataRowState.Deleted && Row.RowState != DataRowState.Detached)
+                Row.Delete();
             Grid_List.Refresh();
         }
 
