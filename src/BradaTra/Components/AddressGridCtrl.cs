@@ -1142,7 +1142,7 @@ namespace BradaTra.Components
                     {
                         for (int i = 0; i < Query_List.DataSet.Tables[0].Columns.Count; i++)
                             if (Query_List.DataSet.Tables[0].Columns[i].ColumnName != "Id" && Query_List.DataSet.Tables[0].Columns[i].ColumnName != "Identity")
-                                Query_List.DataSet.Tables[0].Rows[Grid_List.SelectedRows[0].Index][i] = MyReader[Query_List.DataSet.Tables[0].Columns[i].ColumnName];
+                                ((DataRowView)Grid_List.SelectedRows[0].DataBoundItem).Row[i] = MyReader[Query_List.DataSet.Tables[0].Columns[i].ColumnName];
                     }
                 }
             }
@@ -1169,11 +1169,12 @@ namespace BradaTra.Components
         
         public void DeleteLine()
         {
-            // A row must be selected. The grid row and the cached table row at the same index are
-            // removed together.
+            // A row must be selected. The grid row and its cached table row are removed
+            // together.
             int SelectedIndex = Grid_List.SelectedRows[0].Index;
+            DataRow SelectedRow = ((DataRowView)Grid_List.SelectedRows[0].DataBoundItem).Row;
             Grid_List.Rows.RemoveAt(SelectedIndex);
-            Query_List.DataSet.Tables[0].Rows[SelectedIndex].Delete();
+            if (SelectedRow.RowState != DataRowState.Deleted && SelectedRow.RowState != DataRowState.Detached) SelectedRow.Delete();
             Grid_List.Refresh();
         }
         #endregion
