@@ -745,9 +745,9 @@ namespace BradaTra.Components
 										bool Selected = false;
 										if (dr["Selected"] != null && dr["Selected"] is DBNull == false) Selected = System.Convert.ToBoolean(dr["Selected"]);
 										if (Selected)
-											PeopleImg = this.UnSelectedImg;
-										else PeopleImg = this.SelectedImg;
-										e.Graphics.DrawImage(PeopleImg, e.CellBounds.Width - 18, e.CellBounds.Top + 5, 14, 14);
+											PeopleImg = this.SelectedImg;
+										else PeopleImg = this.UnSelectedImg;
+										if (PeopleImg != null) e.Graphics.DrawImage(PeopleImg, e.CellBounds.Width - 18, e.CellBounds.Top + 5, 14, 14);
 									}
 									//Image de filtre
 									if (this.FilterImg != null) e.Graphics.DrawImage(this.FilterImg, e.CellBounds.Width - GfxLib.Screen.Scale.Factor.ToInt(38), e.CellBounds.Bottom - GfxLib.Screen.Scale.Factor.ToInt(14),
