@@ -1208,6 +1208,7 @@ namespace BradaTra.Components
             this.Menu_Report_List.Size = new Size(178, 22);
             this.Menu_Report_List.Tag = "-1";
             this.Menu_Report_List.Text = "Liste";
+            this.Menu_Report_List.Click += new EventHandler(this.Menu_Report_List_Click);
             // 
             // Menu_Sep
             // 
