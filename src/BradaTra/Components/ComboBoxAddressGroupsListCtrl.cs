@@ -136,6 +136,7 @@ namespace BradaTra.Components
          Pan_Select.Height = 22;
          Btn_Edit.Height = Pan_Select.Height;
          Btn_Delete.Height = Pan_Select.Height;
+         Btn_Select.Enabled = !_ReadOnly;
       }
 
       private void ControlsResize()
