@@ -649,7 +649,7 @@ namespace BradaTra.Components
 			// This is the same leftover split as in GetDayRect, so each line drawn here falls on a
 			// day rectangle's left edge.
 			AddWidth = DrawSize.Width - x - VisibleDays*DayWidth - 1;
-			DayNum = System.Convert.ToInt32(FirstDayOfGrid);
+			DayNum = DatesTimes.GetDayOfWeekNumber(FirstDayOfGrid);
 			w = 0;
 			for(i=1; i<=VisibleDays; i++)
 			{
@@ -835,7 +835,7 @@ namespace BradaTra.Components
 			TempCursor = MouseButtonDownCursor;
 			if (e.Button == MouseButtons.Left)
 			{
-				if (ProjectId!=-1)
+				if (ProjectId!=-1 && MouseButtonDownCursor.IsValidDate())
 				{
 					SetCellColor(Year, MouseButtonDownCursor.Month, MouseButtonDownCursor.Day, MouseButtonDownCursor.HalfDay, ProjectId);
 				}
@@ -867,7 +867,7 @@ namespace BradaTra.Components
 			{
 				// Dragging with the left button paints each newly entered half-day once. Staying
 				// inside the same cell writes nothing.
-				if (MouseCellChange && ProjectId!=-1)
+				if (MouseCellChange && ProjectId!=-1 && MouseMoveCursor.IsValidDate())
 				{
 					SetCellColor(Year, MouseMoveCursor.Month, MouseMoveCursor.Day, MouseMoveCursor.HalfDay, ProjectId);
 				}
@@ -1260,7 +1260,7 @@ namespace BradaTra.Components
 			for (int p=0; p<Projects.Count; p++)
 			{
 				StrProject = StrProject + "<PROJECTSLIST>"
-					+ "<Title>" + Projects[p].Title + "</Title>"
+					+ "<Title>" + System.Security.SecurityElement.Escape(Projects[p].Title) + "</Title>"
 					+ "<ColorR>" + System.Convert.ToInt32(Projects[p].ProjectColor.R).ToString() + "</ColorR>"
 					+ "<ColorG>" + System.Convert.ToInt32(Projects[p].ProjectColor.G).ToString() + "</ColorG>"
 					+ "<ColorB>" + System.Convert.ToInt32(Projects[p].ProjectColor.B).ToString() + "</ColorB>"
