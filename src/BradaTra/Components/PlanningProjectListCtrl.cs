@@ -722,7 +722,7 @@ namespace BradaTra.Components
             {
                 int Val = ((e.Delta > 0) ? -1 : 1) * 10;
                 if (Val < 0 && ScrollY <= 0) ScrollY = 0;
-                else if (Val > 0 && ScrollY >= (ItemsRowsCount * RowsHeight) - this.Height) ScrollY = (ItemsRowsCount * RowsHeight) - this.Height;
+                else if (Val > 0 && ScrollY >= (ItemsRowsCount * RowsHeight) - this.Height) ScrollY = Math.Max(0, (ItemsRowsCount * RowsHeight) - this.Height);
                 else ScrollY += Val;
                 this.Invalidate();
             }
@@ -745,13 +745,13 @@ namespace BradaTra.Components
             MouseMovePosition = new Point(e.X, e.Y);
             if (e.Button == MouseButtons.Left)
             {
-                // A left button drag scrolls by the distance from the press point on every move.
-                // The offset therefore grows as long as the pointer stays away from that point,
-                // rather than following it.
+                // A left button drag scrolls by the distance moved since the previous move, so the
+                // offset follows the pointer.
                 int Val = MouseMovePosition.Y - MouseButtonDownPosition.Y;
                 if (Val < 0 && ScrollY <= 0) ScrollY = 0;
-                else if (Val > 0 && ScrollY >= (ItemsRowsCount * RowsHeight) - this.Height) ScrollY = (ItemsRowsCount * RowsHeight) - this.Height;
+                else if (Val > 0 && ScrollY >= (ItemsRowsCount * RowsHeight) - this.Height) ScrollY = Math.Max(0, (ItemsRowsCount * RowsHeight) - this.Height);
                 else ScrollY += Val;
+                MouseButtonDownPosition = MouseMovePosition;
             }
             MouseOverIndex = IndexFromPixel(MouseMovePosition);
 
