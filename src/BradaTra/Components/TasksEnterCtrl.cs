@@ -354,7 +354,8 @@ namespace BradaTra.Components
 
 			// Priority items run from -2 to 2, cast to Tasks.Priority.Item. ClearData and AddData
 			// use 0.
-			for (int i=-2; i<=2; i++) PriorityLevelCtrl.Items.Add(new ColorComboBoxObject.Item(i,Tasks.Priority.GetTitle((Tasks.Priority.Item)i),Color.Black,Tasks.Priority.GetColor((Tasks.Priority.Item)i)));
+			if (PriorityLevelCtrl.Items.Count == 0)
+				for (int i=-2; i<=2; i++) PriorityLevelCtrl.Items.Add(new ColorComboBoxObject.Item(i,Tasks.Priority.GetTitle((Tasks.Priority.Item)i),Color.Black,Tasks.Priority.GetColor((Tasks.Priority.Item)i)));
 			PriorityLevelCtrl.RefreshCtrl();
 
 			ClearData();
