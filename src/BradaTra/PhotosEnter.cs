@@ -165,7 +165,7 @@ namespace BradaTra
 					MemoryStream MS = new MemoryStream();
 					BmpTemp.Save(MS, System.Drawing.Imaging.ImageFormat.Jpeg);
 					BmpTemp.Dispose();
-					Img_Select.Image = Image.FromStream(MS);
+					using (Image ImgStream = Image.FromStream(MS)) Img_Select.Image = new Bitmap(ImgStream);
 					MS.Dispose();
 				}
 				Ed_Text.Text = Query_Enter.GetField("Text").ToString();
@@ -265,7 +265,7 @@ namespace BradaTra
 				MemoryStream MS = new MemoryStream();
 				BmpTemp.Save(MS, System.Drawing.Imaging.ImageFormat.Jpeg);
 				BmpTemp.Dispose();
-				Img_Select.Image = Image.FromStream(MS);
+				using (Image ImgStream = Image.FromStream(MS)) Img_Select.Image = new Bitmap(ImgStream);
 				MS.Dispose();
 				// The two horizontal flips cancel each other, so the pixels end in their original
 				// orientation.
