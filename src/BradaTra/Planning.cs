@@ -240,14 +240,14 @@ namespace BradaTra
       
       /// <summary>
       /// Counts planning entries that overlap [_StartDate, _EndDate] when one of their ends falls
-      /// inside the range. An entry that starts before the range and ends after it is not caught.
+      /// inside the range or when they enclose the whole range.
       /// _HalfDay is not used. Pass -1 to skip excluding a project or planning id.
       /// </summary>
       public static int
       Count(DateTime _StartDate,DateTime _EndDate, Day.HalfDay _HalfDay, int _ProjectId, int _PlanningId)
 	  	{
         int     tResult = 0;
-        string  tSqlWhere = "WHERE [PLANNING].[Id_File]="+AppLib.AppData.Id_File.ToString()+" AND (("+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[StartDate]",">=",_StartDate)+" AND "+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[StartDate]","<=",_EndDate)+") OR ("+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[EndDate]",">=",_StartDate)+" AND "+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[EndDate]","<=",_EndDate)+"))";
+        string  tSqlWhere = "WHERE [PLANNING].[Id_File]="+AppLib.AppData.Id_File.ToString()+" AND (("+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[StartDate]",">=",_StartDate)+" AND "+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[StartDate]","<=",_EndDate)+") OR ("+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[EndDate]",">=",_StartDate)+" AND "+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[EndDate]","<=",_EndDate)+") OR ("+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[StartDate]","<=",_StartDate)+" AND "+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[EndDate]",">=",_EndDate)+"))";
         
         if (_ProjectId != -1)
 		      tSqlWhere += " AND [PLANNING].[Id_Project]!="+_ProjectId.ToString();
@@ -273,7 +273,7 @@ namespace BradaTra
         Count(DateTime _StartDate,DateTime _EndDate, Day.HalfDay _HalfDay, int _ProjectId, int _PlanningId)
         {
           int     tResult = 0;
-          string  tSqlWhere = "WHERE [PLANNING].[Id_File]="+AppLib.AppData.Id_File.ToString()+" AND (("+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[StartDate]",">=",_StartDate)+" AND "+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[StartDate]","<=",_EndDate)+") OR ("+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[EndDate]",">=",_StartDate)+" AND "+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[EndDate]","<=",_EndDate)+")) AND [PLANNING].[Id_Project]="+_ProjectId.ToString()+" AND [PLANNING].[Id]!="+_PlanningId.ToString();
+          string  tSqlWhere = "WHERE [PLANNING].[Id_File]="+AppLib.AppData.Id_File.ToString()+" AND (("+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[StartDate]",">=",_StartDate)+" AND "+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[StartDate]","<=",_EndDate)+") OR ("+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[EndDate]",">=",_StartDate)+" AND "+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[EndDate]","<=",_EndDate)+") OR ("+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[StartDate]","<=",_StartDate)+" AND "+DataBaseLib.Sql.SQLite.Date.CompareExpression("[PLANNING].[EndDate]",">=",_EndDate)+")) AND [PLANNING].[Id_Project]="+_ProjectId.ToString()+" AND [PLANNING].[Id]!="+_PlanningId.ToString();
 
           object tValue = DataBaseLib.DB.Command.ExeScalar("COUNT([PLANNING].[Id])", "[PLANNING]", tSqlWhere, "");
           if (tValue != DBNull.Value  		&&  tValue != null)
