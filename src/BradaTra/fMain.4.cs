@@ -520,6 +520,7 @@ namespace BradaTra
                     BankAccountListCtrl.Enabled = false;
                     BankAccountListCtrl.Id = xBankId;
                     BankAccountListCtrl.Enabled = true;
+                    BankOperation.Filter.Data.Load(BankAccountListCtrl.Id);
                 }
 
                 BankOperationListCtrl.BankId = BankAccountListCtrl.Id;
