@@ -248,6 +248,8 @@ namespace CommonForm
 			{
 				SelectImgChartTypeCtrl.Visible = false;
 			}
+
+			if (this.ReadOnly) { this.Btn_Add.Enabled = false; this.Btn_Edit.Enabled = false; this.Btn_Delete.Enabled = false; this.Btn_Up.Enabled = false; this.Btn_Down.Enabled = false; }
 		}
 		private void ControlsResize()
 		{
@@ -327,7 +329,7 @@ namespace CommonForm
 		#region Event - ContextMenu - Edit, Duplicate & Delete Node
 		private void MenuStrip_Edit_Click(object sender, EventArgs e)
 		{
-			if (this.TreeView.SelectedNode != null)
+			if (this.TreeView.SelectedNode != null && !this.ReadOnly)
 			{
 				if (this.TreeView.SelectedNode.ImageIndex == 2)
 				{
@@ -584,7 +586,7 @@ namespace CommonForm
 		/// Writes the tree back in one pass. Deleted ids are removed first. Every node then gets a
 		/// NodePos equal to its depth-first order, so LoadTree can rebuild the same shape. Nodes
 		/// with a negative Name are new and are inserted, nodes tagged "edit" have their title and
-		/// position updated, and all others only have NodePos and NodeIndex brought up to date.
+		/// position updated, and all others only have NodePos, NodeIndex and NodeLevel brought up to date.
 		/// </summary>
 		private void SaveTree()
 		{
@@ -671,6 +673,10 @@ namespace CommonForm
 						{
 							Query.SetField("NodeIndex", SelNode.Index);
 						}
+						if (Query.GetField("NodeLevel") == System.DBNull.Value || SelNode.Level - 1 != Convert.ToInt32(Query.GetField("NodeLevel")))
+						{
+							Query.SetField("NodeLevel", SelNode.Level - 1);
+						}
 						// Old rows with no NodeType are given 1, the folder icon index.
 						if (Query.GetField("NodeType") == System.DBNull.Value)
 						{
@@ -704,6 +710,8 @@ namespace CommonForm
 			// A drop on a data node puts the dragged node in that node's folder, because data
 			// nodes hold no children.
 			if (hoverNode.ImageIndex == 2) hoverNode = hoverNode.Parent;
+			if (tn.Level == 0) return;
+			for (TreeNode p = hoverNode; p != null; p = p.Parent) if (p == tn) return;
 			tn.Remove();
 			hoverNode.Nodes.Add(tn);
 			// The node's level and parent have changed, so it is marked for a full update in
@@ -983,6 +991,7 @@ namespace CommonForm
 				Chart_Bar_Print.SaveImage(ms, ImageFormat.Jpeg);
 			}
 
+			ms.Position = 0;
 			ReportLib.FastReportCtrl.ShowPreview(Image.FromStream(ms), true, CommonLib.Strings.SpecCharReplaceByUnderScore(this.TreeView.SelectedNode.Text));
 		}
 		private void Print_Detail()
