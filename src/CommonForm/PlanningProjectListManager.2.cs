@@ -225,6 +225,8 @@ namespace CommonForm
 					// The year is only queued here. The planning is changed when the project is
 					// saved.
 					UnSelectYearsList.Add(e.Year);
+				} else {
+					e.Allow = false;
 				}
 			}
 		}
