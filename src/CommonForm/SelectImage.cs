@@ -91,6 +91,10 @@ namespace CommonForm
 					{
 						File.Copy(_ImageFileName, dlg.FileName, true);
 					}
+					else
+					{
+						if (File.Exists(dlg.FileName)) File.Delete(dlg.FileName);
+					}
 
 					if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK && dlg.Img_Select.Image != null)
 					{
