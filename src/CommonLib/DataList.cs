@@ -124,6 +124,7 @@ namespace CommonLib {
                   );
 
                 if (cd.Trim() != string.Empty && cn != ln) {
+                  string prev = result;
                   if (result != "") result += " " + oc + " ";
                   if (t == typeof(string)) {
                     result = result + ln + cop + "'" + cd + "'";
@@ -144,6 +145,7 @@ namespace CommonLib {
                   else if (t==typeof(DateTime) && DatesTimes.TestDateStr(cd)) {
                     result+=Date.CompareExpression(ln, cop, System.Convert.ToDateTime(cd));
                   }
+                  if (prev != "" && result == prev + " " + oc + " ") result = prev;
                 } // if
               } // foreach
             } // if - Нет настроек при первом запуске
