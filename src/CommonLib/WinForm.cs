@@ -103,7 +103,7 @@ namespace CommonLib {
       foreach (Control C in _Controls) {
         if (C.Dock == DockStyle.None) {
           if (C.Anchor.ToString().IndexOf("Left") != -1) C.Left =GfxLib.Screen.SetScaleFactor(C.Left);
-          if (C.Anchor.ToString().IndexOf("Right") != -1) C.Left =GfxLib.Screen.SetScaleFactor(C.Left);
+          else if (C.Anchor.ToString().IndexOf("Right") != -1) C.Left =GfxLib.Screen.SetScaleFactor(C.Left);
           C.Top =GfxLib.Screen.SetScaleFactor(C.Top);
           C.Width =GfxLib.Screen.SetScaleFactor(C.Width);
           C.Height =GfxLib.Screen.SetScaleFactor(C.Height);
