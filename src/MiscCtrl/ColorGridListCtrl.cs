@@ -107,6 +107,7 @@ namespace MiscCtrl
 			}
 			set
 			{
+				_Items = value;
 				RefreshList();
 			}
 		}
