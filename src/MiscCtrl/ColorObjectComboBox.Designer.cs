@@ -138,9 +138,9 @@ namespace MiscCtrl
 
         public void RefreshCtrl()
         {
+            this.ComboBox.Items.Clear();
             if(this.Items.Count > 0)
             {
-                this.ComboBox.Items.Clear();
                 for(int i = 0; i < this.Items.Count; i++)
                     this.ComboBox.Add(Items[i].Id, Items[i].Text, Items[i].TextColor, Items[i].ItemColor);
             }
@@ -150,7 +150,14 @@ namespace MiscCtrl
         {
             int id = this.ComboBox.IndexOfId(_Id);
             if(id > -1)
+            {
                 this.ComboBox.SelectedIndex = id;
+                if(this._ReadOnly)
+                {
+                    this.Lab_ColorReadOnly.Visible = true;
+                    this.SetReadOnlyCtrl();
+                }
+            }
         }
 
         private int GetId()
