@@ -104,6 +104,7 @@ namespace MiscCtrl
       /// </summary>
       private void Lb_CheckFields_SelectedValueChanged(object sender, EventArgs e)
       {
+         if (CheckFieldsList == null) return;
          bool dataModified = false;
          CommonLib.StringsList l_CheckFieldsList = new CommonLib.StringsList();
          for (int i = 0; i <= Lb_CheckFields.Items.Count - 1; i++)
@@ -119,6 +120,15 @@ namespace MiscCtrl
             OnChanged(e);
          }
          l_CheckFieldsList.Dispose();
+      }
+
+      /// <summary>
+      /// The new check state is applied after this event, so the comparison runs once it is set.
+      /// </summary>
+      private void Lb_CheckFields_ItemCheck(object sender, ItemCheckEventArgs e)
+      {
+         if (Lb_CheckFields.IsHandleCreated)
+            Lb_CheckFields.BeginInvoke(new EventHandler(Lb_CheckFields_SelectedValueChanged), sender, EventArgs.Empty);
       }
       #endregion
 
@@ -167,6 +177,7 @@ namespace MiscCtrl
          this.Lb_CheckFields.Size = new System.Drawing.Size(658, 54);
          this.Lb_CheckFields.TabIndex = 1;
          this.Lb_CheckFields.SelectedValueChanged += new System.EventHandler(this.Lb_CheckFields_SelectedValueChanged);
+         this.Lb_CheckFields.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.Lb_CheckFields_ItemCheck);
          // 
          // DataCheckFieldsListCtrl
          // 
