@@ -342,6 +342,7 @@ namespace MiscCtrl
     if(_Text != Cb_List.Text)
       {
       _Text = Cb_List.Text;
+      Ed_ReadOnly.Text = _Text;
       OnChange(e);
       OnValueChanged(e);
       }
