@@ -163,14 +163,14 @@ namespace MiscCtrl
         }
 
         /// <summary>
-        /// The getter passes the stored rectangle through GfxLib.Screen.Scale.Factor, but the
-        /// setter stores the value untouched. A rectangle read here and assigned back is therefore
-        /// put through the factor again on the next read. Every rectangle, font, corner-angle and
-        /// shadow-depth property below follows the same rule.
+        /// The getter and setter both use the stored rectangle untouched; it passes through
+        /// GfxLib.Screen.Scale.Factor only when drawn, so a rectangle read here and assigned back
+        /// stays the same. The other rectangle, font, corner-angle and shadow-depth properties
+        /// below pass their stored value through the factor on read.
         /// </summary>
         public Rectangle TopRect
         {
-            get { return GfxLib.Screen.Scale.Factor.ToRectangle(_TopRect); }
+            get { return _TopRect; }
             set
             {
                 _TopRect = value;
@@ -627,7 +627,7 @@ namespace MiscCtrl
 
             // The gradient brush spans the same rectangle as the shape, so in vertical mode
             // TopColor1 sits at its top edge and TopColor2 at its bottom edge.
-            Draw.FillRoundRectangle(e.Graphics, this.TopRect, this.TopRoundCornerAngle, new LinearGradientBrush(this.TopRect, this.TopColor1, this.TopColor2, LinearGradientMode.Vertical), this.TopRoundCorner);
+            Draw.FillRoundRectangle(e.Graphics, GfxLib.Screen.Scale.Factor.ToRectangle(_TopRect), this.TopRoundCornerAngle, new LinearGradientBrush(GfxLib.Screen.Scale.Factor.ToRectangle(_TopRect), this.TopColor1, this.TopColor2, LinearGradientMode.Vertical), this.TopRoundCorner);
             Draw.FillRoundRectangle(e.Graphics, this.BottomRect, this.BottomRoundCornerAngle, new LinearGradientBrush(this.BottomRect, this.BottomColor1, this.BottomColor2, LinearGradientMode.Vertical), this.BottomRoundCorner);
 
             // The day number is printed without padding, so day 5 reads "5".
