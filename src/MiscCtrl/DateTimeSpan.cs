@@ -103,7 +103,7 @@ namespace MiscCtrl
 			get { 
                 // Rebuilt from day, month and year only, so any time-of-day part is dropped from
                 // the returned value.
-                if (DateTime_Min.Value != null)
+                if (DateTime_Min.Value != null && DateTime_Min.Value != DBNull.Value)
                     return CommonLib.DatesTimes.GetDateTime(DateTime_Min.Date.Day, DateTime_Min.Date.Month, DateTime_Min.Date.Year);
                 else
                     return DateTime_Min.Value;
@@ -119,7 +119,7 @@ namespace MiscCtrl
         private object _MaxDateValue = Convert.ToDateTime(DateTime.Now);
 		public object MaxDateValue {
             get {
-                if (DateTime_Max.Value != null)
+                if (DateTime_Max.Value != null && DateTime_Max.Value != DBNull.Value)
                     return CommonLib.DatesTimes.GetDateTime(DateTime_Max.Date.Day, DateTime_Max.Date.Month, DateTime_Max.Date.Year);
                 else
                     return DateTime_Max.Value;
@@ -133,7 +133,7 @@ namespace MiscCtrl
             get {
                 // An empty picker yields DateTime.MinValue rather than null, so callers cannot
                 // tell "empty" from a real minimum date through this property.
-                if (DateTime_Min.Value != null) return DateTime_Min.Date; else return DateTime.MinValue;
+                if (DateTime_Min.Value != null && DateTime_Min.Value != DBNull.Value) return DateTime_Min.Date; else return DateTime.MinValue;
             }
         }
 
@@ -141,7 +141,7 @@ namespace MiscCtrl
         {
             get
             {
-                if (DateTime_Max.Value != null) return DateTime_Max.Date; else return DateTime.MinValue;
+                if (DateTime_Max.Value != null && DateTime_Max.Value != DBNull.Value) return DateTime_Max.Date; else return DateTime.MinValue;
             }
         }
 
