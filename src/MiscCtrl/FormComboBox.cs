@@ -141,9 +141,9 @@ namespace MiscCtrl
 
         private void Ctrl_Load(System.Object sender, System.EventArgs e)
         {
-            // Sizes the control to the edit box plus one pixel for the underline, e.g. a
-            // 13-pixel-high Ed_Value gives a height of 14.
-            this.Height = Ed_Value.Height + 1;
+            // Sizes the control to the docked panel that holds the edit box and the underline,
+            // e.g. a 20-pixel-high Pan_SelectItem gives a height of 20.
+            this.Height = Pan_SelectItem.Height;
             ControlsResize();
         }
 
