@@ -217,9 +217,9 @@ namespace MiscCtrl
         private void Ctrl_Load(object sender, EventArgs e)
         {
             Btn_SelectDate.Width = 25;
-            // The button height is taken from the picker width, not its height. The control is
+            // The button height is taken from the picker height. The control is
             // then made 2 pixels shorter than the button.
-            Btn_SelectDate.Height = DateTime_Value.Width;
+            Btn_SelectDate.Height = DateTime_Value.Height;
             this.Height = Btn_SelectDate.Height - 2;
 
             ControlsResize();
