@@ -488,6 +488,7 @@ namespace MiscCtrl
 
 
       ResumeLayout(true);
+      base.OnPaint(e);
     }
 
     /// <summary>
@@ -606,6 +607,7 @@ namespace MiscCtrl
 
     protected override void OnMouseDown(MouseEventArgs e)
     {
+      base.OnMouseDown(e);
       MouseButtonState = e.Button;
       // The press point is the last position recorded by OnMouseMove, not e.Location. Drag deltas
       // are measured in those same coordinates.
@@ -626,6 +628,7 @@ namespace MiscCtrl
 
     protected override void OnMouseUp(MouseEventArgs e)
     {
+      base.OnMouseUp(e);
       if (!ContextMenuIsOpen)
       {
         if (MouseButtonState == MouseButtons.Left)
@@ -659,6 +662,7 @@ namespace MiscCtrl
 
     protected override void OnMouseMove(MouseEventArgs e)
     {
+      base.OnMouseMove(e);
       if (!ContextMenuIsOpen)
       {
         MouseMovePosition = new Point(e.X, e.Y);
@@ -806,6 +810,7 @@ namespace MiscCtrl
 
     protected override void OnMouseEnter(EventArgs e)
     {
+      base.OnMouseEnter(e);
       IsMouseOver = true;
       // Hovering gives the control focus without a click.
       this.Focus();
@@ -813,6 +818,7 @@ namespace MiscCtrl
 
     protected override void OnMouseLeave(EventArgs e)
     {
+      base.OnMouseLeave(e);
       IsMouseOver = false;
     }
 
@@ -925,6 +931,8 @@ namespace MiscCtrl
       if ((Images.Count > 0) && (_Index >= 0) && (_Index < Images.Count))
       {
         Images.RemoveAt(_Index);
+        if (MouseImageIndex >= Images.Count) { MouseImageIndex = -1; }
+        Result = true;
         // Refresh repaints at once instead of waiting for the next move.
         Refresh();
       }
