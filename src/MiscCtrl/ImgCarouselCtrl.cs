@@ -43,6 +43,8 @@ namespace MiscCtrl {
 			this.SetStyle(ControlStyles.UserPaint, true);
 			TabStop = true;
 			AnimTimer.Tick += new EventHandler(AnimTimer_Tick);
+			// The timer goes with the control's components, so disposing the control stops it.
+			components.Add(AnimTimer);
 		}
 		public Bitmap BackGroundItemImage {
 			set {
@@ -65,6 +67,7 @@ namespace MiscCtrl {
 		protected override void OnLoad(EventArgs e) {
 			base.OnLoad(e);
 			AnimTimer.Interval = 1;
+			AnimTimer.Start();
 			// The carousel starts with its centre item in the middle of the control.
 			x = Width / 2;
 		}
