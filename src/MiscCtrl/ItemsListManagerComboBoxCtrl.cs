@@ -229,7 +229,7 @@ namespace MiscCtrl
             set
             {
                 // Selection only finds entries already loaded. An Id set before
-                // RefreshDropDownList fills the list is stored, but the refresh does not select
+                // RefreshDropDownList fills the list is stored, and the refresh selects
                 // it.
                 _Id = value;
                 SelectIdItem(value);
@@ -297,6 +297,7 @@ namespace MiscCtrl
                 {
                     Id = ((ItemObject)Cb_List.Items[0]).Id;
                 }
+                else SelectIdItem(Id);
             }
         }
         /// <summary>
