@@ -624,7 +624,7 @@ namespace MiscCtrl
         }
         private Point GetThumbPos()
         {
-            int _Y = (int)(GetDecButtonRect().Height + Value * ValuePixelScale());
+            int _Y = (int)(GetDecButtonRect().Height + (Value - Minimum) * ValuePixelScale());
             // Keeps the thumb's bottom edge at or above the increment button. With the example
             // numbers, Value 91 gives 20 + 91.9, truncated to 111. Then 111 + 9 = 120 equals the
             // button top, so no shift is needed.
@@ -688,22 +688,25 @@ namespace MiscCtrl
                 else if (GfxLib.Misc.PointIsInRectangle(new Point(e.X, e.Y), GetDecButtonRect()))
                 {
                     AutoSlideChange = SmallChange;
-                    // The first step comes only after one timer interval, 100 ms. Steps then
-                    // repeat every interval until release, or until the thumb reaches the pointer.
+                    // The first step is taken at once. Steps then repeat every timer interval,
+                    // 100 ms, until release, or until the thumb reaches the pointer.
+                    Value -= SmallChange;
                     AutoSlideTimer.Start();
                     MouseButtonState = State.DecButton;
                 }
                 else if (GfxLib.Misc.PointIsInRectangle(new Point(e.X, e.Y), GetIncButtonRect()))
                 {
                     AutoSlideChange = SmallChange;
+                    Value += SmallChange;
                     AutoSlideTimer.Start();
                     MouseButtonState = State.IncButton;
                 }
                 else
                 {
-                    // A click in the track outside the thumb pages by LargeChange and leaves
-                    // MouseButtonState unchanged.
+                    // A click in the track outside the thumb pages by LargeChange at once, toward
+                    // the pointer, and leaves MouseButtonState unchanged.
                     AutoSlideChange = LargeChange;
+                    Value += e.Y < GetThumbRect().Top ? -LargeChange : LargeChange;
                     AutoSlideTimer.Start();
                 }
             }
@@ -713,9 +716,8 @@ namespace MiscCtrl
         protected override void OnMouseUp(MouseEventArgs e)
         {
             AutoSlideTimer.Stop();
-            // Release sets the state to Slide rather than None. The pressed colours still end,
-            // because they are shown only for DecButton and IncButton.
-            MouseButtonState = State.Slide;
+            // Release sets the state to None, which ends both the pressed colours and any drag.
+            MouseButtonState = State.None;
             this.Invalidate();
             base.OnMouseUp(e);
         }
