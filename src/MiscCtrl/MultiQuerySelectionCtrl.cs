@@ -437,6 +437,9 @@ namespace MiscCtrl
                 {
                     if (this.Lb_Query.Items.Count > 0)
                     {
+                        string first = this.Lb_Query.Items[0].ToString();
+                        if (first.StartsWith("ET ") || first.StartsWith("OU "))
+                            this.Lb_Query.Items[0] = first.Substring(3);
                         this.Lb_Query.SelectedIndex = 0;
                     }
                 }
