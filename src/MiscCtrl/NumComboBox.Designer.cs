@@ -504,6 +504,8 @@ namespace MiscCtrl
                 _Value = Cb_List.SelectedIndex + _MinValue;
             }
 
+            Ed_ReadOnly.Text = Cb_List.Text;
+
             this.OnChange(e);
             this.OnValueChanged(e);
         }
@@ -546,6 +548,9 @@ namespace MiscCtrl
                     Cb_List.Items.Add(Valeur);
                 }
             }
+
+            if (_Value >= _MinValue && Cb_List.Items.Count > (_Value - _MinValue))
+                Cb_List.SelectedIndex = _Value - _MinValue;
         }
         
         #endregion
