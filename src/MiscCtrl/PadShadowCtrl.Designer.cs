@@ -58,6 +58,7 @@ namespace MiscCtrl
             set
             {
                 Shadow_Left.Width = value;
+                this.Padding = new Padding(Shadow_Left.Width, Padding.Top, Padding.Right, Padding.Bottom);
                 Invalidate();
             }
         }
@@ -75,6 +76,7 @@ namespace MiscCtrl
             set
             {
                 Shadow_Right.Width = value;
+                this.Padding = new Padding(Padding.Left, Padding.Top, Shadow_Right.Width, Padding.Bottom);
                 Invalidate();
             }
         }
