@@ -451,10 +451,9 @@ namespace MiscCtrl
 			Menu_Add.Visible= AddControlState.Visible;
 			Menu_Add.Enabled= AddControlState.Enabled;
 
-			// Menu_Edit follows CopyControlState, whose Enabled mirrors EditControlState.Enabled
-			// in ControlsState.
-			Menu_Edit.Visible= CopyControlState.Visible;
-			Menu_Edit.Enabled= CopyControlState.Enabled;
+			// Menu_Edit follows EditControlState, so ActiveEditControlState can hide it.
+			Menu_Edit.Visible= EditControlState.Visible;
+			Menu_Edit.Enabled= EditControlState.Enabled;
 
 			Menu_Delete.Visible= DeleteControlState.Visible;
 			Menu_Delete.Enabled= DeleteControlState.Enabled;
@@ -588,10 +587,10 @@ namespace MiscCtrl
 
 					SaveFilename= CommonLib.Dialog.SaveImage(SaveFilename);
 
-					// An empty name means the dialog was cancelled. File.Copy is called without
-					// its overwrite flag, so an existing target file makes it throw.
+					// An empty name means the dialog was cancelled. File.Copy is called with
+					// its overwrite flag, so an existing target file is replaced.
 					if (SaveFilename!="")
-						System.IO.File.Copy(filename, SaveFilename);
+						System.IO.File.Copy(filename, SaveFilename, true);
 				}
 				else
 					System.Windows.Forms.MessageBox.Show("Le fichier '"+filename+"' a sans doute été supprimé manuellement et n'est plus accessible.",
