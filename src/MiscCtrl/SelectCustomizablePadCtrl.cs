@@ -184,7 +184,7 @@ namespace MiscCtrl
             if (GradientBackGound == true)
             {
                 e.Graphics.FillRectangle(
-                 new System.Drawing.Drawing2D.LinearGradientBrush(this.Bounds, GradientBackGoundColor1, GradientBackGoundColor2, GradientBackGoundMode), this.Bounds);
+                 new System.Drawing.Drawing2D.LinearGradientBrush(this.ClientRectangle, GradientBackGoundColor1, GradientBackGoundColor2, GradientBackGoundMode), this.ClientRectangle);
             }
             #endregion
 
@@ -345,7 +345,7 @@ namespace MiscCtrl
         #endregion
 
         /// <summary>
-        /// Walks the bands top-down: each band ends at the sum of heights and gaps so far. Heights
+        /// Walks the bands top-down: each band starts at the item's drawn top and ends after its height and gap. Heights
         /// 40 and 60 with gap 5 give bands ending at 45 and 110, so Y = 50 hits item 1.
         /// </summary>
         private int GetMouseIndex(System.Drawing.Point aMousePos)
@@ -355,10 +355,11 @@ namespace MiscCtrl
 
             for (int i = 0; i <= Items.Count - 1; i++)
             {
-                // Padding.Top and the item's Location.Y are not counted here, though DrawItem uses
-                // them, so with either non-zero the hit bands differ from the drawn tiles.
-                j = j + Items[i].Size.Height + this.SpaceBeetwen2Items;
-                if (aMousePos.Y <= j)
+                // Padding.Top and the item's Location.Y are counted as in DrawItem, so the hit
+                // bands follow the drawn tiles.
+                int Top = this.Padding.Top + GetTopPos(i) + Items[i].Location.Y;
+                j = Top + Items[i].Size.Height + this.SpaceBeetwen2Items;
+                if (aMousePos.Y >= Top && aMousePos.Y <= j)
                 {
                     // The gap after an item belongs to that item's band, and a spacer hit returns
                     // -1 without going on to the next item.
