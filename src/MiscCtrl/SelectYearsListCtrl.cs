@@ -150,8 +150,8 @@ namespace MiscCtrl
             if (SelectedYears != "")
             {
                 // CRLF is turned into LF so a single-character split covers both line endings.
-                // Empty segments, for example from a trailing newline, are added as empty items.
-                Lb_SelectedList.Items.AddRange(SelectedYears.Replace("\r\n", "\n").Split("\n".ToCharArray()));
+                // Empty segments, for example from a trailing newline, are skipped.
+                Lb_SelectedList.Items.AddRange(SelectedYears.Replace("\r\n", "\n").Split("\n".ToCharArray(), StringSplitOptions.RemoveEmptyEntries));
             }
             if(Lb_SelectedList.Items.Count > 0)
                 Lb_SelectedList.SelectedIndex = 0;
@@ -209,7 +209,7 @@ namespace MiscCtrl
             bool _Allow = true;
             BeforeChangeEventArgs e1 = new BeforeChangeEventArgs(Value, ref _Allow);
             OnBeforeSelect(e1);
-            if (_Allow)
+            if (e1.Allow)
             {
                 Lb_SelectedList.Items.Add(Value.ToString());
                 Lb_SelectedList.Update();
@@ -239,7 +239,7 @@ namespace MiscCtrl
             bool _Allow = true;
             BeforeChangeEventArgs e1 = new BeforeChangeEventArgs(Value, ref _Allow);
             OnBeforeUnSelect(e1);
-            if (_Allow)
+            if (e1.Allow)
             {
                Lb_AvailableList.Items.Add(Value.ToString());
                 Lb_AvailableList.Update();
