@@ -231,7 +231,7 @@ namespace ObneTec
                 _OperationDate,
                 DB.Direct.GetField("BANKORDER", "Title", _Id),
                 DB.Direct.GetField("BANKORDER", "OrderReference", _Id),
-                DB.Direct.GetField("BANKORDER", "OrderType", _Id),
+                DB.Direct.GetField("BANKORDER", "OperationType", _Id),
                 fieldAmount,
                 DB.Direct.GetField("BANKORDER", "OperationChecked", _Id),
                 fieldOperationValueDate,
@@ -362,7 +362,7 @@ namespace ObneTec
 
                             // The do/while body always runs once. This check keeps the first date
                             // from being counted when it is already past the limit.
-                            if (ALimitDate >= TestDate)
+                            if (ALimitDate >= TestDate && limitDate >= TestDate)
                             {
                                 // i counts every due date in range, including those already
                                 // recorded, and it is never returned.
