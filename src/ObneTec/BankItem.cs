@@ -466,9 +466,9 @@ namespace ObneTec
 					"[BANKITEMBUDGET].[Deleted]=0 AND [BANKITEMBUDGET].[Id]=" + 
 					_Id.ToString(), ""
 				);
-				// Year is stored as a date, so only its year part is returned. Missing or deleted
+				// Year is stored as an integer and returned as is. Missing or deleted
 				// rows give -1.
-				if ((objVal != DBNull.Value) && (objVal != null)) intRet = Convert.ToDateTime(objVal).Year;
+				if ((objVal != DBNull.Value) && (objVal != null)) intRet = Convert.ToInt32(objVal);
 				
 				return(intRet);
 			}
@@ -692,7 +692,7 @@ namespace ObneTec
 								String strTitle = DataBaseLib.DB.Tools.GetObject(rd["BankWritingTitle"], "").ToString();
 								String strReference = DataBaseLib.DB.Tools.GetObject(rd["BankWritingReference"], "").ToString();
 								String strType = DataBaseLib.DB.Tools.GetObject(rd["BankWritingType"], "").ToString();
-								decimal decAmount = Convert.ToDecimal(DataBaseLib.DB.Tools.GetObject(rd["BankWritingAmount"], ""));
+								decimal decAmount = Convert.ToDecimal(DataBaseLib.DB.Tools.GetObject(rd["BankWritingAmount"], 0m));
 								this.Add(intId, itmType, strTitle, strReference, strType, decAmount);
 							}
 						}
