@@ -255,9 +255,10 @@ namespace ObneTec
 		/// <summary>
 		/// Recomputes the reconciled total and count from the change list. "add" counts when the
 		/// new operation ends up checked. "edit" counts when the checked state changed, adding the
-		/// new amount. It also counts when the operation stays checked but its amount changes,
+		/// new amount, except that an uncheck takes off the old amount. It also counts when the
+		/// operation stays checked but its amount changes,
 		/// adding only the difference: checked 100.00 edited to 120.00 adds 20.00. "delete" counts
-		/// when the deleted operation was checked, adding its old amount. Anything else adds
+		/// when the deleted operation was checked, taking off its old amount. Anything else adds
 		/// nothing.
 		/// </summary>
 		private void SetReconciliationListAmount()
@@ -278,13 +279,13 @@ namespace ObneTec
 				{
 					if (dataObj.Checked != dataObj.CheckedMod && dataObj.Amount == dataObj.AmountMod)
 					{
-						ReconciliationAmount += dataObj.AmountMod;
+						ReconciliationAmount += dataObj.CheckedMod ? dataObj.AmountMod : -dataObj.Amount;
 						ReconciliationCount++;
 					}
 					else if (dataObj.Checked != dataObj.CheckedMod && dataObj.Amount != dataObj.AmountMod)
 					{
 						if (dataObj.Checked == true)
-							ReconciliationAmount += dataObj.AmountMod;
+							ReconciliationAmount -= dataObj.Amount;
 						else
 							ReconciliationAmount += dataObj.AmountMod;
 						ReconciliationCount++;
@@ -299,7 +300,7 @@ namespace ObneTec
 				{
 					if (dataObj.Checked == true)
 					{
-						ReconciliationAmount += dataObj.Amount;
+						ReconciliationAmount -= dataObj.Amount;
 						ReconciliationCount++;
 					}
 				}
