@@ -87,7 +87,7 @@ namespace ObneTec
             Boolean Result = false;
 
             // Posts the schedule as a real operation, with -1 and DBNull.Value in the same slots
-            // as the automatic posting below. The returned flag stays false whatever Add returns.
+            // as the automatic posting below. The returned flag is true when Add returns an id.
             int BankOperationId = BankOperation.Add(
                                 DB.Direct.GetField("BANKSCHEDULE", "Id_Bank", _Id),
                                 DB.Direct.GetField("BANKSCHEDULE", "Id_Item", _Id),
@@ -103,6 +103,7 @@ namespace ObneTec
                                 DBNull.Value,
                                 DB.Direct.GetField("BANKSCHEDULE", "Comment", _Id)
                                );
+            Result = BankOperationId != -1;
             
             return Result;
         }
