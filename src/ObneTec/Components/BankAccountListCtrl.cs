@@ -403,12 +403,12 @@ namespace ObneTec.Components
             // Adding an account needs an open file. Id_File -1 means none is open.
             if (AppLib.AppData.Id_File != -1) ControlAddState.Enabled = true; else ControlAddState.Enabled = false;
 
-            // Edit, print and totals depend only on the list having rows, not on a selection.
+            // Print and totals depend only on the list having rows. Edit also needs a selected row.
             if (CellList.Count > 0)
             {
                 ControlBalanceTotalState.Enabled = true;
                 ControlPrintState.Enabled = true;
-                ControlEditState.Enabled = true;
+                ControlEditState.Enabled = CellList.SelectedId != -1;
 
                 // Moving needs a selected row, and it is blocked at the end it would move past.
                 // Index 0 cannot go up, and Count-1 cannot go down.
@@ -485,8 +485,10 @@ namespace ObneTec.Components
                             System.Drawing.Image _Image = CommonLib.Resources.GetImageResource("Resources.Images.piggy_115.png");
                             // The default piggy image is kept when Img is null, DBNull or an empty
                             // byte array.
-                            if ((DataRow[0]["Img"] != null)) if (DataRow[0]["Img"] != DBNull.Value) if (((Byte[])DataRow[0]["Img"]).Length != 0) _Image = Image.FromStream(new System.IO.MemoryStream((Byte[])DataRow[0]["Img"]));
+                            System.IO.MemoryStream _Stream = null;
+                            if ((DataRow[0]["Img"] != null)) if (DataRow[0]["Img"] != DBNull.Value) if (((Byte[])DataRow[0]["Img"]).Length != 0) { _Image.Dispose(); _Stream = new System.IO.MemoryStream((Byte[])DataRow[0]["Img"]); _Image = Image.FromStream(_Stream); }
                             e.Graphics.DrawImage(_Image, e.CellBounds.Left + GfxLib.Screen.SetScaleFactor(5), e.CellBounds.Top + GfxLib.Screen.SetScaleFactor(5), GfxLib.Screen.SetScaleFactor(55), GfxLib.Screen.SetScaleFactor(55));
+                            _Image.Dispose(); if (_Stream != null) _Stream.Dispose();
 
                             if (DataRow[0]["BankName"] != DBNull.Value)
                             {
