@@ -204,7 +204,7 @@ namespace ObneTec.Components {
 					// filters; they are only added when the shown year is the account's first year
 					// or the account has no dated operation before 1900.
 					if (BankId != -1 && (Year == BankOperation.GetFirstDate(BankId).Year || BankOperation.GetFirstDate(BankId).Year < 1900))
-						_WhereExpression += " OR ([BANKOPERATION].[Id_Bank]=" + BankId.ToString() + " AND [BANKOPERATION].[Balance]=1)";
+						_WhereExpression += " OR ([BANKOPERATION].[Id_Bank]=" + BankId.ToString() + " AND [BANKOPERATION].[Balance]=1 AND [BANKOPERATION].[Deleted]=0)";
 
 					// When the chosen year falls outside the range of years that hold data, the
 					// year filter is rewritten to the last year with data, or to the current year
