@@ -929,6 +929,15 @@ namespace ObneTec.Components
                         // "Pointage" column stays empty for them.
                         if (!Convert.ToBoolean(this.Query_List.DataSet.Tables[0].Rows[i]["Checked"]))
                             this.Query_List.DataSet.Tables[0].Rows[i]["CheckedDate"] = DBNull.Value;
+                        // The local "Item" column holds the same text as the line drawn under
+                        // the title.
+                        int itemsCount = 0;
+                        if (this.Query_List.DataSet.Tables[0].Rows[i]["OperationItemsCount"] != DBNull.Value)
+                            itemsCount = Convert.ToInt32(this.Query_List.DataSet.Tables[0].Rows[i]["OperationItemsCount"]);
+                        if (itemsCount > 1 && this.Query_List.DataSet.Tables[0].Rows[i]["OperationItems"] != DBNull.Value)
+                            this.Query_List.DataSet.Tables[0].Rows[i]["Item"] = "Ventilé sur " + itemsCount + " postes";
+                        else
+                            this.Query_List.DataSet.Tables[0].Rows[i]["Item"] = this.Query_List.DataSet.Tables[0].Rows[i]["OperationItems"];
                     }
                     
 					// Reselects the row with id AId once the rows are reloaded.
