@@ -474,6 +474,7 @@ namespace ObneTec.Components
 
         private void Menu_Delete_Click(object sender, EventArgs e)
         {
+            if (Grid_List.SelectedRows.Count == 0) return;
             DialogResult _Result = MessageBox.Show("Souhaitez-vous supprimer le budget de l'année " + Grid_List.SelectedRows[0].Cells["Year"].Value.ToString() + " ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (_Result == DialogResult.Yes)
             {
