@@ -180,7 +180,7 @@ namespace ObneTec.Components
             // left.
             if (!this.DesignMode)
             {
-                ObneTec.BankAccount.List.GetList(this.Cb_Select);
+                ObneTec.BankAccount.List.GetList(this.Cb_Select, _ExcludeBankId);
             }
             ControlsState();
         }
