@@ -452,7 +452,7 @@ namespace ObneTec
                         // Level 1 rows are always buffered. A Level 2 row is kept when it has a
                         // yearly budget of its own, or when its parent's yearly budget is
                         // positive.
-                        if (item.Level == (int)BankItem.Level.Value.Level_1 || (item.Level == (int)BankItem.Level.Value.Level_2 && (item.BY != 0 || (item.BY == 0 && TotalLastY1 > 0))) || _IncludeNotBudgeted)
+                        if (item.Level == (int)BankItem.Level.Value.NotAssigned || item.Level == (int)BankItem.Level.Value.Level_1 || (item.Level == (int)BankItem.Level.Value.Level_2 && (item.BY != 0 || (item.BY == 0 && TotalLastY1 > 0))) || _IncludeNotBudgeted)
                         {
                             if (item.Level == (int)BankItem.Level.Value.Level_2)
                                 ExpenseCatCountInLoop++;
@@ -524,12 +524,14 @@ namespace ObneTec
                             ReceiptCatCountInLoop = 0;
                         }
 
-                        // Unlike the expense loop, NotAssigned-level rows always pass this filter
-                        // here. ReceiptCatCountInLoop is never incremented, so a receipt category
-                        // is written only through its budget or _IncludeNotBudgeted.
+                        // As in the expense loop, NotAssigned-level rows always pass this filter
+                        // here. ReceiptCatCountInLoop counts the kept Level 2 rows of a category.
                         if ((item.Level == (int)BankItem.Level.Value.NotAssigned || item.Level == (int)BankItem.Level.Value.Level_1)
                             || (item.Level == (int)BankItem.Level.Value.Level_2 && (item.BY != 0 || (item.BY == 0 && TotalLastY2 > 0))) || _IncludeNotBudgeted)
                         {
+                            if (item.Level == (int)BankItem.Level.Value.Level_2)
+                                ReceiptCatCountInLoop++;
+
                             ReceiptElem = ReceiptElem + DashBoard.Xml.Row.Get("Receipt" + (item.Level == (int)BankItem.Level.Value.Level_2 & _SubTable ? "Sub" : ""), item);
 
                             if (item.Level == (int)BankItem.Level.Value.NotAssigned)
