@@ -69,13 +69,13 @@ namespace ObneTec
                             // that date is invalid, for example 29/02 in a non-leap year,
                             // TryParseExact fails and leaves DateTime.MinValue in the variable,
                             // and that value gets written.
-                            DateTime.TryParseExact(Operationdate.Day.ToString("00") + "/" + Operationdate.Month.ToString("00") + "/" + DateTime.Now.Year.ToString("0000"), "dd/MM/yyyy", null, DateTimeStyles.None, out Operationdate);
+                            DateTime.TryParseExact(Operationdate.Day.ToString("00") + "/" + Operationdate.Month.ToString("00") + "/" + DateTime.Now.Year.ToString("0000"), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out Operationdate);
                             DataSet.SetField("OperationDate", Operationdate);
                         }
                         if (DataSet.GetField("CheckedDate") != DBNull.Value)
                         {
                             DateTime Checkeddate = Convert.ToDateTime(DataSet.GetField("CheckedDate"));
-                            DateTime.TryParseExact(Checkeddate.Day.ToString("00") + "/" + Checkeddate.Month.ToString("00") + "/" + DateTime.Now.Year.ToString("0000"), "dd/MM/yyyy", null, DateTimeStyles.None, out Checkeddate);
+                            DateTime.TryParseExact(Checkeddate.Day.ToString("00") + "/" + Checkeddate.Month.ToString("00") + "/" + DateTime.Now.Year.ToString("0000"), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out Checkeddate);
                             DataSet.SetField("CheckedDate", Checkeddate);
                         }
                         DataSet.Next();
