@@ -322,7 +322,7 @@ namespace ObneTec
 
             // Only an edit on an existing item counts as a modification. While adding, the flag
             // stays on Add so SaveData inserts instead of updating.
-            if (!Add) Mod = true;
+            if (!Add && Ed_Title.Tag.ToString() == "1") Mod = true;
 
             // Mise à jour du titre dans l'arbre 
             if (((System.Windows.Forms.Control)sender).Name == "Ed_Title" && ((System.Windows.Forms.Control)sender).Tag.ToString() == "1")
@@ -2546,6 +2546,11 @@ namespace ObneTec
             this.Activated += new System.EventHandler(this.Enter_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.EnterItem_FormClosing);
             this.Load += new System.EventHandler(this.Enter_Load);
+            this.Ed_Comment.TextChanged += new System.EventHandler(this.Ed_Title_TextChanged);
+            this.Cb_BankWritingTitle.ValueChanged += new System.EventHandler(this.Ed_Title_TextChanged);
+            this.Cb_BankWritingReference.ValueChanged += new System.EventHandler(this.Ed_Title_TextChanged);
+            this.Cb_BankWritingType.ValueChanged += new System.EventHandler(this.Ed_Title_TextChanged);
+            this.Ed_BankWritingAmount.ValueChanged += new System.EventHandler(this.Ed_Title_TextChanged);
             this.ContextMenu.ResumeLayout(false);
             this.Pan_Grid_Budget.ResumeLayout(false);
             this.MenuStrip_Budget.ResumeLayout(false);
