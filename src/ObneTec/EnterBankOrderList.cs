@@ -150,6 +150,7 @@ namespace ObneTec
 		// ********************************************************
 		private void Btn_Ok_Click (object sender, EventArgs e)
 		{
+			Id=BankOrderListCtrl.Id;
 			DialogResult=DialogResult.OK;
 		}
 
