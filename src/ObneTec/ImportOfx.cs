@@ -86,6 +86,8 @@ namespace ObneTec
         {
             int ImportIndex = Lb_ImportFields.SelectedIndex;
             int DataBaseIndex = Lb_DataBaseFields.SelectedIndex;
+            if (ImportIndex < 0 || DataBaseIndex < 0)
+                return;
             Lb_Link.Items.Add(Lb_ImportFields.Items[ImportIndex] + "=" + Lb_DataBaseFields.Items[DataBaseIndex]);
             Lb_ImportFields.Items.RemoveAt(Lb_ImportFields.SelectedIndex);
             if (Lb_ImportFields.Items.Count > 0)
@@ -128,6 +130,8 @@ namespace ObneTec
         private void Btn_Unlink_Click(object sender, EventArgs e)
         {
             int Linkindex = Lb_Link.SelectedIndex;
+            if (Linkindex < 0)
+                return;
             DeleteLink(Linkindex);
 
             if (Lb_Link.Items.Count > 0)
