@@ -24,8 +24,8 @@ namespace ObneTec
 		public static void start(string filename)
 		{
 
-			// Errors are passed to Log.Error, whose body is empty, so a failed export gives no
-			// sign to the caller and may leave no file.
+			// Errors are passed to Log.Error, whose body is empty, and then thrown on to the
+			// caller, so a failed export may leave no file.
 			try
 			{
 				// init...
@@ -53,6 +53,7 @@ namespace ObneTec
 			catch (Exception ex)
 			{
 				Log.Error("start: " + ex.Message);
+				throw;
 			}
 		}
 
@@ -64,8 +65,8 @@ namespace ObneTec
 
 		private static void init()
 		{
-			// Each table is cleared, added and filled in turn. Any failure is swallowed, and the
-			// export then goes on with the tables read so far.
+			// Each table is cleared, added and filled in turn. Any failure is logged and thrown
+			// on, so the export stops.
 			try
 			{
 				// clear table list
@@ -174,6 +175,7 @@ namespace ObneTec
 			catch (Exception ex)
 			{
 				Log.Error("init: " + ex.Message);
+				throw;
 			}
 		}
 
@@ -504,10 +506,11 @@ namespace ObneTec
 
 			catch (Exception ex)
 			{
-				// Dispose is called here and again after the catch. A second Dispose on a WinForms
-				// form does nothing.
+				// Dispose is called here because the error is thrown on and the Dispose after the
+				// catch is not reached.
 				frm.Dispose();
 				Log.Error("init: " + ex.Message);
+				throw;
 			}
 			frm.Dispose();
 
@@ -2765,11 +2768,11 @@ namespace ObneTec
 							qr.SetField("BankTitle", _DataRow.Title);
 
 							qr.SetField("BankName", _DataRow.Name);
-							// These columns differ from the ones Find reads (BankAddress, BankRIB,
-							// BankBIC), so the values written here are not the ones read back.
-							qr.SetField("Address", _DataRow.Address);
-							qr.SetField("IBAN", _DataRow.IBAN);
-							qr.SetField("BIC", _DataRow.BIC);
+							// These are the columns Find reads (BankAddress, BankRIB, BankBIC),
+							// so the values written here are the ones read back.
+							qr.SetField("BankAddress", _DataRow.Address);
+							qr.SetField("BankRIB", _DataRow.IBAN);
+							qr.SetField("BankBIC", _DataRow.BIC);
 							qr.SetField("HolderName", _DataRow.HolderName);
 							qr.SetField("HolderAddress", _DataRow.HolderAddress);
 							qr.SetField("OpenDate", _DataRow.OpenDate);
@@ -2782,7 +2785,7 @@ namespace ObneTec
 							qr.SetField("EnableDebitOrder", _DataRow.EnableDebitOrder);
 							qr.SetField("EnableSchedule", _DataRow.EnableSchedule);
 							qr.SetField("CurrentMonth", _DataRow.CurrentMonth);
-							qr.SetField("CurrentYear", _DataRow.CurrentYear);
+							qr.SetField("Year", _DataRow.CurrentYear);
 							qr.SetField("Pos", _DataRow.Pos);
 
 							// update record
@@ -3465,7 +3468,7 @@ namespace ObneTec
 							// points at an Id missing from BANKORDER gets "unknow" from
 							// FromPrimaryKey and is left out of the export by returning an empty
 							// string.
-							if (entry.IdOrder != "unknow")
+							if (entry != null && entry.IdOrder != "unknow")
 							{
 								result = Utils.Json.Encode(entry);
 							}
