@@ -225,7 +225,7 @@ namespace ObneTec
 
                         if (_ForceIncludeBalance)
                         {
-                            retour = "(" + retour + ") OR ([BANKOPERATION].[Id_Bank]=[BANKACCOUNT].[Id] AND [BANKOPERATION].[Balance]=1)";
+                            retour = retour.Replace(" WHERE ", " WHERE (") + ") OR ([BANKOPERATION].[Id_Bank]=[BANKACCOUNT].[Id] AND [BANKOPERATION].[Balance]=1)";
                         }
 
                         // The expression is appended verbatim. It gets " AND" in front unless it
@@ -271,7 +271,7 @@ namespace ObneTec
                             // The inner call already yields " as RealBalance" or the caller's
                             // name. Balance's own Alias.ToString keeps that unchanged because it
                             // contains " as ". This fragment sums checked operations only.
-                            return ObneTec.Sql.Expression.BankAccount.Balance.ToString(true, ObneTec.Sql.Alias.ToString(_Alias, _AliasName, "RealBalance"), ObneTec.Types.BankBalance.Checked);
+                            return ObneTec.Sql.Expression.BankAccount.Balance.ToString(_Alias, ObneTec.Sql.Alias.ToString(_Alias, _AliasName, "RealBalance"), ObneTec.Types.BankBalance.Checked);
                         }
 
                         public Real()
@@ -300,7 +300,7 @@ namespace ObneTec
                         public static string ToString(bool _Alias, string _AliasName)
                         {
                             // Same pattern as Real, summing only operations with [Checked]=0.
-                            return ObneTec.Sql.Expression.BankAccount.Balance.ToString(true, Sql.Alias.ToString(_Alias, _AliasName, "NotChecked"), ObneTec.Types.BankBalance.NoCheked);
+                            return ObneTec.Sql.Expression.BankAccount.Balance.ToString(_Alias, Sql.Alias.ToString(_Alias, _AliasName, "NotChecked"), ObneTec.Types.BankBalance.NoCheked);
                         }
 
                         public NotChecked()
