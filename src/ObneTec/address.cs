@@ -587,11 +587,10 @@ namespace ObneTec
 					else
 						_String3 = "(" + _String3 + ") OR ([BANKOPERATION].[Id_Bank]=" + AIdBank.ToString() + " AND [BANKOPERATION].[Balance]=1)";
 				}
-				// AWhere is appended after the OR is built, so with a period starting on or before
-				// the first operation it is ANDed onto the balance-row branch of the OR, not onto
-				// the whole expression.
+				// AWhere is appended after the OR is built, so the expression built so far is
+				// wrapped in parentheses and AWhere is ANDed onto the whole of it.
 				if (AWhere != string.Empty)
-					_String3 = _String3 + " AND " + AWhere;
+					_String3 = "(" + _String3 + ") AND " + AWhere;
 				string _String4 = "[BANKOPERATION].[Balance] Desc, [BANKOPERATION].[OperationDate]";
 				if (AOrderBy != string.Empty)
 					_String4 = AOrderBy;
