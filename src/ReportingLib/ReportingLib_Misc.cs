@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Xml;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -369,7 +370,9 @@ namespace ReportingLib
 							{
 								// The decimal comma is turned into a point for SQL. For example,
 								// "3,5" becomes 3.5.
-								result=result+lName+lOperator+lData.Replace(",",".");
+								decimal lValue;
+								if(decimal.TryParse(lData.Replace(",","."),NumberStyles.Float,CultureInfo.InvariantCulture,out lValue))
+									result=result+lName+lOperator+lValue.ToString(CultureInfo.InvariantCulture);
 							}
 							else if(lType==typeof(DateTime))
 							{
