@@ -67,7 +67,7 @@ namespace SmartTabsControls
         {
             if (Index != NewIndex)
             {
-                List.Insert(NewIndex, List[Index]);
+                List.Insert(NewIndex < Index ? NewIndex : NewIndex + 1, List[Index]);
 
                 if (NewIndex < Index)
                     List.RemoveAt(Index + 1);
