@@ -1244,6 +1244,7 @@ namespace BradaTra.Components
 			MemoryStream ms = new MemoryStream();
 			Image img = DrawImage(new Size(2400, 1400));
 			img.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+			ms.Position = 0;
 
 			// The inline schema and rows form a DataSet with one PROJECTSLIST row per loaded
 			// project, its colour split into R, G and B.
