@@ -385,6 +385,7 @@ namespace ObneTec.Components
             if ( _Text != Cb_List.Text )
             {
                 _Text = Cb_List.Text;
+                Ed_ReadOnly.Text = _Text;
                 OnSelectionChanged( e );
                 OnValueChanged( e );
             }
