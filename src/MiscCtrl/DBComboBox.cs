@@ -469,6 +469,7 @@ namespace MiscCtrl
         /// </summary>
         private void Cb_List_TextChanged(object sender, EventArgs e)
         {
+            this.Ed_ReadOnly.Text = this.Cb_List.Text;
             OnChange(e);
         }
 
