@@ -130,12 +130,12 @@ namespace MiscCtrl
         }
 
         /// <summary>
-        /// Updates _Value from the text box only. Lab_Value is refreshed only by the Value setter,
-        /// so user edits do not reach the label until Value is set again.
+        /// Updates _Value and Lab_Value from the text box, so user edits also reach the label.
         /// </summary>
         private void Value_ValueChanged(object sender, EventArgs e)
         {
             _Value = Ed_Value.Text;
+            Lab_Value.Text = _Value;
 
             OnValueChanged(e);
         }
