@@ -173,6 +173,7 @@ namespace MiscCtrl
             _Value = Cb_Value.Text;
 
             Ed_Value.Text = Cb_Value.Text;
+            Lab_Value_ReadOnly.Text = _Value;
 
             OnValueChanged(e);
         }
