@@ -326,10 +326,8 @@ namespace MiscCtrl
 
             if (GradientBackGound == true)
             {
-                // The gradient uses Bounds, which is in the parent's coordinates, so with a
-                // non-zero Location the gradient starts off the control's own origin.
                 e.Graphics.FillRectangle(
-                 new System.Drawing.Drawing2D.LinearGradientBrush(this.Bounds, GradientBackGoundColor1, GradientBackGoundColor2, GradientBackGoundMode), this.Bounds);
+                 new System.Drawing.Drawing2D.LinearGradientBrush(this.ClientRectangle, GradientBackGoundColor1, GradientBackGoundColor2, GradientBackGoundMode), this.ClientRectangle);
             }
             #endregion
 
