@@ -763,6 +763,7 @@ namespace SmartTabsControls
 
         protected override void OnMouseMove(MouseEventArgs e)
         {
+            base.OnMouseMove(e);
             MouseMove(e.X, e.Y);
         }
         private void OnPageMouseMove(object sender, MouseEventArgs e)
