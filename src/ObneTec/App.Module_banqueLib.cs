@@ -207,8 +207,8 @@ namespace ObneTec
 
         /// <summary>
         /// Creates a single entry from the order, with the amount negated for debits. The value
-        /// date is set to now only when the order is flagged as checked. The result is always
-        /// false, whatever BankOperation.Add returns.
+        /// date is set to now only when the order is flagged as checked. The result is true when
+        /// BankOperation.Add returns an id.
         /// </summary>
         public static Boolean Execute(int _Id, DateTime _OperationDate, Type _OperationType)
         {
@@ -236,6 +236,7 @@ namespace ObneTec
                 DB.Direct.GetField("BANKORDER", "OperationChecked", _Id),
                 fieldOperationValueDate,
                 DB.Direct.GetField("BANKORDER", "Comment", _Id));
+            blnExecute = intOperationId != -1;
             
             return blnExecute;
         }
