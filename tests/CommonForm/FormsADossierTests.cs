@@ -7,7 +7,7 @@ namespace Tests.CommonForm
 {
     // Answers the modal windows that a launcher opens, in turn: each step waits for the window
     // on top whose caption holds its text, then acts on it (a window the action opens is the next
-    // step's). A window still open 10 s after the last call is closed, so a failing test ends.
+    // step's). Windows still open 10 s after the call, before its last step has played, are closed, so a failing test ends.
     static class Modal
     {
         public static void Answer(params (string Caption, Action<Form> Act)[] _Steps)
@@ -47,6 +47,7 @@ namespace Tests.CommonForm
                 t.Dispose();
                 Next(_Steps, _Index + 1);
                 _Steps[_Index].Act(top);
+                if (_Index == _Steps.Length - 1) Guard.Stop();
             };
             t.Start();
         }
