@@ -48,7 +48,7 @@ namespace Tests.CommonForm
                 "[ADDRESS].[Id]", "[ADDRESS]", "[ADDRESS].[Id_File]=777", "[ADDRESS].[Name]"));
             Assert.Equal(new[] { "Nom;Ville", "Durand;Lyon", "Martin;Paris" }, File.ReadAllLines(file));
 
-            // The contacts import of the Tools menu (fMain.4) opens the form with the file chosen.
+            // The contacts import of the Tools menu (fMain.Pages) opens the form with the file chosen.
             using (DataImportSelectFieldsList dlg = new DataImportSelectFieldsList())
             {
                 dlg.XmlDataBaseFieldsModelString = Model;

@@ -27,7 +27,7 @@ namespace Tests.CommonForm
         [Fact]
         public void APickListEditedInItemsListManagerIsWhatTheComboBoxesList()
         {
-            // The agenda categories, with their colours (Parameters menu, fMain.3).
+            // The agenda categories, with their colours (Parameters menu, fMain.NoteBookAndAgenda).
             Modal.Answer(Modal.On("Organisation des catégories", f =>
             {
                 f.Press("Btn_Add");

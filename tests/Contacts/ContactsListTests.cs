@@ -68,7 +68,7 @@ namespace Tests.Contacts
             Contact("Curie", "Marie", "Paris");
             Contact("Pasteur", "Louis", "Dole");
             string file = Path.GetTempFileName();
-            // Tools > Export > Contacts (fMain.4), with the default fields.
+            // Tools > Export > Contacts (fMain.Pages), with the default fields.
             Modal.Answer(Modal.On("Exportation", f => { f.Type("Ed_FileName", file); f.Press("Btn_Ok"); }),
                          Modal.On("Information", f => f.Close()));
             Assert.True(global::CommonForm.Dialog.DataExportSelectFieldsList.Show(Address.Data.GetXmlDataBaseFieldsModelString(), CommonLib.DataList.GetDefaultColumnsXml(Address.Data.Export.Default),
