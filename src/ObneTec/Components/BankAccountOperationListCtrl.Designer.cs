@@ -4,7 +4,7 @@ namespace ObneTec.Components
 	{
 		/// <summary>
 		/// Méthode requise pour la prise en charge du concepteur. Les champs sont déclarés dans
-		/// BankAccountOperationListCtrl.cs et Dispose est dans BankAccountOperationListCtrl.5.cs.
+		/// BankAccountOperationListCtrl.cs et Dispose est dans BankAccountOperationListCtrl.Events.cs.
 		/// La grille occupe le contrôle, les onglets des années sont dessous : la grille commence
 		/// ainsi en haut du contrôle, et le panneau d'édition, frère de la grille, se place sur la
 		/// ligne sélectionnée avec les coordonnées des cellules.
