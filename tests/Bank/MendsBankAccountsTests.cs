@@ -10,9 +10,9 @@ namespace Tests.Bank
     // A standing order posts nothing past its end date, and an account's operations grid still
     // lists it once one of its two opening balances is deleted.
     [Collection("DataBase")]
-    public class MendsBankAccountsTests
+    public class StandingOrderAndOpeningBalanceTests
     {
-        public MendsBankAccountsTests(Tests.DataBaseLib.DataBaseFixture _Fixture)
+        public StandingOrderAndOpeningBalanceTests(Tests.DataBaseLib.DataBaseFixture _Fixture)
         {
         }
 

@@ -11,9 +11,9 @@ namespace Tests.Bank
 {
     // The operations list's print: the statement shows the operations the list's filter keeps.
     [Collection("DataBase")]
-    public class MendsBankFormsTests
+    public class FilteredStatementTests
     {
-        public MendsBankFormsTests(Tests.DataBaseLib.DataBaseFixture _Fixture)
+        public FilteredStatementTests(Tests.DataBaseLib.DataBaseFixture _Fixture)
         {
         }
 

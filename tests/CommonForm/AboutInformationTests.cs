@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using Xunit;
-using static Tests.CommonForm.FormsBTests;
+using static Tests.CommonForm.MessageFormsTests;
 
 namespace Tests.CommonForm
 {

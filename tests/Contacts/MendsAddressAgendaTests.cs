@@ -12,7 +12,7 @@ namespace Tests.Contacts
     // The labels' next starting slot when a print ends on the last slot of a sheet, and the
     // agenda search's times as it shows them again.
     [Collection("DataBase")]
-    public class MendsAddressAgendaTests : IDisposable
+    public class LabelSlotAndAgendaSearchTests : IDisposable
     {
         private readonly int SavedFile = AppLib.AppData.Id_File;
 

@@ -7,13 +7,13 @@ using BradaTra;
 using MiscCtrl;
 using Tests.CommonForm;
 using Xunit;
-using static Tests.Modules.PtsPlanningTests;
+using static Tests.Modules.PlanningTests;
 
 namespace Tests.Controls
 {
     // The photos board after its last photo is deleted from the context menu.
     [Collection("DataBase")]
-    public class MendsMiscCtrlTests
+    public class PhotosBoardTests
     {
         private static int AddPhoto(string _File)
         {
@@ -32,7 +32,7 @@ namespace Tests.Controls
         [Fact]
         public void DeletingTheLastPhotoLeavesTheBoardReadyForTheNextClick()
         {
-            string src = Path.Combine(Path.GetTempPath(), "mends-photo.jpg");
+            string src = Path.Combine(Path.GetTempPath(), "board-photo.jpg");
             using (Bitmap b = new Bitmap(40, 30)) b.Save(src, System.Drawing.Imaging.ImageFormat.Jpeg);
             int first = AddPhoto(src);
             int second = AddPhoto(src);

@@ -9,9 +9,9 @@ namespace Tests.Controls
     // The projects' organiser (CommonForm.Dialog.PlanningProjectListManager): a year whose removal
     // from a project the user refuses stays with the project.
     [Collection("DataBase")]
-    public class MendsPadsTabsTests
+    public class ProjectYearsTests
     {
-        public MendsPadsTabsTests(Tests.DataBaseLib.DataBaseFixture _Fixture)
+        public ProjectYearsTests(Tests.DataBaseLib.DataBaseFixture _Fixture)
         {
         }
 
@@ -37,12 +37,12 @@ namespace Tests.Controls
                 title = f.Get<TextBox>("Ed_Title").Text;
                 ListBox selected = f.Get<ListBox>("Lb_SelectedList");
                 selected.SelectedItem = year.ToString();
-                PtsPlanningTests.Click(f.Get<Control>("Btn_UnSelect"));
+                PlanningTests.Click(f.Get<Control>("Btn_UnSelect"));
                 shown = new object[selected.Items.Count];
                 selected.Items.CopyTo(shown, 0);
-                PtsPlanningTests.Click(f.Get<Control>("Btn_Ok"));
+                PlanningTests.Click(f.Get<Control>("Btn_Ok"));
             }),
-            Modal.On("Confirmation", m => PtsPlanningTests.Answer(m, DialogResult.No)));
+            Modal.On("Confirmation", m => PlanningTests.Answer(m, DialogResult.No)));
             global::CommonForm.Dialog.PlanningProjectListManager.Show();
 
             Assert.Equal("Vendanges", title);

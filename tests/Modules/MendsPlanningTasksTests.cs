@@ -10,7 +10,7 @@ namespace Tests.Modules
 {
     // The planning page: painting half-days off the dates of the grid, and a booking inside a longer one.
     [Collection("DataBase")]
-    public class MendsPlanningTasksTests
+    public class PlanningPenAndBookingTests
     {
         private static int Project(string _Title, int _Year)
         {
@@ -41,15 +41,15 @@ namespace Tests.Modules
                 Point pastFeb28 = new Point(ctrl.Width - 5, g.Y + ctrl.MonthHeight + 4);
 
                 // A press on the day titles, then a drag back up onto them.
-                PtsPlanningTests.Mouse(ctrl, "MouseDown", MouseButtons.Left, titles);
-                PtsPlanningTests.Mouse(ctrl, "MouseUp", MouseButtons.Left, titles);
-                PtsPlanningTests.Mouse(ctrl, "MouseDown", MouseButtons.Left, jan1);
-                PtsPlanningTests.Mouse(ctrl, "MouseMove", MouseButtons.Left, titles);
-                PtsPlanningTests.Mouse(ctrl, "MouseUp", MouseButtons.Left, titles);
+                PlanningTests.Mouse(ctrl, "MouseDown", MouseButtons.Left, titles);
+                PlanningTests.Mouse(ctrl, "MouseUp", MouseButtons.Left, titles);
+                PlanningTests.Mouse(ctrl, "MouseDown", MouseButtons.Left, jan1);
+                PlanningTests.Mouse(ctrl, "MouseMove", MouseButtons.Left, titles);
+                PlanningTests.Mouse(ctrl, "MouseUp", MouseButtons.Left, titles);
                 // A drag from January 1st out along the February row beyond its last day.
-                PtsPlanningTests.Mouse(ctrl, "MouseDown", MouseButtons.Left, jan1);
-                PtsPlanningTests.Mouse(ctrl, "MouseMove", MouseButtons.Left, pastFeb28);
-                PtsPlanningTests.Mouse(ctrl, "MouseUp", MouseButtons.Left, pastFeb28);
+                PlanningTests.Mouse(ctrl, "MouseDown", MouseButtons.Left, jan1);
+                PlanningTests.Mouse(ctrl, "MouseMove", MouseButtons.Left, pastFeb28);
+                PlanningTests.Mouse(ctrl, "MouseUp", MouseButtons.Left, pastFeb28);
 
                 Assert.Equal(1, Planning.Project.Count(new DateTime(year, 1, 1)));
                 Assert.Equal(0, Planning.Project.Count(new DateTime(year, 2, 1)));
@@ -78,9 +78,9 @@ namespace Tests.Modules
                     d.Get<Control>("Cb_Title").Text = "Visite";
                     d.Get<MiscCtrl.DateTimeSpan>("DateTimeSpanCtrl").MaxDateValue = day;
                     d.Get<MiscCtrl.DateTimeSpan>("DateTimeSpanCtrl").MinDateValue = day;
-                    PtsPlanningTests.Click(d.Get<Control>("Btn_Ok"));
+                    PlanningTests.Click(d.Get<Control>("Btn_Ok"));
                 }),
-                Modal.On("Enregistrement impossible", m => { refused = true; PtsPlanningTests.Answer(m, DialogResult.Cancel); }));
+                Modal.On("Enregistrement impossible", m => { refused = true; PlanningTests.Answer(m, DialogResult.Cancel); }));
             Assert.False(Dialog.EnterPlanning.Show(-1));
             Assert.True(refused);
             Assert.Equal(before, global::DataBaseLib.DB.Command.RecordCount("PLANNING"));

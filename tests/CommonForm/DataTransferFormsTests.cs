@@ -10,7 +10,7 @@ namespace Tests.CommonForm
     // Export and import of delimited text, and the field choices of the keyword search, from a
     // field model as the program keeps them (table DATAFIELDS).
     [Collection("DataBase")]
-    public class FormsADataTests
+    public class DataTransferFormsTests
     {
         private const string Model = "<Fields>" +
             "<DATAFIELDS><Name>AddressName</Name><Title>Nom</Title><Sql>[ADDRESS].[Name]</Sql><Export>true</Export><Import>true</Import><Keyword>true</Keyword><KeywordDefault>true</KeywordDefault></DATAFIELDS>" +

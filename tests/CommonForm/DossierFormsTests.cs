@@ -76,7 +76,7 @@ namespace Tests.CommonForm
     // Dossiers: the File menu creates one (EnterUserFile), and opens one (OpenUserFile, which
     // asks a protected dossier's password through UserFile.Open).
     [Collection("DataBase")]
-    public class FormsADossierTests
+    public class DossierFormsTests
     {
         private static void Choose(Form _Dlg, int _Id)
         {

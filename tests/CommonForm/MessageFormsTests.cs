@@ -8,7 +8,7 @@ namespace Tests.CommonForm
     // calls them; the user's part is played once the dialog is up. One collection with the
     // database tests: the dialogs of two test threads would meet in Application.OpenForms.
     [Collection("DataBase")]
-    public class FormsBTests
+    public class MessageFormsTests
     {
         /// <summary>
         /// Plays _Act on the next dialog of type T that opens (from the modal loop of ShowDialog).

@@ -7,13 +7,13 @@ using BradaTra.Components;
 using MiscCtrl;
 using Tests.CommonForm;
 using Xunit;
-using static Tests.Modules.PtsPlanningTests;
+using static Tests.Modules.PlanningTests;
 
 namespace Tests.Modules
 {
     // The tasks page: the editor (TasksEnterCtrl) beside the list (TasksListCtrl), wired as fMain does.
     [Collection("DataBase")]
-    public class PtsTasksTests
+    public class TasksTests
     {
         [Fact]
         public void ATaskAddedInProgressThenClosedLeavesTheInProgressCountAndTheOpenList()

@@ -7,13 +7,13 @@ using BradaTra;
 using MiscCtrl;
 using Tests.CommonForm;
 using Xunit;
-using static Tests.Modules.PtsPlanningTests;
+using static Tests.Modules.PlanningTests;
 
 namespace Tests.Modules
 {
     // The notes board and the photos board.
     [Collection("DataBase")]
-    public class PtsNotesPhotosTests
+    public class NotesPhotosTests
     {
         private static object Call(object _Obj, string _Method, params object[] _Args)
         {

@@ -9,7 +9,7 @@ namespace Tests.CommonForm
 {
     // The pick lists of the Parameters menu (ItemsListManager) and the combo boxes that list them.
     [Collection("DataBase")]
-    public class FormsAListsTests
+    public class PickListFormsTests
     {
         private static bool ShowEvents()
         {

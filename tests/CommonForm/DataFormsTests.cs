@@ -2,13 +2,13 @@ using System.IO;
 using System.Windows.Forms;
 using DataBaseLib;
 using Xunit;
-using static Tests.CommonForm.FormsBTests;
+using static Tests.CommonForm.MessageFormsTests;
 
 namespace Tests.CommonForm
 {
     // The dialogs that read or write the database, on the test database of Tests.DataBaseLib.
     [Collection("DataBase")]
-    public class FormsBDataTests
+    public class DataFormsTests
     {
         [Fact]
         public void CustomFieldTitleIsRenamedOnOk()

@@ -6,7 +6,7 @@ namespace Tests.Modules
 {
     // Documents attached to a record (the Documents tab of the edit forms).
     [Collection("DataBase")]
-    public class PtsDocumentsTests
+    public class DocumentsTests
     {
         [Fact]
         public void AFileAttachedToAContactIsListedForItAloneAndGoesWithIt()

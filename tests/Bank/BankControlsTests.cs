@@ -13,7 +13,7 @@ namespace Tests.Bank
     // panel sums the checked operations and the enabled parts of the estimate, and keeps its
     // choices in the account; the monthly budget form saves what it shows, once a year per item.
     [Collection("DataBase")]
-    public class Bank2ControlsTests
+    public class BankControlsTests
     {
         static object Field(object o, string name)
         {

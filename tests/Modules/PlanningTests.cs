@@ -11,7 +11,7 @@ namespace Tests.Modules
 {
     // The planning page: the annual half-day planner and the planning event editor.
     [Collection("DataBase")]
-    public class PtsPlanningTests
+    public class PlanningTests
     {
         internal static void Mouse(Control _Ctrl, string _Event, MouseButtons _Button, Point _P)
         {
