@@ -325,7 +325,7 @@ namespace ObneTec {
 				// Opening balance is the balance at the end of the year before the first
 				// operation. Each year's net (Credit + Debit, with debits keeping their sign) is
 				// then added. Example: 1000 opening, nets -200 then +300 give points 800 and 1100.
-				Double InitBalance  = (Double)BankAccount.Balance.Amount(ABankId, DatesTimes.GetLastDayOfYear(FirstYear - 1));
+				Double InitBalance  = FirstYear > DateTime.MinValue.Year ? (Double)BankAccount.Balance.Amount(ABankId, DatesTimes.GetLastDayOfYear(FirstYear - 1)) : 0;
 				//---
 				if (FirstYear > DateTime.MinValue.Year) {
 					//---

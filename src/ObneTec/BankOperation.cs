@@ -117,7 +117,7 @@ namespace ObneTec
         public static void ChangeCheck(int AId)
         {
             // A NULL Checked converts to false, so the first toggle sets it to true.
-            bool bIsCheck = !Convert.ToBoolean(DataBaseLib.DB.Direct.GetField("BANKOPERATION", "Checked", AId));
+            bool bIsCheck = !Convert.ToBoolean(DataBaseLib.DB.Tools.GetObject(DataBaseLib.DB.Direct.GetField("BANKOPERATION", "Checked", AId), false));
 
             DataBaseLib.DB.Direct.SetField("BANKOPERATION", "Checked", AId, bIsCheck);
             DataBaseLib.DB.Direct.SetField("BANKOPERATION", "CheckedDate", AId, System.DateTime.Now);
@@ -441,9 +441,9 @@ namespace ObneTec
 
             DataBaseLib.DB.QueryDataSet qDS = new DataBaseLib.DB.QueryDataSet();
             // One row per split line. An operation with no split rows still yields one row, with
-            // NULL ItemAmount, because of the LEFT JOIN. ItemCount counts all split rows,
-            // including soft-deleted ones.
-            qDS.Sql.Lines.Add("SELECT [BANKOPERATION].[OperationTitle] as OperationTitle, [BANKOPERATION].[OperationAmount] as OperationAmount, [BANKOPERATIONITEM].[Amount] as ItemAmount, [BANKOPERATIONITEM].[Id_Item] as ItemId, COALESCE((SELECT COUNT([BANKOPERATIONITEM].[Id]) FROM [BANKOPERATIONITEM] WHERE [Id_Operation] = [BANKOPERATION].[Id]), 0) as ItemCount");
+            // NULL ItemAmount, because of the LEFT JOIN. ItemCount counts the live split rows
+            // only, as the join does.
+            qDS.Sql.Lines.Add("SELECT [BANKOPERATION].[OperationTitle] as OperationTitle, [BANKOPERATION].[OperationAmount] as OperationAmount, [BANKOPERATIONITEM].[Amount] as ItemAmount, [BANKOPERATIONITEM].[Id_Item] as ItemId, COALESCE((SELECT COUNT([BANKOPERATIONITEM].[Id]) FROM [BANKOPERATIONITEM] WHERE [BANKOPERATIONITEM].[Deleted]=0 AND [Id_Operation] = [BANKOPERATION].[Id]), 0) as ItemCount");
             qDS.Sql.Lines.Add("FROM [BANKOPERATION] LEFT JOIN [BANKOPERATIONITEM] ON [BANKOPERATION].[Id] = [BANKOPERATIONITEM].[Id_Operation] AND [BANKOPERATIONITEM].[Deleted]=0 " + 
                 " LEFT JOIN [BANKITEM] ON [BANKOPERATIONITEM].[Id_Item] = [BANKITEM].[Id] AND [BANKITEM].[Deleted]=0");
             qDS.Sql.Lines.Add(sExp);

@@ -112,6 +112,10 @@ namespace Tests.Bank
             // Ticking again unticks.
             BankOperation.ChangeCheck(c);
             Assert.Equal(-60m, BankAccount.Balance.Amount(bank, DateTime.Today, true));
+            // An operation stored with no Checked value is unticked, so ticking it ticks it.
+            DB.Direct.SetField("BANKOPERATION", "Checked", c, DBNull.Value);
+            BankOperation.ChangeCheck(c);
+            Assert.Equal(-20m, BankAccount.Balance.Amount(bank, DateTime.Today, true));
         }
 
         [Fact]

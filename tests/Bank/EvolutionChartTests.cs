@@ -6,7 +6,8 @@ using Xunit;
 
 namespace Tests.Bank
 {
-    // The evolution chart of the main window's bank tab, filled by its own RefreshChart.
+    // The evolution charts: the main window's bank tab one, filled by its own RefreshChart, and the
+    // statistics window's.
     [Collection("DataBase")]
     public class EvolutionChartTests
     {
@@ -37,6 +38,29 @@ namespace Tests.Bank
                 ctl.RefreshChart();
                 Assert.Equal(12, chart.Series["BalanceSum"].Points.Count);
             }
+        }
+
+        [Fact]
+        public void TheAllYearsEvolutionOfAnAccountWithoutOperationsShowsNoYear()
+        {
+            int bank = BankJobsTests.NewAccount("Vide");
+            Exception error = null;
+            int points = -1;
+            using (new BankUi().On<ObneTec.BankChartViewer>(f =>
+            {
+                try
+                {
+                    BankUi.Ctl<BankAccountComboBoxCtrl>(f, "BankAccountComboBoxCtrl").Id = bank;
+                    BankUi.Ctl<System.Windows.Forms.CheckBox>(f, "Check_AllYears").Checked = true;
+                    points = BankUi.Ctl<Chart>(f, "Chart_Evolution").Series["BalanceSum"].Points.Count;
+                }
+                catch (Exception ex) { error = ex; }
+                f.Close();
+            }))
+                ObneTec.Dialog.BankChartViewer.Show(ObneTec.Dialog.BankChartViewer.Type.BankAccountEvolution);
+
+            Assert.Null(error);
+            Assert.Equal(0, points);
         }
     }
 }

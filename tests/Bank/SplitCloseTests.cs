@@ -8,7 +8,8 @@ using DB = DataBaseLib.DB;
 namespace Tests.Bank
 {
     // The split form: it keeps the line being typed when it is closed with Fermer, and its list names a main
-    // category (its own parent) once and a sub-category after its parent.
+    // category (its own parent) once and a sub-category after its parent. An operation whose split lines
+    // are all deleted counts in the totals with its own amount.
     [Collection("DataBase")]
     public class SplitCloseTests
     {
@@ -44,6 +45,18 @@ namespace Tests.Bank
 
             Assert.Equal(2, BankOperation.ItemLink.Count(op));
             Assert.Equal(150m, BankOperation.ItemLink.GetTotalAmount(op, true));
+        }
+
+        [Fact]
+        public void AnOperationWhoseSplitLinesAreAllDeletedCountsWithItsOwnAmount()
+        {
+            int bank = BankJobsTests.NewAccount("Courant");
+            int op = BankJobsTests.Add(bank, new DateTime(2019, 4, 2), "Courses", -150m);
+            int food = DB.Tools.AddNewEmptyRecord("BANKITEM"), leisure = DB.Tools.AddNewEmptyRecord("BANKITEM");
+            Split(op, Tuple.Create(food, 100m), Tuple.Create(leisure, 50m));
+
+            BankOperation.ItemLink.DeleteOperationLinkByTag(op);
+            Assert.Equal(150m, BankOperation.GetTotal(bank, -1, 2019));
         }
 
         private static int Item(string _Title, int _Parent)
